@@ -15,7 +15,7 @@ namespace VallaVan
     /// <summary>
     /// 表单容器基类
     /// </summary>
-    public class FormBase : Control, INamingContainer
+    public class FormBase : CollapsablePanel, INamingContainer
     {
         #region 表单容器显示相关属性
 
@@ -130,7 +130,7 @@ namespace VallaVan
         [Category("表单容器相关")]
         [Description("是否启用Iframe")]
         [DefaultValue(false)]
-        public bool EnableIFrame
+        public virtual bool EnableIFrame
         {
             get
             {
@@ -226,14 +226,14 @@ namespace VallaVan
         /// <summary>
         /// AJAX请求时的预渲染
         /// </summary>
-        protected virtual void OnAjaxPreRender()
+        protected override void OnAjaxPreRender()
         {
         }
 
         /// <summary>
         /// 首次加载时的预渲染
         /// </summary>
-        protected virtual void OnFirstPreRender()
+        protected override void OnFirstPreRender()
         {
         }
         #endregion

@@ -1,8 +1,6 @@
 namespace VallaVan.Fakes {
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
-    using Microsoft.QualityTools.Testing.Fakes.Instances.Wrappers;
     using System;
 
 

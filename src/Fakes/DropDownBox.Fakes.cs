@@ -2,7 +2,7 @@ namespace VallaVan.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
     using System.Collections.Specialized;
     using System.ComponentModel;
     using System.ComponentModel.Design;

@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web;
 using System.Web.UI.WebControls;
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 namespace VallaVan.Fakes
 {

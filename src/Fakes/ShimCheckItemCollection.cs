@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Web.UI;
 using VallaVan.Fakes;
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 

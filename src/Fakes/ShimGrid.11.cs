@@ -4,7 +4,6 @@ using System.Web.UI;
 using VallaVan;
 namespace VallaVan.Fakes
 {
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     

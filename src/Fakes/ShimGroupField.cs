@@ -6,7 +6,6 @@ using System.Resources;
 using System.Web.UI;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Shims ;
 
 namespace VallaVan.Fakes

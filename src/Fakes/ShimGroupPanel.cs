@@ -7,7 +7,6 @@ using System.Web.UI;
 using System.ComponentModel.Design;
 using System.Web;
 using System.ComponentModel.Design.Serialization;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Shims ;
 
 namespace VallaVan.Fakes

@@ -11,7 +11,6 @@ namespace VallaVan.Fakes
     using System.Security.Permissions;
     using System.Web.UI;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
     

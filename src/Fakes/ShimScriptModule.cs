@@ -2,7 +2,6 @@ namespace VallaVan.Fakes {
     using VallaVan;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Wrappers;
     using System;
     using System.Linq.Expressions;
     using System.Web;

@@ -1,6 +1,5 @@
 namespace VallaVan.Fakes {
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes;
     using Newtonsoft.Json.Linq;
     using System.Collections.Generic;

@@ -1,6 +1,5 @@
 namespace VallaVan.Fakes {
     using VallaVan;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     
     

@@ -1,7 +1,6 @@
 namespace VallaVan.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using System;
     using System.Collections.ObjectModel;
     using Microsoft.QualityTools.Testing.Fakes;

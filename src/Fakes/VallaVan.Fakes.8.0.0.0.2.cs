@@ -440,7 +440,7 @@ namespace VallaVan.Fakes
             /// not match this method. The delegate type Ref1Action5 exists so the test code can
             /// read and assign that by-reference value.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.Delegates.FineUIProDelegates.Ref1Action5<Grid, bool?, JObject, string, object[]> OTEuXmVPDkFJgflXEYTmBEXKHbfXNullableOfBooleanRefJObjectStringObjectArray
+            public static Microsoft.QualityTools.Testing.Fakes.Delegates.VallaVanDelegates.Ref1Action5<Grid, bool?, JObject, string, object[]> OTEuXmVPDkFJgflXEYTmBEXKHbfXNullableOfBooleanRefJObjectStringObjectArray
             {
                 [ShimMethod("OTEuXmVPDkFJgflXEYTmBEXKHbfX", 36)]
                 set

@@ -2,7 +2,6 @@ using global::System;
 using global::System.Collections.Generic;
 using global::System.Text;
 using global::Microsoft.QualityTools.Testing.Fakes;
-using global::Microsoft.QualityTools.Testing.Fakes.Instances;
 using global::System.Xml.Serialization;
 using global::System.Runtime.Serialization;
 using global::System.Web.SessionState;

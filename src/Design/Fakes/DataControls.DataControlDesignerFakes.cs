@@ -1,5 +1,4 @@
 using VallaVan.Design;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using System;
 using System.ComponentModel.Design;

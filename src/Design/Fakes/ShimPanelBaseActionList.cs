@@ -2,7 +2,6 @@ namespace VallaVan.Design.Fakes
 {
     using VallaVan.Design;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.ComponentModel;

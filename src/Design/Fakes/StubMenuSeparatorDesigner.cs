@@ -1,7 +1,7 @@
 namespace VallaVan.Design.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
     using System.ComponentModel;
     using System.ComponentModel.Design;
     using System.Web.UI;

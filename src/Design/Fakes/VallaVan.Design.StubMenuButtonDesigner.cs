@@ -1,6 +1,5 @@
 namespace VallaVan.Design.Fakes {
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using System;
     using Microsoft.QualityTools.Testing.Fakes;
     

@@ -1,0 +1,54 @@
+// Stand-in for the shims-and-stubs runtime: Uncurrify, which turns a delegate set on one shim
+// instance into the receiver-first form that ShimRuntime calls for every shimmed instance member.
+using System;
+using Microsoft.QualityTools.Testing.Fakes.Shims;
+
+namespace Microsoft.QualityTools.Testing.Fakes
+{
+    /// <summary>Helpers the shims use on their delegates.</summary>
+    public static class FakesExtensions
+    {
+        /// <summary>Gives a delegate without a receiver a receiver-first form that ignores the
+        /// receiver; null stays null, which removes the shim it is set on.</summary>
+        public static Delegate Uncurrify(this Delegate shim) =>
+            shim == null ? null : new ShimRuntime.Invoker((self, arguments) => ShimRuntime.Invoke(shim, arguments));
+
+        // Forms called with the shim typed as System.Delegate; the type arguments name the receiver
+        // and the parameters.
+        public static Delegate Uncurrify<TThis>(Delegate shim) => Uncurrify(shim);
+
+        public static Delegate Uncurrify<TThis, T1>(Delegate shim) => Uncurrify(shim);
+
+        public static Delegate Uncurrify<TThis, T1, T2>(Delegate shim) => Uncurrify(shim);
+
+        public static FakesDelegates.OutOutAction<TThis, T1, T2> Uncurrify<TThis, T1, T2>(this FakesDelegates.OutOutAction<T1, T2> shim) =>
+            shim == null ? null : new FakesDelegates.OutOutAction<TThis, T1, T2>((TThis self, out T1 arg1, out T2 arg2) => shim(out arg1, out arg2));
+
+        public static FakesDelegates.Action<TThis> Uncurrify<TThis>(this FakesDelegates.Action shim) => shim == null ? null : new FakesDelegates.Action<TThis>((self) => shim());
+        public static FakesDelegates.Action<TThis, T1> Uncurrify<TThis, T1>(this FakesDelegates.Action<T1> shim) => shim == null ? null : new FakesDelegates.Action<TThis, T1>((self, arg1) => shim(arg1));
+        public static FakesDelegates.Action<TThis, T1, T2> Uncurrify<TThis, T1, T2>(this FakesDelegates.Action<T1, T2> shim) => shim == null ? null : new FakesDelegates.Action<TThis, T1, T2>((self, arg1, arg2) => shim(arg1, arg2));
+        public static FakesDelegates.Action<TThis, T1, T2, T3> Uncurrify<TThis, T1, T2, T3>(this FakesDelegates.Action<T1, T2, T3> shim) => shim == null ? null : new FakesDelegates.Action<TThis, T1, T2, T3>((self, arg1, arg2, arg3) => shim(arg1, arg2, arg3));
+        public static FakesDelegates.Action<TThis, T1, T2, T3, T4> Uncurrify<TThis, T1, T2, T3, T4>(this FakesDelegates.Action<T1, T2, T3, T4> shim) => shim == null ? null : new FakesDelegates.Action<TThis, T1, T2, T3, T4>((self, arg1, arg2, arg3, arg4) => shim(arg1, arg2, arg3, arg4));
+        public static FakesDelegates.Action<TThis, T1, T2, T3, T4, T5> Uncurrify<TThis, T1, T2, T3, T4, T5>(this FakesDelegates.Action<T1, T2, T3, T4, T5> shim) => shim == null ? null : new FakesDelegates.Action<TThis, T1, T2, T3, T4, T5>((self, arg1, arg2, arg3, arg4, arg5) => shim(arg1, arg2, arg3, arg4, arg5));
+        public static FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6> Uncurrify<TThis, T1, T2, T3, T4, T5, T6>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6> shim) => shim == null ? null : new FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6>((self, arg1, arg2, arg3, arg4, arg5, arg6) => shim(arg1, arg2, arg3, arg4, arg5, arg6));
+        public static FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6, T7> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7> shim) => shim == null ? null : new FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6, T7>((self, arg1, arg2, arg3, arg4, arg5, arg6, arg7) => shim(arg1, arg2, arg3, arg4, arg5, arg6, arg7));
+        public static FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6, T7, T8> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, T8>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7, T8> shim) => shim == null ? null : new FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6, T7, T8>((self, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8) => shim(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8));
+        public static FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7, T8, T9> shim) => shim == null ? null : new FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9>((self, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9) => shim(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9));
+        public static FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10> shim) => shim == null ? null : new FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>((self, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10) => shim(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10));
+        public static FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11> shim) => shim == null ? null : new FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11>((self, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11) => shim(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11));
+        public static FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12> shim) => shim == null ? null : new FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12>((self, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12) => shim(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12));
+        public static FakesDelegates.Func<TThis, TResult> Uncurrify<TThis, TResult>(this FakesDelegates.Func<TResult> shim) => shim == null ? null : new FakesDelegates.Func<TThis, TResult>((self) => shim());
+        public static FakesDelegates.Func<TThis, T1, TResult> Uncurrify<TThis, T1, TResult>(this FakesDelegates.Func<T1, TResult> shim) => shim == null ? null : new FakesDelegates.Func<TThis, T1, TResult>((self, arg1) => shim(arg1));
+        public static FakesDelegates.Func<TThis, T1, T2, TResult> Uncurrify<TThis, T1, T2, TResult>(this FakesDelegates.Func<T1, T2, TResult> shim) => shim == null ? null : new FakesDelegates.Func<TThis, T1, T2, TResult>((self, arg1, arg2) => shim(arg1, arg2));
+        public static FakesDelegates.Func<TThis, T1, T2, T3, TResult> Uncurrify<TThis, T1, T2, T3, TResult>(this FakesDelegates.Func<T1, T2, T3, TResult> shim) => shim == null ? null : new FakesDelegates.Func<TThis, T1, T2, T3, TResult>((self, arg1, arg2, arg3) => shim(arg1, arg2, arg3));
+        public static FakesDelegates.Func<TThis, T1, T2, T3, T4, TResult> Uncurrify<TThis, T1, T2, T3, T4, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, TResult> shim) => shim == null ? null : new FakesDelegates.Func<TThis, T1, T2, T3, T4, TResult>((self, arg1, arg2, arg3, arg4) => shim(arg1, arg2, arg3, arg4));
+        public static FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, TResult> Uncurrify<TThis, T1, T2, T3, T4, T5, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, TResult> shim) => shim == null ? null : new FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, TResult>((self, arg1, arg2, arg3, arg4, arg5) => shim(arg1, arg2, arg3, arg4, arg5));
+        public static FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, TResult> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, TResult> shim) => shim == null ? null : new FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, TResult>((self, arg1, arg2, arg3, arg4, arg5, arg6) => shim(arg1, arg2, arg3, arg4, arg5, arg6));
+        public static FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, TResult> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, T7, TResult> shim) => shim == null ? null : new FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, TResult>((self, arg1, arg2, arg3, arg4, arg5, arg6, arg7) => shim(arg1, arg2, arg3, arg4, arg5, arg6, arg7));
+        public static FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, T8, TResult> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, T8, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, T7, T8, TResult> shim) => shim == null ? null : new FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, T8, TResult>((self, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8) => shim(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8));
+        public static FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, TResult> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, T7, T8, T9, TResult> shim) => shim == null ? null : new FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, TResult>((self, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9) => shim(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9));
+        public static FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, TResult> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, TResult> shim) => shim == null ? null : new FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, TResult>((self, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10) => shim(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10));
+        public static FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, TResult> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, TResult> shim) => shim == null ? null : new FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, TResult>((self, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11) => shim(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11));
+        public static FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, TResult> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, TResult> shim) => shim == null ? null : new FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, TResult>((self, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12) => shim(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12));
+    }
+}

@@ -1,0 +1,23 @@
+// Stand-in for the faked VallaVan library: plain BaseMenuItem, with the members that the fakes in src/ name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Text;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+
+namespace VallaVan
+{
+    public class BaseMenuItem : DesignerItemBase
+    {
+        private System.Web.UI.ValidateRequestMode _validateRequestMode;
+        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
+        internal BaseMenuItem() { }
+        protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
+        protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
+    }
+}

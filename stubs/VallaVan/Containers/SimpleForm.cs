@@ -1,0 +1,23 @@
+// Stand-in for the faked VallaVan library: plain SimpleForm, with the members that the fakes in src/ name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Text;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+
+namespace VallaVan
+{
+    public class SimpleForm : FormBase
+    {
+        private System.Web.UI.ValidateRequestMode _validateRequestMode;
+        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
+        public SimpleForm() { }
+        protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
+        protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
+    }
+}

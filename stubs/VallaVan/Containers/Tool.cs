@@ -1,0 +1,22 @@
+// Stand-in for the faked VallaVan library: plain Tool, with the members that the fakes in src/ name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Text;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+
+namespace VallaVan
+{
+    public class Tool : Component
+    {
+        private System.Web.UI.ValidateRequestMode _validateRequestMode;
+        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
+        public event EventHandler Click;
+        protected virtual void OnClick(System.EventArgs e) { if (Click != null) Click(this, e); }
+    }
+}

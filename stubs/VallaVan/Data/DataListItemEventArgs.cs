@@ -1,0 +1,24 @@
+// Stand-in for the faked VallaVan library: plain DataListItemEventArgs, with the members that the fakes in src/ name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Text;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+
+namespace VallaVan
+{
+    public class DataListItemEventArgs : System.EventArgs
+    {
+        private object _dataItem;
+        public object DataItem { get { return _dataItem; } }
+        private DataListItem _item;
+        public DataListItem Item { get { return _item; } }
+        public DataListItemEventArgs(DataListItem item, object dataItem) { _item = item; _dataItem = dataItem; }
+        public DataListItemEventArgs() { }
+    }
+}

@@ -1,0 +1,21 @@
+// Stand-in for the faked VallaVan library: plain GridColumnCollection, with the members that the fakes in src/ name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Text;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+
+namespace VallaVan
+{
+    public class GridColumnCollection : BaseCollection<GridColumn>
+    {
+        // ---- generated members ----
+        public GridColumnCollection(ControlBase controlBase) : base(controlBase) { }  /* TODO ctor */
+        public GridColumnCollection() : base(null) { }
+    }
+}

@@ -1,0 +1,21 @@
+// Stand-in for the faked VallaVan library: plain GridColumnEditorCollection, with the members that the fakes in src/ name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Text;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+
+namespace VallaVan
+{
+    public class GridColumnEditorCollection : BaseCollection<Field>
+    {
+        // ---- generated members ----
+        public GridColumnEditorCollection(GridColumn gridColumn) : base(gridColumn) { }  /* TODO ctor */
+        public GridColumnEditorCollection() : base(null) { }
+    }
+}

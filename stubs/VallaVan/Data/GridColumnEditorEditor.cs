@@ -1,0 +1,25 @@
+// Stand-in for the faked VallaVan library: plain GridColumnEditorEditor, with the members that the fakes in src/ name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Text;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+using System.ComponentModel.Design;
+using System.Web.UI.Design;
+using System.Drawing.Design;
+
+namespace VallaVan
+{
+    public class GridColumnEditorEditor : ControlBaseItemsEditor
+    {
+        // ---- generated members ----
+        public GridColumnEditorEditor(System.Type type) : base(type) { }  /* TODO ctor */
+        public GridColumnEditorEditor() : base(typeof(object)) { }
+        protected override System.Type[] CreateNewItemTypes() { return base.CreateNewItemTypes(); }
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for the faked VallaVan library: plain GridPreRowEventArgs, with the members that the fakes in src/ name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Text;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+
+namespace VallaVan
+{
+    public class GridPreRowEventArgs : System.EventArgs
+    {
+        private bool _cancelled;
+        public bool Cancelled { get { return _cancelled; } set { _cancelled = value; } }
+        private object _dataItem;
+        public object DataItem { get { return _dataItem; } }
+        private int _rowIndex;
+        public int RowIndex { get { return _rowIndex; } }
+        public GridPreRowEventArgs(object dataItem, int rowIndex) { _dataItem = dataItem; _rowIndex = rowIndex; }
+        public GridPreRowEventArgs() { }
+    }
+}

@@ -1,0 +1,71 @@
+// Stand-in for the faked VallaVan library: plain GridRow, with the members that the fakes in src/ name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Text;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+
+namespace VallaVan
+{
+    public class GridRow
+    {
+        // ---- generated members ----
+        private Newtonsoft.Json.Linq.JObject _cellAttributes;
+        public Newtonsoft.Json.Linq.JObject CellAttributes { get { return _cellAttributes; } set { _cellAttributes = value; } }
+        private string _cellCssClasses;
+        public string CellCssClasses { get { return _cellCssClasses; } set { _cellCssClasses = value; } }
+        private object _dataItem;
+        public object DataItem { get { return _dataItem; } set { _dataItem = value; } }
+        private object _dataKeys;
+        public object DataKeys { get { return _dataKeys; } }
+        private Grid _grid;
+        public Grid Grid { get { return _grid; } }
+        private Newtonsoft.Json.Linq.JObject _rowAttributes;
+        public Newtonsoft.Json.Linq.JObject RowAttributes { get { return _rowAttributes; } set { _rowAttributes = value; } }
+        private string _rowCssClass;
+        public string RowCssClass { get { return _rowCssClass; } set { _rowCssClass = value; } }
+        private string _rowGroup;
+        public string RowGroup { get { return _rowGroup; } }
+        private string _rowID;
+        public string RowID { get { return _rowID; } }
+        private int _rowIndex;
+        public int RowIndex { get { return _rowIndex; } set { _rowIndex = value; } }
+        private string _rowParentID;
+        public string RowParentID { get { return _rowParentID; } }
+        private bool _rowSelectable;
+        public bool RowSelectable { get { return _rowSelectable; } set { _rowSelectable = value; } }
+        private string _rowText;
+        public string RowText { get { return _rowText; } }
+        private GridTemplateContainer _templateContainers;
+        public GridTemplateContainer TemplateContainers { get { return _templateContainers; } set { _templateContainers = value; } }
+        private bool? _treeNodeCheckBox;
+        public bool? TreeNodeCheckBox { get { return _treeNodeCheckBox; } set { _treeNodeCheckBox = value; } }
+        private bool? _treeNodeCheckBoxDisabled;
+        public bool? TreeNodeCheckBoxDisabled { get { return _treeNodeCheckBoxDisabled; } set { _treeNodeCheckBoxDisabled = value; } }
+        private bool? _treeNodeChecked;
+        public bool? TreeNodeChecked { get { return _treeNodeChecked; } set { _treeNodeChecked = value; } }
+        private bool? _treeNodeExpanded;
+        public bool? TreeNodeExpanded { get { return _treeNodeExpanded; } set { _treeNodeExpanded = value; } }
+        private Icon _treeNodeIcon;
+        public Icon TreeNodeIcon { get { return _treeNodeIcon; } set { _treeNodeIcon = value; } }
+        private IconFont _treeNodeIconFont;
+        public IconFont TreeNodeIconFont { get { return _treeNodeIconFont; } set { _treeNodeIconFont = value; } }
+        private string _treeNodeIconFontClass;
+        public string TreeNodeIconFontClass { get { return _treeNodeIconFontClass; } set { _treeNodeIconFontClass = value; } }
+        private string _treeNodeIconUrl;
+        public string TreeNodeIconUrl { get { return _treeNodeIconUrl; } set { _treeNodeIconUrl = value; } }
+        private bool? _treeNodeLeaf;
+        public bool? TreeNodeLeaf { get { return _treeNodeLeaf; } set { _treeNodeLeaf = value; } }
+        private object _values;
+        public object Values { get { return _values; } set { _values = value; } }
+        public GridRow() { }  /* TODO ctor */
+        public GridRow(Grid grid, object obj, int index) { }  /* TODO ctor */
+        public System.Web.UI.Control FindControl(string text) { return default(System.Web.UI.Control); /* TODO */ }
+        public void InitTemplateContainers() { /* TODO */ }
+    }
+}

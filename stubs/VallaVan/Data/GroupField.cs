@@ -1,0 +1,25 @@
+// Stand-in for the faked VallaVan library: plain GroupField, with the members that the fakes in src/ name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Text;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+
+namespace VallaVan
+{
+    public class GroupField : GridColumn
+    {
+        // ---- generated members ----
+        private GridColumnCollection _columns;
+        public virtual GridColumnCollection Columns { get { return _columns; } set { _columns = value; } }
+        private ValidateRequestMode _validateRequestMode;
+        public override ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
+        public GroupField() { }  /* TODO ctor */
+        protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
+    }
+}

@@ -1,0 +1,51 @@
+// Stand-in for the faked VallaVan library: plain AccordionDesigner, with the members that the fakes in src/ name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Text;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+using System.ComponentModel.Design;
+using System.Web.UI.Design;
+using System.Drawing.Design;
+
+namespace VallaVan.Design
+{
+    public class AccordionDesigner : ControlBaseDesigner
+    {
+        private DesignerActionListCollection _actionLists;
+        public override DesignerActionListCollection ActionLists { get { return _actionLists ?? (_actionLists = new DesignerActionListCollection(new DesignerActionList[] { new AccordionActionList(Component) })); } }
+        public AccordionDesigner() { }
+        private new Accordion CurrentControl { get { return (Accordion)base.CurrentControl; } }
+
+        public override string GetDesignTimeHtml(System.Web.UI.Design.DesignerRegionCollection regions)
+        {
+            return GeneratePanelDesignTimeHtml(CurrentControl.ShowHeader ? HttpUtility.HtmlEncode(CurrentControl.Title) : String.Empty, GetItemsDesignTimeHtml(regions, "Panes", true), String.Empty);
+        }
+
+        public override string GetEditableDesignerRegionContent(System.Web.UI.Design.EditableDesignerRegion region)
+        {
+            IDesignerHost host = (IDesignerHost)GetService(typeof(IDesignerHost));
+            StringBuilder sb = new StringBuilder();
+            foreach (Control item in CurrentControl.Panes)
+            {
+                sb.Append(ControlPersister.PersistControl(item, host));
+            }
+            return sb.ToString();
+        }
+
+        public override void SetEditableDesignerRegionContent(System.Web.UI.Design.EditableDesignerRegion region, string content)
+        {
+            IDesignerHost host = (IDesignerHost)GetService(typeof(IDesignerHost));
+            CurrentControl.Panes.Clear();
+            foreach (Control item in ControlParser.ParseControls(host, content))
+            {
+                CurrentControl.Panes.Add((AccordionPane)item);
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+// Stand-in for the faked VallaVan library: plain ContentPanelActionList, with the members that the fakes in src/ name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Text;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+using System.ComponentModel.Design;
+using System.Web.UI.Design;
+using System.Drawing.Design;
+
+namespace VallaVan.Design
+{
+    public class ContentPanelActionList : CollapsablePanelActionList
+    {
+        protected new ContentPanel CurrentControl { get { return (ContentPanel)base.CurrentControl; } }
+        public ContentPanelActionList(System.ComponentModel.IComponent component) : base(component) { }
+        public override void PrepareActionItems()
+        {
+            base.PrepareActionItems();
+        }
+    }
+}

@@ -1,0 +1,30 @@
+// Stand-in for the faked VallaVan library: plain TextAreaDesigner, with the members that the fakes in src/ name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Text;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+using System.ComponentModel.Design;
+using System.Web.UI.Design;
+using System.Drawing.Design;
+
+namespace VallaVan.Design
+{
+    public class TextAreaDesigner : FieldDesigner
+    {
+        private DesignerActionListCollection _actionLists;
+        public override DesignerActionListCollection ActionLists { get { return _actionLists ?? (_actionLists = new DesignerActionListCollection(new DesignerActionList[] { new TextAreaActionList(Component) })); } }
+        public TextAreaDesigner() { }
+        private TextArea CurrentField { get { return (TextArea)CurrentControl; } }
+
+        public override string GetDesignTimeHtml()
+        {
+            return GetFieldDesignTimeHtml(String.Format("<textarea style=\"height:{0};\" placeholder=\"{1}\">{2}</textarea>", CurrentField.Height, HttpUtility.HtmlAttributeEncode(CurrentField.EmptyText), HttpUtility.HtmlEncode(CurrentField.Text)));
+        }
+    }
+}

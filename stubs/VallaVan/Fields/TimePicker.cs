@@ -1,0 +1,48 @@
+// Stand-in for the faked VallaVan library: plain TimePicker, with the members that the fakes in src/ name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Text;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+
+namespace VallaVan
+{
+    public class TimePicker : RealTextField
+    {
+        public bool AutoShowClearIcon { get { object o = ViewState["AutoShowClearIcon"]; return o == null ? false : (bool)o; } set { ViewState["AutoShowClearIcon"] = value; } }
+        public bool EnableClearIconClickEvent { get { object o = ViewState["EnableClearIconClickEvent"]; return o == null ? false : (bool)o; } set { ViewState["EnableClearIconClickEvent"] = value; } }
+        public bool EnableClickAction { get { object o = ViewState["EnableClickAction"]; return o == null ? false : (bool)o; } set { ViewState["EnableClickAction"] = value; } }
+        public bool EnableEdit { get { object o = ViewState["EnableEdit"]; return o == null ? false : (bool)o; } set { ViewState["EnableEdit"] = value; } }
+        public bool EnableTimeSelectEvent { get { object o = ViewState["EnableTimeSelectEvent"]; return o == null ? false : (bool)o; } set { ViewState["EnableTimeSelectEvent"] = value; } }
+        public short Increment { get { object o = ViewState["Increment"]; return o == null ? (short)0 : (short)o; } set { ViewState["Increment"] = value; } }
+        private System.Nullable<System.DateTime> _maxTime;
+        public System.Nullable<System.DateTime> MaxTime { get { return _maxTime; } set { _maxTime = value; } }
+        public string MaxTimeText { get { object o = ViewState["MaxTimeText"]; return o == null ? String.Empty : (string)o; } set { ViewState["MaxTimeText"] = value; } }
+        private System.Nullable<System.DateTime> _minTime;
+        public System.Nullable<System.DateTime> MinTime { get { return _minTime; } set { _minTime = value; } }
+        public string MinTimeText { get { object o = ViewState["MinTimeText"]; return o == null ? String.Empty : (string)o; } set { ViewState["MinTimeText"] = value; } }
+        private System.Nullable<System.DateTime> _selectedDate;
+        public System.Nullable<System.DateTime> SelectedDate { get { return _selectedDate; } set { _selectedDate = value; } }
+        public string TimeFormatString { get { object o = ViewState["TimeFormatString"]; return o == null ? String.Empty : (string)o; } }
+        private System.Web.UI.ValidateRequestMode _validateRequestMode;
+        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
+        public virtual event System.EventHandler ClearIconClick;
+        public virtual event System.EventHandler DateSelect;
+        public TimePicker() { }
+        protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
+        protected virtual void OnClearIconClick(System.EventArgs e) { if (ClearIconClick != null) ClearIconClick(this, e); }
+        protected virtual void OnDateSelect(System.EventArgs e) { if (DateSelect != null) DateSelect(this, e); }
+        protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
+        public override void RaisePostBackEvent(string eventArgument)
+        {
+            if (eventArgument == "DateSelect") OnDateSelect(EventArgs.Empty);
+            else if (eventArgument == "ClearIconClick") OnClearIconClick(EventArgs.Empty);
+            else base.RaisePostBackEvent(eventArgument);
+        }
+    }
+}
