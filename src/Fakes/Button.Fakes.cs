@@ -1539,7 +1539,7 @@ namespace VallaVan.Fakes {
         protected override void OnInit(global::System.EventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
-                observer.Enter((System.Type)typeof(global::VallaVan.ControlBase), (global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>)((global::System.Web.UI.Control)this).OnInit, (object)e);
+                observer.Enter((System.Type)typeof(global::VallaVan.ControlBase), (global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>)this.OnInit, (object)e);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> hook =
                 this.OnInitEventArgs;
             if (hook != null) {
@@ -1591,7 +1591,7 @@ namespace VallaVan.Fakes {
         protected override void OnPreRender(global::System.EventArgs e) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
-                observer.Enter((System.Type)typeof(global::VallaVan.ControlBase), (global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>)((global::System.Web.UI.Control)this).OnPreRender, (object)e);
+                observer.Enter((System.Type)typeof(global::VallaVan.ControlBase), (global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>)this.OnPreRender, (object)e);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> hook =
                 this.OnPreRenderEventArgs;
             if (hook != null) {

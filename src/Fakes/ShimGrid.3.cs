@@ -4,10 +4,8 @@ namespace VallaVan.Fakes {
     
     
     /// <summary>Grid 的填充码</summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::VallaVan.Grid))]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Grid 的填充码")]
-    public class ShimGrid : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<Grid> {
+    public partial class ShimGrid : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<Grid> {
         
         /// <summary>set_EnableSummary 的棱镜声明</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnableSummarySetBoolean {

@@ -21,9 +21,7 @@ namespace VallaVan.Fakes {
     /// <summary>
     /// Grid 的填充码
     /// </summary>
-    [ShimClassAttribute(typeof(Grid))]
     [DebuggerDisplay("Grid 的填充码")]
-    [DebuggerNonUserCode()]
     public partial class ShimGrid : ShimBase<Grid> {
         
         /// <summary>

@@ -23,10 +23,8 @@ namespace VallaVan.Fakes
     /// <summary>
     /// Grid 的填充码
     /// </summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClass(typeof(global::VallaVan.Grid))]
     [DebuggerDisplay("Grid 的填充码")]
-    [DebuggerNonUserCode]
-    public class ShimGrid : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::VallaVan.Grid>
+    public partial class ShimGrid : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::VallaVan.Grid>
     {
 
         /// <summary>
@@ -217,7 +215,7 @@ namespace VallaVan.Fakes
         /// <summary>
         /// Grid 所有实例的填充码
         /// </summary>
-        public static class AllInstances
+        public static partial class AllInstances
         {
 
             /// <summary>

@@ -238,11 +238,11 @@ namespace VallaVan.Fakes {
             /// the real code, so a test that stubs binding may need both.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> DataBindBoolean {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DataBind", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DataBind", 36)]
                 set {
                     // The single typeof(bool) entry is what separates this overload from the
                     // parameterless DataBind shim with the same name.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "DataBind", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "DataBind", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }

@@ -33,25 +33,6 @@ namespace VallaVan.Fakes
         }
         
         /// <summary>
-        /// Sets the shim of a non-public parameterless Grid method returning a string.
-        /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NonPublicStringMethod
-        {
-            // The attribute's second argument differs from the one on the public members and is
-            // the same on every non-public member in this class. Keep it in step with the
-            // SetShimNonPublicInstance call below.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CkaCPDfQUUNmxUcpMBDMWVDBOfgJA", 36)]
-            set
-            {
-                // This member is bound by name through SetShimNonPublicInstance, with a string
-                // return type and no parameters. The name, the return type and the empty Type
-                // array together must match the Grid member exactly, or no member is found for the
-                // shim.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string>(value), typeof(Grid), Instance, "CkaCPDfQUUNmxUcpMBDMWVDBOfgJA", typeof(string), new global::System.Type[0]);
-            }
-        }
-        
-        /// <summary>
         /// Sets the shim of the Grid.ClearSelection method.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ClearSelection
@@ -358,13 +339,13 @@ namespace VallaVan.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DataBindBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DataBind", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DataBind", 36)]
             set
             {
                 // DataBind is overloaded. This one-bool Type array selects DataBind(bool), while
                 // the DataBind shim above uses an empty array. Both shims can be set at once, and
                 // each intercepts only its own overload.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, bool>(value), typeof(Grid), Instance, "DataBind", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, bool>(value), typeof(Grid), Instance, "DataBind", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
         

@@ -391,7 +391,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 AddParsedSubObject 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> AddParsedSubObjectObject;
 
 
@@ -447,7 +446,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 AddedControl 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Control, int> AddedControlControlInt32;
 
 
@@ -481,7 +479,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 ApplyStyleSheetSkin 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Page> ApplyStyleSheetSkinPage;
 
 
@@ -827,7 +824,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 CreateChildControls 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action CreateChildControls01;
 
 
@@ -861,7 +857,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 CreateControlCollection 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ControlCollection> CreateControlCollection01;
 
 
@@ -1035,7 +1030,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 DataBind 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DataBind01;
 
 
@@ -1069,7 +1063,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 DataBind 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DataBindBoolean;
 
 
@@ -1103,7 +1096,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 DataBindChildren 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DataBindChildren01;
 
 
@@ -1136,7 +1128,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 Dispose 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Dispose01;
 
 
@@ -1552,7 +1543,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 EnsureChildControls 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action EnsureChildControls01;
 
 
@@ -1657,7 +1647,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 FindControl 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::System.Web.UI.Control> FindControlString;
 
 
@@ -1689,7 +1678,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 FindControl 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, global::System.Web.UI.Control> FindControlStringInt32;
 
 
@@ -1720,7 +1708,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 Focus 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Focus01;
 
 
@@ -1782,7 +1769,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 GetDesignModeState 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IDictionary> GetDesignModeState01;
 
 
@@ -1812,7 +1798,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 HasControls 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> HasControls01;
 
 
@@ -2510,7 +2495,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 LoadControlState 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> LoadControlStateObject;
 
 
@@ -2543,7 +2527,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 LoadPostData 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::System.Collections.Specialized.NameValueCollection, bool> LoadPostDataStringNameValueCollection;
 
 
@@ -2578,7 +2561,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 LoadViewState 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> LoadViewStateObject;
 
 
@@ -2641,19 +2623,16 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 OnAjaxPreRender 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnAjaxPreRender01;
 
 
         /// <summary>获取或设置用于调用 虚 方法 OnBothPreRender 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnBothPreRender01;
 
 
         /// <summary>获取或设置用于调用 虚 方法 OnBubbleEvent 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.EventArgs, bool> OnBubbleEventObjectEventArgs;
 
 
@@ -2685,7 +2664,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 OnCollapse 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> OnCollapseEventArgs;
 
 
@@ -2718,7 +2696,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 OnDataBinding 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> OnDataBindingEventArgs;
 
 
@@ -2750,7 +2727,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 OnExpand 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> OnExpandEventArgs;
 
 
@@ -2782,19 +2758,16 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 OnFirstPreRender 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnFirstPreRender01;
 
 
         /// <summary>获取或设置用于调用 虚 方法 OnInitControl 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnInitControl01;
 
 
         /// <summary>获取或设置用于调用 虚 方法 OnInit 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> OnInitEventArgs;
 
 
@@ -2828,7 +2801,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 OnLoad 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> OnLoadEventArgs;
 
 
@@ -2861,7 +2833,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 OnPreRender 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> OnPreRenderEventArgs;
 
 
@@ -2894,7 +2865,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 OnUnload 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> OnUnloadEventArgs;
 
 
@@ -3057,7 +3027,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 RaisePostBackEvent 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> RaisePostBackEventString;
 
 
@@ -3091,7 +3060,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 RaisePostDataChangedEvent 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action RaisePostDataChangedEvent01;
 
 
@@ -3123,7 +3091,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 RemovedControl 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Control> RemovedControlControl;
 
 
@@ -3155,7 +3122,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 Render 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.HtmlTextWriter> RenderHtmlTextWriter;
 
 
@@ -3189,7 +3155,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 RenderChildren 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.HtmlTextWriter> RenderChildrenHtmlTextWriter;
 
 
@@ -3221,7 +3186,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 RenderControl 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.HtmlTextWriter> RenderControlHtmlTextWriter;
 
 
@@ -3326,7 +3290,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 ResolveAdapter 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Adapters.ControlAdapter> ResolveAdapter01;
 
 
@@ -3356,7 +3319,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 SaveControlState 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> SaveControlState01;
 
 
@@ -3387,7 +3349,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 SaveViewState 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> SaveViewState01;
 
 
@@ -3418,7 +3379,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 SetDesignModeState 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary> SetDesignModeStateIDictionary;
 
 
@@ -3750,7 +3710,6 @@ namespace VallaVan.Fakes
 
         /// <summary>获取或设置用于调用 虚 方法 TrackViewState 的测试存根</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action TrackViewState01;
 
 

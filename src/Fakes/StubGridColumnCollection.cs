@@ -93,7 +93,7 @@ namespace VallaVan.Fakes
             {
                 // This delegate only names the intercepted member to the observer and is not
                 // invoked here.
-                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((System.Collections.ObjectModel.Collection<GridColumn>) this).ClearItems);
+                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(base.ClearItems);
                 observer.Enter(typeof(System.Collections.ObjectModel.Collection<GridColumn>), action);
             }
 
@@ -132,7 +132,7 @@ namespace VallaVan.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, VallaVan.GridColumn>(((System.Collections.ObjectModel.Collection<GridColumn>) this).InsertItem);
+                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, VallaVan.GridColumn>(base.InsertItem);
                 observer.Enter(typeof(System.Collections.ObjectModel.Collection<GridColumn>), action, index, item);
             }
 
@@ -165,7 +165,7 @@ namespace VallaVan.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(((System.Collections.ObjectModel.Collection<GridColumn>) this).RemoveItem);
+                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(base.RemoveItem);
                 observer.Enter(typeof(System.Collections.ObjectModel.Collection<GridColumn>), action, index);
             }
 
@@ -198,7 +198,7 @@ namespace VallaVan.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, VallaVan.GridColumn>(((System.Collections.ObjectModel.Collection<GridColumn>) this).SetItem);
+                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, VallaVan.GridColumn>(base.SetItem);
                 observer.Enter(typeof(System.Collections.ObjectModel.Collection<GridColumn>), action, index, item);
             }
 

@@ -93,7 +93,7 @@ namespace VallaVan.Fakes
             {
                 // Passed only so the observer can tell which member was entered. It is not called
                 // here.
-                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((System.Collections.ObjectModel.Collection<Field>) this).ClearItems);
+                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(base.ClearItems);
                 observer.Enter(typeof(System.Collections.ObjectModel.Collection<Field>), action);
             }
 
@@ -137,7 +137,7 @@ namespace VallaVan.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, VallaVan.Field>(((System.Collections.ObjectModel.Collection<Field>) this).InsertItem);
+                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, VallaVan.Field>(base.InsertItem);
                 observer.Enter(typeof(System.Collections.ObjectModel.Collection<Field>), action, index, item);
             }
 
@@ -170,7 +170,7 @@ namespace VallaVan.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(((System.Collections.ObjectModel.Collection<Field>) this).RemoveItem);
+                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(base.RemoveItem);
                 observer.Enter(typeof(System.Collections.ObjectModel.Collection<Field>), action, index);
             }
 
@@ -203,7 +203,7 @@ namespace VallaVan.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, VallaVan.Field>(((System.Collections.ObjectModel.Collection<Field>) this).SetItem);
+                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, VallaVan.Field>(base.SetItem);
                 observer.Enter(typeof(System.Collections.ObjectModel.Collection<Field>), action, index, item);
             }
 

@@ -1945,11 +1945,10 @@ namespace VallaVan.Fakes {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             FakesDelegates.Action<System.EventArgs> onInit;
             if ((observer != null)) {
-                // The cast to Control does not change the binding. Creating a delegate from a
-                // virtual method still targets the most derived override, which is this method.
-                // The call is reported under ControlBase, while most lifecycle methods here report
-                // under Control.
-                FakesDelegates.Action<System.EventArgs> observed = new FakesDelegates.Action<System.EventArgs>(((System.Web.UI.Control)(this)).OnInit);
+                // Creating a delegate from a virtual method targets the most derived override,
+                // which is this method. The call is reported under ControlBase, while most
+                // lifecycle methods here report under Control.
+                FakesDelegates.Action<System.EventArgs> observed = new FakesDelegates.Action<System.EventArgs>(this.OnInit);
                 observer.Enter(typeof(ControlBase), observed, e);
             }
             onInit = this.OnInitEventArgs;
@@ -1994,9 +1993,9 @@ namespace VallaVan.Fakes {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             FakesDelegates.Action<System.EventArgs> onPreRender;
             if ((observer != null)) {
-                // As in OnInit, the cast still binds to this override. The call is reported under
+                // As in OnInit, the delegate binds to this override. The call is reported under
                 // ControlBase.
-                FakesDelegates.Action<System.EventArgs> observed = new FakesDelegates.Action<System.EventArgs>(((System.Web.UI.Control)(this)).OnPreRender);
+                FakesDelegates.Action<System.EventArgs> observed = new FakesDelegates.Action<System.EventArgs>(this.OnPreRender);
                 observer.Enter(typeof(ControlBase), observed, e);
             }
             onPreRender = this.OnPreRenderEventArgs;

@@ -24,17 +24,15 @@ namespace VallaVan.Fakes
     /// <summary>
     /// Grid 的填充码
     /// </summary>
-    [ShimClass(typeof(Grid))]
     [DebuggerDisplay("Grid 的填充码")]
-    [DebuggerNonUserCode()]
-    public class ShimGrid : ShimBase<Grid>
+    public partial class ShimGrid : ShimBase<Grid>
     {
         
         /// <summary>
         /// Each of the static methods that pertain to creating shims for the instances created in or used by
         /// the piece of code under test
         /// </summary>
-        public static class AllInstances
+        public static partial class AllInstances
         {
             public static FakesDelegates.Func<Grid, string, GridColumn> GetSortColumnString
             {

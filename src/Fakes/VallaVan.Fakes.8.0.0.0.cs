@@ -255,9 +255,9 @@ namespace VallaVan.Fakes {
         /// passed.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DataBindBoolean {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("DataBind", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("DataBind", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.DataList, bool>(value), typeof(global::VallaVan.DataList), base.Instance, "DataBind", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.DataList, bool>(value), typeof(global::VallaVan.DataList), base.Instance, "DataBind", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -918,9 +918,9 @@ namespace VallaVan.Fakes {
             /// the flag.
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.DataList, bool> DataBindBoolean {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("DataBind", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("DataBind", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.DataList), null, "DataBind", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.DataList), null, "DataBind", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }

@@ -1710,7 +1710,7 @@ namespace VallaVan.Fakes {
         }
         
         /// <summary>Sets the stub of ControlBase.GetAttributesPropertyChangedScript()</summary>
-        public override string GetAttributesPropertyChangedScript() {
+        protected override string GetAttributesPropertyChangedScript() {
             // The script string returned here comes straight from the delegate, the base or the
             // behavior, and is not checked.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
@@ -1732,7 +1732,7 @@ namespace VallaVan.Fakes {
         }
         
         /// <summary>Sets the stub of ControlBase.GetEnabledPropertyChangedScript()</summary>
-        public override string GetEnabledPropertyChangedScript() {
+        protected override string GetEnabledPropertyChangedScript() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> value = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetEnabledPropertyChangedScript);
@@ -1752,7 +1752,7 @@ namespace VallaVan.Fakes {
         }
         
         /// <summary>Sets the stub of ControlBase.GetHiddenPropertyChangedScript()</summary>
-        public override string GetHiddenPropertyChangedScript() {
+        protected override string GetHiddenPropertyChangedScript() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> value = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetHiddenPropertyChangedScript);
@@ -1856,7 +1856,7 @@ namespace VallaVan.Fakes {
         }
         
         /// <summary>Sets the stub of ControlBase.OnFirstPreRender()</summary>
-        public override void OnFirstPreRender() {
+        protected override void OnFirstPreRender() {
             // OnFirstPreRender is public, so a test can call it directly, and the observer still
             // records the call first.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
@@ -2229,7 +2229,7 @@ namespace VallaVan.Fakes {
         }
         
         /// <summary>Sets the stub of RenderEndTag(HtmlTextWriter writer)</summary>
-        public override void RenderEndTag(global::System.Web.UI.HtmlTextWriter writer) {
+        protected override void RenderEndTag(global::System.Web.UI.HtmlTextWriter writer) {
             // RenderEndTag is public, so a test can call it directly with a writer of its own.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {

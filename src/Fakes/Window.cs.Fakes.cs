@@ -1356,9 +1356,8 @@ namespace VallaVan.Fakes {
             // all; the behavior's VoidResult decides what happens.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                // The delegate is bound through a Control cast rather than through this, unlike
-                // most members, yet the observer is still told PanelBase as the declaring type.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((System.Web.UI.Control)(this)).CreateChildControls);
+                // The observer is told PanelBase as the declaring type.
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.CreateChildControls);
                 observer.Enter(typeof(PanelBase), callDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action local = this.CreateChildControls01;
@@ -2501,11 +2500,10 @@ namespace VallaVan.Fakes {
         
         /// <summary>Sets the stub of ControlBase.OnInit(EventArgs e)</summary>
         protected override void OnInit(System.EventArgs e) {
-            // Bound through a Control cast for the observer delegate, yet reported under
-            // ControlBase. e passes through unchanged.
+            // Reported under ControlBase. e passes through unchanged.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(((System.Web.UI.Control)(this)).OnInit);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnInit);
                 observer.Enter(typeof(ControlBase), callDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> local = this.OnInitEventArgs;
@@ -2543,11 +2541,10 @@ namespace VallaVan.Fakes {
         
         /// <summary>Sets the stub of ControlBase.OnPreRender(EventArgs e)</summary>
         protected override void OnPreRender(System.EventArgs e) {
-            // Like OnInit, the observer delegate goes through a Control cast while the call is
-            // reported under ControlBase.
+            // Like OnInit, the call is reported under ControlBase.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(((System.Web.UI.Control)(this)).OnPreRender);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnPreRender);
                 observer.Enter(typeof(ControlBase), callDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> local = this.OnPreRenderEventArgs;

@@ -8,7 +8,6 @@ using System.Web.UI.Design.WebControls;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using Microsoft.QualityTools.Testing.Fakes;
-using VallaVan.Design.VallaVan.Design;
 
 namespace VallaVan.Design.Fakes
 {

@@ -585,7 +585,7 @@ namespace VallaVan.Design.Fakes
             if (observer != null)
             {
                 var enter = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Exception, string>(this.GetErrorDesignTimeHtml);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlBaseDesigner), enter, ex);
+                observer.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), enter, ex);
             }
             var func = this.GetErrorDesignTimeHtmlException;
             if (func != null)
@@ -828,7 +828,7 @@ namespace VallaVan.Design.Fakes
                 var enter = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.IComponent>(this.Initialize);
                 // The component is recorded under ControlBaseDesigner, not ButtonDesigner, so an
                 // observer filtering by type must use that one.
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlBaseDesigner), enter, component);
+                observer.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), enter, component);
             }
             var func = this.InitializeIComponent;
             if (func != null)

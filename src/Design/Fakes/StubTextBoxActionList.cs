@@ -40,7 +40,7 @@ namespace VallaVan.Design.Fakes
         public void AttachBackingFieldToAutoShow()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            bool value;
+            bool value = false;
 
             // based on the state configure the stub. 
             bool flag = this.AutoShowGet == null && this.AutoShowSetBoolean == null && !___callBase &&

@@ -1,5 +1,5 @@
 using System;
-using HtmlAgilityPack;
+using HtmlAgilityPackInternal;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using System.Data.SqlClient;
 using System.Web;
@@ -14,8 +14,8 @@ namespace HtmlAgilityPackInternal.Fakes
 	/// </summary>
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.Diagnostics.DebuggerDisplayAttribute(@"MixedCodeDocumentCodeFragment 的填充码")]
-	[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::HtmlAgilityPack.MixedCodeDocumentCodeFragment))]
-	public class ShimMixedCodeDocumentCodeFragment : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::HtmlAgilityPack.MixedCodeDocumentCodeFragment>
+	[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment))]
+	public class ShimMixedCodeDocumentCodeFragment : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment>
 	{
 		/// <summary>
 		/// Takes no fragment. Per-instance detours set through this object still bind to
@@ -32,7 +32,7 @@ namespace HtmlAgilityPackInternal.Fakes
 		/// constructor detour is static and registered as non-public with a null instance, because
 		/// no instance exists before construction runs.
 		/// </summary>
-		public ShimMixedCodeDocumentCodeFragment(global::HtmlAgilityPack.MixedCodeDocumentCodeFragment instance) : base(instance)
+		public ShimMixedCodeDocumentCodeFragment(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment instance) : base(instance)
 		{
 		}
 		
@@ -43,7 +43,7 @@ namespace HtmlAgilityPackInternal.Fakes
 		{
 			// This applies to the whole type. On every fragment, members without a detour run the
 			// real library code.
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::HtmlAgilityPack.MixedCodeDocumentCodeFragment), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
+			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
 		}
 		
 		/// <summary>
@@ -54,7 +54,7 @@ namespace HtmlAgilityPackInternal.Fakes
 			// This applies to the whole type. A call to any member without a detour fails instead
 			// of running library code. The summary states this is the default for unshimmed
 			// members.
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::HtmlAgilityPack.MixedCodeDocumentCodeFragment), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
+			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
 		}
 		
 		/// <summary>
@@ -67,24 +67,24 @@ namespace HtmlAgilityPackInternal.Fakes
 			// fragment, not just for this shim's instance.
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::HtmlAgilityPack.MixedCodeDocumentCodeFragment), value);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), value);
 			}
 		}
 		
 		/// <summary>
 		/// 获取填充类型 System.String HtmlAgilityPack.MixedCodeDocumentCodeFragment.Code 的填充码
 		/// </summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> CodeGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPack.MixedCodeDocumentCodeFragment, global::System.String>(value), typeof(global::HtmlAgilityPack.MixedCodeDocumentCodeFragment), this.Instance, "get_Code", typeof(global::System.String), new global::System.Type[] { }); } }
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> CodeGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::System.String>(value), typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), this.Instance, "get_Code", typeof(global::System.String), new global::System.Type[] { }); } }
 		
 		/// <summary>
 		/// 获取填充方法 void HtmlAgilityPack.MixedCodeDocumentCodeFragment.set_Code(System.String value) 的填充码
 		/// </summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> CodeSetString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPack.MixedCodeDocumentCodeFragment, global::System.String>(value), typeof(global::HtmlAgilityPack.MixedCodeDocumentCodeFragment), this.Instance, "set_Code", typeof(void), new global::System.Type[] { typeof(global::System.String) }); } }
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> CodeSetString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::System.String>(value), typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), this.Instance, "set_Code", typeof(void), new global::System.Type[] { typeof(global::System.String) }); } }
 		
 		/// <summary>
 		/// 获取填充方法 void HtmlAgilityPack.MixedCodeDocumentCodeFragment..ctor(HtmlAgilityPack.MixedCodeDocument doc) 的填充码
 		/// </summary>
-		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::HtmlAgilityPack.MixedCodeDocumentCodeFragment, global::HtmlAgilityPack.MixedCodeDocument> ConstructorMixedCodeDocument { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPack.MixedCodeDocumentCodeFragment), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::HtmlAgilityPack.MixedCodeDocument) }); } }
+		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::HtmlAgilityPackInternal.MixedCodeDocument> ConstructorMixedCodeDocument { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::HtmlAgilityPackInternal.MixedCodeDocument) }); } }
 		
 		/// <summary>
 		/// ShimMixedCodeDocumentCodeFragment.AllInstances 的 static 填充码
@@ -93,12 +93,12 @@ namespace HtmlAgilityPackInternal.Fakes
 			/// <summary>
 			/// 获取填充类型 System.String HtmlAgilityPack.MixedCodeDocumentCodeFragment.Code 的填充码
 			/// </summary>
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPack.MixedCodeDocumentCodeFragment, global::System.String> CodeGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPack.MixedCodeDocumentCodeFragment), null, "get_Code", typeof(global::System.String), new global::System.Type[] { }); } }
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::System.String> CodeGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), null, "get_Code", typeof(global::System.String), new global::System.Type[] { }); } }
 			
 			/// <summary>
 			/// 获取填充方法 void HtmlAgilityPack.MixedCodeDocumentCodeFragment.set_Code(System.String value) 的填充码
 			/// </summary>
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::HtmlAgilityPack.MixedCodeDocumentCodeFragment, global::System.String> CodeSetString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPack.MixedCodeDocumentCodeFragment), null, "set_Code", typeof(void), new global::System.Type[] { typeof(global::System.String) }); } }
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::System.String> CodeSetString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), null, "set_Code", typeof(void), new global::System.Type[] { typeof(global::System.String) }); } }
 		}
 	}
 }

@@ -1,5 +1,5 @@
 using System;
-using HtmlAgilityPack;
+using HtmlAgilityPackInternal;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using System.Data.SqlClient;
 using System.Web;
@@ -14,8 +14,8 @@ namespace HtmlAgilityPackInternal.Fakes
 	/// </summary>
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.Diagnostics.DebuggerDisplayAttribute(@"MixedCodeDocumentFragment 的填充码")]
-	[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment))]
-	public class ShimMixedCodeDocumentFragment : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::HtmlAgilityPack.MixedCodeDocumentFragment>
+	[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment))]
+	public class ShimMixedCodeDocumentFragment : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::HtmlAgilityPackInternal.MixedCodeDocumentFragment>
 	{
 		/// <summary>
 		/// This is the only constructor, so this shim must wrap an existing fragment; there is no
@@ -29,7 +29,7 @@ namespace HtmlAgilityPackInternal.Fakes
 		/// with a null instance, because no instance exists before construction. It therefore runs
 		/// for every fragment built that way.
 		/// </summary>
-		public ShimMixedCodeDocumentFragment(global::HtmlAgilityPack.MixedCodeDocumentFragment instance) : base(instance)
+		public ShimMixedCodeDocumentFragment(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment instance) : base(instance)
 		{
 		}
 		
@@ -40,7 +40,7 @@ namespace HtmlAgilityPackInternal.Fakes
 		{
 			// This applies to the whole type. On every fragment, members without a detour run the
 			// real library code, while detoured getters keep returning their delegate's value.
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
+			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
 		}
 		
 		/// <summary>
@@ -52,7 +52,7 @@ namespace HtmlAgilityPackInternal.Fakes
 			// fails instead of running library code, and the summary states this is the default.
 			// If a test detours one getter but still reads the others, it needs BehaveAsCurrent or
 			// a fitting Behavior.
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
+			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
 		}
 		
 		/// <summary>
@@ -66,39 +66,39 @@ namespace HtmlAgilityPackInternal.Fakes
 				// This is the same AttachToType call as the two methods above, but with a behavior
 				// chosen by the caller. All three pick one fallback for the whole type rather than
 				// for this shim's instance alone.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment), value);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment), value);
 			}
 		}
 		
 		/// <summary>
 		/// 获取填充方法 void HtmlAgilityPack.MixedCodeDocumentFragment..ctor(HtmlAgilityPack.MixedCodeDocument ownerDocument, HtmlAgilityPack.MixedCodeDocumentFragmentType type) 的填充码
 		/// </summary>
-		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::HtmlAgilityPack.MixedCodeDocumentFragment, global::HtmlAgilityPack.MixedCodeDocument, global::HtmlAgilityPack.MixedCodeDocumentFragmentType> ConstructorMixedCodeDocumentMixedCodeDocumentFragmentType { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::HtmlAgilityPack.MixedCodeDocument), typeof(global::HtmlAgilityPack.MixedCodeDocumentFragmentType) }); } }
+		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::HtmlAgilityPackInternal.MixedCodeDocumentFragment, global::HtmlAgilityPackInternal.MixedCodeDocument, global::HtmlAgilityPackInternal.MixedCodeDocumentFragmentType> ConstructorMixedCodeDocumentMixedCodeDocumentFragmentType { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::HtmlAgilityPackInternal.MixedCodeDocument), typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragmentType) }); } }
 		
 		/// <summary>
 		/// 获取填充类型 System.String HtmlAgilityPack.MixedCodeDocumentFragment.FragmentText 的填充码
 		/// </summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> FragmentTextGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FragmentText", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPack.MixedCodeDocumentFragment, global::System.String>(value), typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment), this.Instance, "get_FragmentText", typeof(global::System.String), new global::System.Type[] { }); } }
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> FragmentTextGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FragmentText", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPackInternal.MixedCodeDocumentFragment, global::System.String>(value), typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment), this.Instance, "get_FragmentText", typeof(global::System.String), new global::System.Type[] { }); } }
 		
 		/// <summary>
 		/// 获取填充类型 HtmlAgilityPack.MixedCodeDocumentFragmentType HtmlAgilityPack.MixedCodeDocumentFragment.FragmentType 的填充码
 		/// </summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPack.MixedCodeDocumentFragmentType> FragmentTypeGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FragmentType", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPack.MixedCodeDocumentFragment, global::HtmlAgilityPack.MixedCodeDocumentFragmentType>(value), typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment), this.Instance, "get_FragmentType", typeof(global::HtmlAgilityPack.MixedCodeDocumentFragmentType), new global::System.Type[] { }); } }
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPackInternal.MixedCodeDocumentFragmentType> FragmentTypeGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FragmentType", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPackInternal.MixedCodeDocumentFragment, global::HtmlAgilityPackInternal.MixedCodeDocumentFragmentType>(value), typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment), this.Instance, "get_FragmentType", typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragmentType), new global::System.Type[] { }); } }
 		
 		/// <summary>
 		/// 获取填充类型 System.Int32 HtmlAgilityPack.MixedCodeDocumentFragment.Line 的填充码
 		/// </summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> LineGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Line", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPack.MixedCodeDocumentFragment, global::System.Int32>(value), typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment), this.Instance, "get_Line", typeof(global::System.Int32), new global::System.Type[] { }); } }
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> LineGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Line", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPackInternal.MixedCodeDocumentFragment, global::System.Int32>(value), typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment), this.Instance, "get_Line", typeof(global::System.Int32), new global::System.Type[] { }); } }
 		
 		/// <summary>
 		/// 获取填充类型 System.Int32 HtmlAgilityPack.MixedCodeDocumentFragment.LinePosition 的填充码
 		/// </summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> LinePositionGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LinePosition", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPack.MixedCodeDocumentFragment, global::System.Int32>(value), typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment), this.Instance, "get_LinePosition", typeof(global::System.Int32), new global::System.Type[] { }); } }
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> LinePositionGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LinePosition", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPackInternal.MixedCodeDocumentFragment, global::System.Int32>(value), typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment), this.Instance, "get_LinePosition", typeof(global::System.Int32), new global::System.Type[] { }); } }
 		
 		/// <summary>
 		/// 获取填充类型 System.Int32 HtmlAgilityPack.MixedCodeDocumentFragment.StreamPosition 的填充码
 		/// </summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> StreamPositionGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StreamPosition", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPack.MixedCodeDocumentFragment, global::System.Int32>(value), typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment), this.Instance, "get_StreamPosition", typeof(global::System.Int32), new global::System.Type[] { }); } }
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> StreamPositionGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StreamPosition", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPackInternal.MixedCodeDocumentFragment, global::System.Int32>(value), typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment), this.Instance, "get_StreamPosition", typeof(global::System.Int32), new global::System.Type[] { }); } }
 		
 		/// <summary>
 		/// ShimMixedCodeDocumentFragment.AllInstances 的 static 填充码
@@ -107,27 +107,27 @@ namespace HtmlAgilityPackInternal.Fakes
 			/// <summary>
 			/// 获取填充类型 System.String HtmlAgilityPack.MixedCodeDocumentFragment.FragmentText 的填充码
 			/// </summary>
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPack.MixedCodeDocumentFragment, global::System.String> FragmentTextGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FragmentText", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment), null, "get_FragmentText", typeof(global::System.String), new global::System.Type[] { }); } }
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPackInternal.MixedCodeDocumentFragment, global::System.String> FragmentTextGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FragmentText", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment), null, "get_FragmentText", typeof(global::System.String), new global::System.Type[] { }); } }
 			
 			/// <summary>
 			/// 获取填充类型 HtmlAgilityPack.MixedCodeDocumentFragmentType HtmlAgilityPack.MixedCodeDocumentFragment.FragmentType 的填充码
 			/// </summary>
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPack.MixedCodeDocumentFragment, global::HtmlAgilityPack.MixedCodeDocumentFragmentType> FragmentTypeGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FragmentType", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment), null, "get_FragmentType", typeof(global::HtmlAgilityPack.MixedCodeDocumentFragmentType), new global::System.Type[] { }); } }
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPackInternal.MixedCodeDocumentFragment, global::HtmlAgilityPackInternal.MixedCodeDocumentFragmentType> FragmentTypeGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FragmentType", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment), null, "get_FragmentType", typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragmentType), new global::System.Type[] { }); } }
 			
 			/// <summary>
 			/// 获取填充类型 System.Int32 HtmlAgilityPack.MixedCodeDocumentFragment.Line 的填充码
 			/// </summary>
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPack.MixedCodeDocumentFragment, global::System.Int32> LineGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Line", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment), null, "get_Line", typeof(global::System.Int32), new global::System.Type[] { }); } }
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPackInternal.MixedCodeDocumentFragment, global::System.Int32> LineGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Line", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment), null, "get_Line", typeof(global::System.Int32), new global::System.Type[] { }); } }
 			
 			/// <summary>
 			/// 获取填充类型 System.Int32 HtmlAgilityPack.MixedCodeDocumentFragment.LinePosition 的填充码
 			/// </summary>
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPack.MixedCodeDocumentFragment, global::System.Int32> LinePositionGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LinePosition", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment), null, "get_LinePosition", typeof(global::System.Int32), new global::System.Type[] { }); } }
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPackInternal.MixedCodeDocumentFragment, global::System.Int32> LinePositionGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LinePosition", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment), null, "get_LinePosition", typeof(global::System.Int32), new global::System.Type[] { }); } }
 			
 			/// <summary>
 			/// 获取填充类型 System.Int32 HtmlAgilityPack.MixedCodeDocumentFragment.StreamPosition 的填充码
 			/// </summary>
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPack.MixedCodeDocumentFragment, global::System.Int32> StreamPositionGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StreamPosition", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPack.MixedCodeDocumentFragment), null, "get_StreamPosition", typeof(global::System.Int32), new global::System.Type[] { }); } }
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPackInternal.MixedCodeDocumentFragment, global::System.Int32> StreamPositionGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StreamPosition", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentFragment), null, "get_StreamPosition", typeof(global::System.Int32), new global::System.Type[] { }); } }
 		}
 	}
 }

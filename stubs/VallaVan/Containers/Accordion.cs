@@ -26,7 +26,7 @@ namespace VallaVan
         public override string IFrameName { get { object o = ViewState["IFrameName"]; return o == null ? String.Empty : (string)o; } set { ViewState["IFrameName"] = value; } }
         public override string IFrameUrl { get { object o = ViewState["IFrameUrl"]; return o == null ? String.Empty : (string)o; } set { ViewState["IFrameUrl"] = value; } }
         private ControlBaseCollection _items;
-        public override ControlBaseCollection Items { get { return _items ?? (_items = new ControlBaseCollection()); } set { _items = value; } }
+        public override ControlBaseCollection Items { get { return _items ?? (_items = new ControlBaseCollection(this)); } set { _items = value; } }
         public override LayoutType Layout { get { object o = ViewState["Layout"]; return o == null ? default(LayoutType) : (LayoutType)o; } set { ViewState["Layout"] = value; } }
         private AccordionPaneCollection _panes;
         public AccordionPaneCollection Panes { get { return _panes ?? (_panes = new AccordionPaneCollection(this)); } }

@@ -16,7 +16,7 @@ namespace VallaVan
     {
         private System.Web.UI.ValidateRequestMode _validateRequestMode;
         public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
-        internal BaseMenuItem() { }
+        protected BaseMenuItem() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }

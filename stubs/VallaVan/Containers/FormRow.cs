@@ -16,7 +16,7 @@ namespace VallaVan
     {
         public string ColumnWidths { get { object o = ViewState["ColumnWidths"]; return o == null ? String.Empty : (string)o; } set { ViewState["ColumnWidths"] = value; } }
         private ControlBaseCollection _items;
-        public virtual ControlBaseCollection Items { get { return _items ?? (_items = new ControlBaseCollection()); } set { _items = value; } }
+        public virtual ControlBaseCollection Items { get { return _items ?? (_items = new ControlBaseCollection(this)); } set { _items = value; } }
         public override LayoutType Layout { get { object o = ViewState["Layout"]; return o == null ? default(LayoutType) : (LayoutType)o; } set { ViewState["Layout"] = value; } }
         private System.Web.UI.ValidateRequestMode _validateRequestMode;
         public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }

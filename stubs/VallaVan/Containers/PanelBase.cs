@@ -31,7 +31,7 @@ namespace VallaVan
         public bool IsFluid { get { object o = ViewState["IsFluid"]; return o == null ? false : (bool)o; } set { ViewState["IsFluid"] = value; } }
         public bool IsViewPort { get { object o = ViewState["IsViewPort"]; return o == null ? false : (bool)o; } set { ViewState["IsViewPort"] = value; } }
         private ControlBaseCollection _items;
-        public virtual ControlBaseCollection Items { get { return _items ?? (_items = new ControlBaseCollection()); } set { _items = value; } }
+        public virtual ControlBaseCollection Items { get { return _items ?? (_items = new ControlBaseCollection(this)); } set { _items = value; } }
         public System.Web.UI.WebControls.Unit MaxHeight { get { object o = ViewState["MaxHeight"]; return o == null ? Unit.Empty : (System.Web.UI.WebControls.Unit)o; } set { ViewState["MaxHeight"] = value; } }
         public System.Web.UI.WebControls.Unit MaxWidth { get { object o = ViewState["MaxWidth"]; return o == null ? Unit.Empty : (System.Web.UI.WebControls.Unit)o; } set { ViewState["MaxWidth"] = value; } }
         public System.Web.UI.WebControls.Unit MinHeight { get { object o = ViewState["MinHeight"]; return o == null ? Unit.Empty : (System.Web.UI.WebControls.Unit)o; } set { ViewState["MinHeight"] = value; } }

@@ -29,7 +29,7 @@ namespace VallaVan
         public override string IFrameUrl { get { object o = ViewState["IFrameUrl"]; return o == null ? String.Empty : (string)o; } set { ViewState["IFrameUrl"] = value; } }
         public InkBarPosition InkBarPosition { get { object o = ViewState["InkBarPosition"]; return o == null ? default(InkBarPosition) : (InkBarPosition)o; } set { ViewState["InkBarPosition"] = value; } }
         private ControlBaseCollection _items;
-        public override ControlBaseCollection Items { get { return _items ?? (_items = new ControlBaseCollection()); } set { _items = value; } }
+        public override ControlBaseCollection Items { get { return _items ?? (_items = new ControlBaseCollection(this)); } set { _items = value; } }
         public override LayoutType Layout { get { object o = ViewState["Layout"]; return o == null ? default(LayoutType) : (LayoutType)o; } set { ViewState["Layout"] = value; } }
         public bool ShowInkBar { get { object o = ViewState["ShowInkBar"]; return o == null ? false : (bool)o; } set { ViewState["ShowInkBar"] = value; } }
         public virtual bool ShowTabHeader { get { object o = ViewState["ShowTabHeader"]; return o == null ? false : (bool)o; } set { ViewState["ShowTabHeader"] = value; } }

@@ -1,23 +1,47 @@
-// Stand-in for the faked VallaVan library: plain BaseCollection, with the members that the fakes in src/ name.
+// Stand-in for the faked VallaVan library: plain BaseCollection, the collection of a control's
+// items. Items that are controls become children of the control that owns the collection, so
+// that they take part in its page cycle.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
-using System.Web;
+using System.Collections.ObjectModel;
 using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
 
 namespace VallaVan
 {
-    public class BaseCollection<T> : System.Collections.ObjectModel.Collection<T>
+    public class BaseCollection<T> : Collection<T>
     {
-        // ---- generated members ----
-        public BaseCollection(ControlBase controlBase) { }  /* TODO ctor */
-        protected override void ClearItems() { base.ClearItems(); }
-        protected override void InsertItem(int index, T t) { base.InsertItem(index, t); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); }
+        private readonly ControlBase _parent;
+
+        public BaseCollection(ControlBase parent)
+        {
+            _parent = parent;
+        }
+
+        protected override void ClearItems()
+        {
+            foreach (T item in this)
+                RemoveFromParent(item);
+            base.ClearItems();
+        }
+
+        protected override void InsertItem(int index, T item)
+        {
+            base.InsertItem(index, item);
+            Control control = item as Control;
+            if (_parent != null && control != null)
+                _parent.Controls.Add(control);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            RemoveFromParent(this[index]);
+            base.RemoveItem(index);
+        }
+
+        private void RemoveFromParent(T item)
+        {
+            Control control = item as Control;
+            if (_parent != null && control != null)
+                _parent.Controls.Remove(control);
+        }
     }
 }

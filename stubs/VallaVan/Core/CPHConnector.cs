@@ -1,24 +1,13 @@
-// Stand-in for the faked VallaVan library: plain CPHConnector, with the members that the fakes in src/ name.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
-
+// Stand-in for the faked VallaVan library: plain CPHConnector, which stands in a content
+// placeholder for the library's controls of its content page; it sends nothing of its own.
 namespace VallaVan
 {
     public class CPHConnector : ControlBase
     {
-        // ---- generated members ----
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
-        public CPHConnector() { }  /* TODO ctor */
+        public CPHConnector() { }
+
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
+
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }
 }

@@ -1,116 +1,120 @@
-// Stand-in for the faked VallaVan library: plain ConfigSection, with the members that the fakes in src/ name.
+// Stand-in for the faked VallaVan library: ConfigSection, the library's section of web.config
+// (<VallaVan ajaxTimeout="60" theme="Dark" ... />). Each setting is an attribute with a default;
+// PageManager takes its own defaults from it.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
+using System.Configuration;
 
 namespace VallaVan
 {
-    public class ConfigSection : System.Configuration.ConfigurationSection
+    public class ConfigSection : ConfigurationSection
     {
-        // ---- generated members ----
-        private string _ajaxLoadingMaskText;
-        public string AjaxLoadingMaskText { get { return _ajaxLoadingMaskText; } set { _ajaxLoadingMaskText = value; } }
-        private string _ajaxLoadingText;
-        public string AjaxLoadingText { get { return _ajaxLoadingText; } set { _ajaxLoadingText = value; } }
-        private string _ajaxLoadingType;
-        public string AjaxLoadingType { get { return _ajaxLoadingType; } set { _ajaxLoadingType = value; } }
-        private int _ajaxTimeout;
-        public int AjaxTimeout { get { return _ajaxTimeout; } set { _ajaxTimeout = value; } }
-        private bool _contentUTF8;
-        public bool ContentUTF8 { get { return _contentUTF8; } set { _contentUTF8 = value; } }
-        private string _customLanguage;
-        public string CustomLanguage { get { return _customLanguage; } set { _customLanguage = value; } }
-        private string _customLanguageBasePath;
-        public string CustomLanguageBasePath { get { return _customLanguageBasePath; } set { _customLanguageBasePath = value; } }
-        private bool _customScrollbar;
-        public bool CustomScrollbar { get { return _customScrollbar; } set { _customScrollbar = value; } }
-        private string _customTheme;
-        public string CustomTheme { get { return _customTheme; } set { _customTheme = value; } }
-        private string _customThemeBasePath;
-        public string CustomThemeBasePath { get { return _customThemeBasePath; } set { _customThemeBasePath = value; } }
-        private string _customThemeEmbedLoadingImage;
-        public string CustomThemeEmbedLoadingImage { get { return _customThemeEmbedLoadingImage; } set { _customThemeEmbedLoadingImage = value; } }
-        private bool _debugMode;
-        public bool DebugMode { get { return _debugMode; } set { _debugMode = value; } }
-        private string _displayMode;
-        public string DisplayMode { get { return _displayMode; } set { _displayMode = value; } }
-        private bool _enableAjax;
-        public bool EnableAjax { get { return _enableAjax; } set { _enableAjax = value; } }
-        private bool _enableAjaxLoading;
-        public bool EnableAjaxLoading { get { return _enableAjaxLoading; } set { _enableAjaxLoading = value; } }
-        private bool _enableAnimation;
-        public bool EnableAnimation { get { return _enableAnimation; } set { _enableAnimation = value; } }
-        private bool _enableCompactMode;
-        public bool EnableCompactMode { get { return _enableCompactMode; } set { _enableCompactMode = value; } }
-        private bool _enableFStateCompress;
-        public bool EnableFStateCompress { get { return _enableFStateCompress; } set { _enableFStateCompress = value; } }
-        private bool _enableFStateValidation;
-        public bool EnableFStateValidation { get { return _enableFStateValidation; } set { _enableFStateValidation = value; } }
-        private bool _enableFormChangeConfirm;
-        public bool EnableFormChangeConfirm { get { return _enableFormChangeConfirm; } set { _enableFormChangeConfirm = value; } }
-        private bool _enableIFrameLoading;
-        public bool EnableIFrameLoading { get { return _enableIFrameLoading; } set { _enableIFrameLoading = value; } }
-        private bool _enableLargeMode;
-        public bool EnableLargeMode { get { return _enableLargeMode; } set { _enableLargeMode = value; } }
-        private bool _enableShim;
-        public bool EnableShim { get { return _enableShim; } set { _enableShim = value; } }
-        private string _formCommaSeparator;
-        public string FormCommaSeparator { get { return _formCommaSeparator; } set { _formCommaSeparator = value; } }
-        private string _formDotSeparator;
-        public string FormDotSeparator { get { return _formDotSeparator; } set { _formDotSeparator = value; } }
-        private string _formLabelAlign;
-        public string FormLabelAlign { get { return _formLabelAlign; } set { _formLabelAlign = value; } }
-        private string _formLabelSeparator;
-        public string FormLabelSeparator { get { return _formLabelSeparator; } set { _formLabelSeparator = value; } }
-        private int _formLabelWidth;
-        public int FormLabelWidth { get { return _formLabelWidth; } set { _formLabelWidth = value; } }
-        private string _formMessageTarget;
-        public string FormMessageTarget { get { return _formMessageTarget; } set { _formMessageTarget = value; } }
-        private int _formOffsetRight;
-        public int FormOffsetRight { get { return _formOffsetRight; } set { _formOffsetRight = value; } }
-        private string _formRedStarPosition;
-        public string FormRedStarPosition { get { return _formRedStarPosition; } set { _formRedStarPosition = value; } }
-        private int _formRowItemSpace;
-        public int FormRowItemSpace { get { return _formRowItemSpace; } set { _formRowItemSpace = value; } }
-        private int _formRowItemsSpace;
-        public int FormRowItemsSpace { get { return _formRowItemsSpace; } set { _formRowItemsSpace = value; } }
-        private bool _iEEdge;
-        public bool IEEdge { get { return _iEEdge; } set { _iEEdge = value; } }
-        private string _iconBasePath;
-        public string IconBasePath { get { return _iconBasePath; } set { _iconBasePath = value; } }
-        private string _jSBasePath;
-        public string JSBasePath { get { return _jSBasePath; } set { _jSBasePath = value; } }
-        private string _jSLibrary;
-        public string JSLibrary { get { return _jSLibrary; } set { _jSLibrary = value; } }
-        private string _language;
-        public string Language { get { return _language; } set { _language = value; } }
-        private int _loadingImageNumber;
-        public int LoadingImageNumber { get { return _loadingImageNumber; } set { _loadingImageNumber = value; } }
-        private string _loadingImageUrl;
-        public string LoadingImageUrl { get { return _loadingImageUrl; } set { _loadingImageUrl = value; } }
-        private bool _mAC2;
-        public bool MAC2 { get { return _mAC2; } set { _mAC2 = value; } }
-        private bool _mobileAdaption;
-        public bool MobileAdaption { get { return _mobileAdaption; } set { _mobileAdaption = value; } }
-        private bool _showAjaxLoadingMaskText;
-        public bool ShowAjaxLoadingMaskText { get { return _showAjaxLoadingMaskText; } set { _showAjaxLoadingMaskText = value; } }
-        private bool _simpleError;
-        public bool SimpleError { get { return _simpleError; } set { _simpleError = value; } }
-        private int _tabStripTabSpace;
-        public int TabStripTabSpace { get { return _tabStripTabSpace; } set { _tabStripTabSpace = value; } }
-        private string _theme;
-        public string Theme { get { return _theme; } set { _theme = value; } }
-        private int _toolbarItemSpace;
-        public int ToolbarItemSpace { get { return _toolbarItemSpace; } set { _toolbarItemSpace = value; } }
-        private int _toolbarItemsSpace;
-        public int ToolbarItemsSpace { get { return _toolbarItemsSpace; } set { _toolbarItemsSpace = value; } }
-        public ConfigSection() { }  /* TODO ctor */
+        /// <summary>The name under which web.config declares the section.</summary>
+        internal const string SectionName = "VallaVan";
+
+        [ConfigurationProperty("ajaxLoadingMaskText", DefaultValue = "")]
+        public string AjaxLoadingMaskText { get { return (string)base["ajaxLoadingMaskText"]; } set { base["ajaxLoadingMaskText"] = value; } }
+        [ConfigurationProperty("ajaxLoadingText", DefaultValue = "")]
+        public string AjaxLoadingText { get { return (string)base["ajaxLoadingText"]; } set { base["ajaxLoadingText"] = value; } }
+        [ConfigurationProperty("ajaxLoadingType", DefaultValue = "Default")]
+        public string AjaxLoadingType { get { return (string)base["ajaxLoadingType"]; } set { base["ajaxLoadingType"] = value; } }
+        [ConfigurationProperty("ajaxTimeout", DefaultValue = 120)]
+        public int AjaxTimeout { get { return (int)base["ajaxTimeout"]; } set { base["ajaxTimeout"] = value; } }
+        [ConfigurationProperty("contentUTF8", DefaultValue = true)]
+        public bool ContentUTF8 { get { return (bool)base["contentUTF8"]; } set { base["contentUTF8"] = value; } }
+        [ConfigurationProperty("customLanguage", DefaultValue = "")]
+        public string CustomLanguage { get { return (string)base["customLanguage"]; } set { base["customLanguage"] = value; } }
+        [ConfigurationProperty("customLanguageBasePath", DefaultValue = "")]
+        public string CustomLanguageBasePath { get { return (string)base["customLanguageBasePath"]; } set { base["customLanguageBasePath"] = value; } }
+        [ConfigurationProperty("customScrollbar", DefaultValue = false)]
+        public bool CustomScrollbar { get { return (bool)base["customScrollbar"]; } set { base["customScrollbar"] = value; } }
+        [ConfigurationProperty("customTheme", DefaultValue = "")]
+        public string CustomTheme { get { return (string)base["customTheme"]; } set { base["customTheme"] = value; } }
+        [ConfigurationProperty("customThemeBasePath", DefaultValue = "")]
+        public string CustomThemeBasePath { get { return (string)base["customThemeBasePath"]; } set { base["customThemeBasePath"] = value; } }
+        [ConfigurationProperty("customThemeEmbedLoadingImage", DefaultValue = "")]
+        public string CustomThemeEmbedLoadingImage { get { return (string)base["customThemeEmbedLoadingImage"]; } set { base["customThemeEmbedLoadingImage"] = value; } }
+        [ConfigurationProperty("debugMode", DefaultValue = false)]
+        public bool DebugMode { get { return (bool)base["debugMode"]; } set { base["debugMode"] = value; } }
+        [ConfigurationProperty("displayMode", DefaultValue = "Normal")]
+        public string DisplayMode { get { return (string)base["displayMode"]; } set { base["displayMode"] = value; } }
+        [ConfigurationProperty("enableAjax", DefaultValue = true)]
+        public bool EnableAjax { get { return (bool)base["enableAjax"]; } set { base["enableAjax"] = value; } }
+        [ConfigurationProperty("enableAjaxLoading", DefaultValue = true)]
+        public bool EnableAjaxLoading { get { return (bool)base["enableAjaxLoading"]; } set { base["enableAjaxLoading"] = value; } }
+        [ConfigurationProperty("enableAnimation", DefaultValue = false)]
+        public bool EnableAnimation { get { return (bool)base["enableAnimation"]; } set { base["enableAnimation"] = value; } }
+        [ConfigurationProperty("enableCompactMode", DefaultValue = false)]
+        public bool EnableCompactMode { get { return (bool)base["enableCompactMode"]; } set { base["enableCompactMode"] = value; } }
+        [ConfigurationProperty("enableFStateCompress", DefaultValue = false)]
+        public bool EnableFStateCompress { get { return (bool)base["enableFStateCompress"]; } set { base["enableFStateCompress"] = value; } }
+        [ConfigurationProperty("enableFStateValidation", DefaultValue = false)]
+        public bool EnableFStateValidation { get { return (bool)base["enableFStateValidation"]; } set { base["enableFStateValidation"] = value; } }
+        [ConfigurationProperty("enableFormChangeConfirm", DefaultValue = false)]
+        public bool EnableFormChangeConfirm { get { return (bool)base["enableFormChangeConfirm"]; } set { base["enableFormChangeConfirm"] = value; } }
+        [ConfigurationProperty("enableIFrameLoading", DefaultValue = true)]
+        public bool EnableIFrameLoading { get { return (bool)base["enableIFrameLoading"]; } set { base["enableIFrameLoading"] = value; } }
+        [ConfigurationProperty("enableLargeMode", DefaultValue = false)]
+        public bool EnableLargeMode { get { return (bool)base["enableLargeMode"]; } set { base["enableLargeMode"] = value; } }
+        [ConfigurationProperty("enableShim", DefaultValue = false)]
+        public bool EnableShim { get { return (bool)base["enableShim"]; } set { base["enableShim"] = value; } }
+        [ConfigurationProperty("formCommaSeparator", DefaultValue = ",")]
+        public string FormCommaSeparator { get { return (string)base["formCommaSeparator"]; } set { base["formCommaSeparator"] = value; } }
+        [ConfigurationProperty("formDotSeparator", DefaultValue = ".")]
+        public string FormDotSeparator { get { return (string)base["formDotSeparator"]; } set { base["formDotSeparator"] = value; } }
+        [ConfigurationProperty("formLabelAlign", DefaultValue = "Right")]
+        public string FormLabelAlign { get { return (string)base["formLabelAlign"]; } set { base["formLabelAlign"] = value; } }
+        [ConfigurationProperty("formLabelSeparator", DefaultValue = ":")]
+        public string FormLabelSeparator { get { return (string)base["formLabelSeparator"]; } set { base["formLabelSeparator"] = value; } }
+        [ConfigurationProperty("formLabelWidth", DefaultValue = 100)]
+        public int FormLabelWidth { get { return (int)base["formLabelWidth"]; } set { base["formLabelWidth"] = value; } }
+        [ConfigurationProperty("formMessageTarget", DefaultValue = "Title")]
+        public string FormMessageTarget { get { return (string)base["formMessageTarget"]; } set { base["formMessageTarget"] = value; } }
+        [ConfigurationProperty("formOffsetRight", DefaultValue = 0)]
+        public int FormOffsetRight { get { return (int)base["formOffsetRight"]; } set { base["formOffsetRight"] = value; } }
+        [ConfigurationProperty("formRedStarPosition", DefaultValue = "Front")]
+        public string FormRedStarPosition { get { return (string)base["formRedStarPosition"]; } set { base["formRedStarPosition"] = value; } }
+        [ConfigurationProperty("formRowItemSpace", DefaultValue = 5)]
+        public int FormRowItemSpace { get { return (int)base["formRowItemSpace"]; } set { base["formRowItemSpace"] = value; } }
+        [ConfigurationProperty("formRowItemsSpace", DefaultValue = 5)]
+        public int FormRowItemsSpace { get { return (int)base["formRowItemsSpace"]; } set { base["formRowItemsSpace"] = value; } }
+        [ConfigurationProperty("ieEdge", DefaultValue = true)]
+        public bool IEEdge { get { return (bool)base["ieEdge"]; } set { base["ieEdge"] = value; } }
+        [ConfigurationProperty("iconBasePath", DefaultValue = "~/res/icon/")]
+        public string IconBasePath { get { return (string)base["iconBasePath"]; } set { base["iconBasePath"] = value; } }
+        [ConfigurationProperty("jsBasePath", DefaultValue = "~/res/js/")]
+        public string JSBasePath { get { return (string)base["jsBasePath"]; } set { base["jsBasePath"] = value; } }
+        [ConfigurationProperty("jsLibrary", DefaultValue = "All")]
+        public string JSLibrary { get { return (string)base["jsLibrary"]; } set { base["jsLibrary"] = value; } }
+        [ConfigurationProperty("language", DefaultValue = "EN")]
+        public string Language { get { return (string)base["language"]; } set { base["language"] = value; } }
+        [ConfigurationProperty("loadingImageNumber", DefaultValue = 1)]
+        public int LoadingImageNumber { get { return (int)base["loadingImageNumber"]; } set { base["loadingImageNumber"] = value; } }
+        [ConfigurationProperty("loadingImageUrl", DefaultValue = "")]
+        public string LoadingImageUrl { get { return (string)base["loadingImageUrl"]; } set { base["loadingImageUrl"] = value; } }
+        [ConfigurationProperty("mac2", DefaultValue = false)]
+        public bool MAC2 { get { return (bool)base["mac2"]; } set { base["mac2"] = value; } }
+        [ConfigurationProperty("mobileAdaption", DefaultValue = true)]
+        public bool MobileAdaption { get { return (bool)base["mobileAdaption"]; } set { base["mobileAdaption"] = value; } }
+        [ConfigurationProperty("showAjaxLoadingMaskText", DefaultValue = false)]
+        public bool ShowAjaxLoadingMaskText { get { return (bool)base["showAjaxLoadingMaskText"]; } set { base["showAjaxLoadingMaskText"] = value; } }
+        [ConfigurationProperty("simpleError", DefaultValue = false)]
+        public bool SimpleError { get { return (bool)base["simpleError"]; } set { base["simpleError"] = value; } }
+        [ConfigurationProperty("tabStripTabSpace", DefaultValue = 0)]
+        public int TabStripTabSpace { get { return (int)base["tabStripTabSpace"]; } set { base["tabStripTabSpace"] = value; } }
+        [ConfigurationProperty("theme", DefaultValue = "Default")]
+        public string Theme { get { return (string)base["theme"]; } set { base["theme"] = value; } }
+        [ConfigurationProperty("toolbarItemSpace", DefaultValue = 5)]
+        public int ToolbarItemSpace { get { return (int)base["toolbarItemSpace"]; } set { base["toolbarItemSpace"] = value; } }
+        [ConfigurationProperty("toolbarItemsSpace", DefaultValue = 5)]
+        public int ToolbarItemsSpace { get { return (int)base["toolbarItemsSpace"]; } set { base["toolbarItemsSpace"] = value; } }
+        public ConfigSection()
+        {
+        }
+
+        /// <summary>The section in the application's configuration, or one with the defaults.</summary>
+        internal static ConfigSection GetCurrent()
+        {
+            return ConfigurationManager.GetSection(SectionName) as ConfigSection ?? new ConfigSection();
+        }
     }
 }

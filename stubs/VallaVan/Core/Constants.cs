@@ -17,9 +17,6 @@ namespace VallaVan
         /// <summary>Ends the ID of the element that wraps a control.</summary>
         internal static readonly string WrapperSuffix;
 
-        /// <summary>Where the icon images lie, relative to the application root.</summary>
-        internal static readonly string IconBasePath;
-
         static Constants()
         {
             ClientObject = "V";
@@ -27,7 +24,6 @@ namespace VallaVan
             AjaxHeaderValue = "XMLHttpRequest";
             FStateSuffix = "_FState";
             WrapperSuffix = "_wrapper";
-            IconBasePath = "~/res/icon/";
         }
     }
 }

@@ -19,7 +19,7 @@ using Newtonsoft.Json.Linq;
 
 namespace VallaVan
 {
-    public class ControlBase : System.Web.UI.Control
+    public class ControlBase : System.Web.UI.Control, System.Web.UI.INamingContainer
     {
         private static readonly string _productName;
         private static readonly string _productVersion;

@@ -1,20 +1,11 @@
-// Stand-in for the faked VallaVan library: plain ControlBaseCollection, with the members that the fakes in src/ name.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
-
+// Stand-in for the faked VallaVan library: plain ControlBaseCollection, the child controls of a
+// container; made with the container, they become its children.
 namespace VallaVan
 {
     public class ControlBaseCollection : BaseCollection<ControlBase>
     {
-        // ---- generated members ----
         public ControlBaseCollection() : base(null) { }
+
+        public ControlBaseCollection(ControlBase parent) : base(parent) { }
     }
 }

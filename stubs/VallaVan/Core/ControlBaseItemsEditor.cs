@@ -1,23 +1,25 @@
-// Stand-in for the faked VallaVan library: plain ControlBaseItemsEditor, with the members that the fakes in src/ name.
+// Stand-in for the faked VallaVan library: plain ControlBaseItemsEditor, the design-time editor of
+// a container's Items, which offers the library's components as new items.
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
 using System.ComponentModel.Design;
-using System.Web.UI.Design;
-using System.Drawing.Design;
 
 namespace VallaVan
 {
-    public class ControlBaseItemsEditor : System.ComponentModel.Design.CollectionEditor
+    public class ControlBaseItemsEditor : CollectionEditor
     {
-        // ---- generated members ----
         public ControlBaseItemsEditor(Type type) : base(type) { }
+
+        /// <summary>The public components of the library that can be made without arguments.</summary>
+        protected override Type[] CreateNewItemTypes()
+        {
+            List<Type> types = new List<Type>();
+            foreach (Type type in typeof(ControlBase).Assembly.GetTypes())
+            {
+                if (type.IsPublic && !type.IsAbstract && typeof(Component).IsAssignableFrom(type) && type.GetConstructor(Type.EmptyTypes) != null)
+                    types.Add(type);
+            }
+            return types.ToArray();
+        }
     }
 }

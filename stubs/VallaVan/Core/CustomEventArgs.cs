@@ -1,19 +1,17 @@
-// Stand-in for the faked VallaVan library: plain CustomEventArgs, with the members that the fakes in src/ name.
+// Stand-in for the faked VallaVan library: plain CustomEventArgs, the argument of a page's custom event.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
 
 namespace VallaVan
 {
-    public class CustomEventArgs : System.EventArgs
+    public class CustomEventArgs : EventArgs
     {
-        // ---- generated members ----
+        private readonly string _eventArgument;
+
+        public string EventArgument { get { return _eventArgument; } }
+
+        public CustomEventArgs(string eventArgument)
+        {
+            _eventArgument = eventArgument;
+        }
     }
 }

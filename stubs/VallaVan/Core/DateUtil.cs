@@ -1,24 +1,43 @@
-// Stand-in for the faked VallaVan library: plain DateUtil, with the members that the fakes in src/ name.
+// Stand-in for the faked VallaVan library: plain DateUtil, conversions of dates to JavaScript and
+// from strings.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
+using System.Globalization;
 
 namespace VallaVan
 {
     public class DateUtil
     {
-        // ---- generated members ----
-        public DateUtil() { }  /* TODO ctor */
-        static DateUtil() { }
-        public static string GetClientDateObject(System.DateTime date) { return String.Empty; /* TODO */ }
-        public static System.Nullable<System.DateTime> ToDateTime(string text) { return default(System.Nullable<System.DateTime>); /* TODO */ }
-        public static System.Nullable<System.DateTime> ToDateTime(string text, string text2) { return default(System.Nullable<System.DateTime>); /* TODO */ }
+        private static readonly CultureInfo Culture;
+
+        public DateUtil() { }
+
+        static DateUtil()
+        {
+            Culture = CultureInfo.InvariantCulture;
+        }
+
+        /// <summary>date as a JavaScript Date expression (months count from 0 there).</summary>
+        public static string GetClientDateObject(DateTime date)
+        {
+            return String.Format(Culture, "new Date({0},{1},{2},{3},{4},{5})", date.Year, date.Month - 1, date.Day, date.Hour, date.Minute, date.Second);
+        }
+
+        /// <summary>The date text gives, or null when it gives none.</summary>
+        public static DateTime? ToDateTime(string text)
+        {
+            DateTime result;
+            if (DateTime.TryParse(text, Culture, DateTimeStyles.None, out result))
+                return result;
+            return null;
+        }
+
+        /// <summary>The date text gives in format, or null when it gives none.</summary>
+        public static DateTime? ToDateTime(string text, string format)
+        {
+            DateTime result;
+            if (DateTime.TryParseExact(text, format, Culture, DateTimeStyles.None, out result))
+                return result;
+            return null;
+        }
     }
 }

@@ -51,4 +51,5 @@ namespace VallaVan
     public enum ToolbarAlign { Left, Center, Right }
     public enum ToolbarPosition { Top, Bottom, Left, Right, Footer }
     public enum TriggerIcon { None, Clear, Search, Date, Trigger }
+    public enum VerticalAlign { None, Top, Middle, Bottom }
 }

@@ -1,20 +1,25 @@
-// Stand-in for the faked VallaVan library: plain IconFontHelper, with the members that the fakes in src/ name.
+// Stand-in for the faked VallaVan library: plain IconFontHelper, the CSS names of the font icons
+// (IconFont.Home is "home", a two-word name is joined by a hyphen).
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.Text;
-using System.ComponentModel;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
 
 namespace VallaVan
 {
     public class IconFontHelper
     {
-        // ---- generated members ----
-        public static string GetName(IconFont iconFont) { return String.Empty; /* TODO */ }
+        public static string GetName(IconFont iconFont)
+        {
+            if (iconFont == IconFont.None)
+                return String.Empty;
+            string name = StringUtil.EnumToName(iconFont);
+            StringBuilder sb = new StringBuilder();
+            for (int i = 0; i < name.Length; i++)
+            {
+                if (i > 0 && Char.IsUpper(name[i]))
+                    sb.Append('-');
+                sb.Append(Char.ToLowerInvariant(name[i]));
+            }
+            return sb.ToString();
+        }
     }
 }

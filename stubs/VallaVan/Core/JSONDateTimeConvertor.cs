@@ -1,23 +1,37 @@
-// Stand-in for the faked VallaVan library: plain JSONDateTimeConvertor, with the members that the fakes in src/ name.
+// Stand-in for the faked VallaVan library: plain JSONDateTimeConvertor, a JSON converter that
+// writes dates as "yyyy-MM-dd HH:mm:ss" and reads them back.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
+using System.Globalization;
+using Newtonsoft.Json;
 
 namespace VallaVan
 {
-    public class JSONDateTimeConvertor : Newtonsoft.Json.JsonConverter
+    public class JSONDateTimeConvertor : JsonConverter
     {
-        // ---- generated members ----
-        public override bool CanConvert(Type objectType) { return false; /* TODO */ }
-        public JSONDateTimeConvertor() { }  /* TODO ctor */
-        public override object ReadJson(Newtonsoft.Json.JsonReader jsonReader, System.Type type, object obj, Newtonsoft.Json.JsonSerializer jsonSerializer) { return null; /* TODO */ }
-        public override void WriteJson(Newtonsoft.Json.JsonWriter jsonWriter, object obj, Newtonsoft.Json.JsonSerializer jsonSerializer) { /* TODO */ }
+        internal const string Format = "yyyy-MM-dd HH:mm:ss";
+
+        public JSONDateTimeConvertor() { }
+
+        public override bool CanConvert(Type objectType)
+        {
+            return objectType == typeof(DateTime) || objectType == typeof(DateTime?);
+        }
+
+        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+        {
+            if (reader.TokenType == JsonToken.Null)
+                return null;
+            if (reader.Value is DateTime)
+                return reader.Value;
+            return DateUtil.ToDateTime(Convert.ToString(reader.Value, CultureInfo.InvariantCulture), Format);
+        }
+
+        public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
+        {
+            if (value == null)
+                writer.WriteNull();
+            else
+                writer.WriteValue(((DateTime)value).ToString(Format, CultureInfo.InvariantCulture));
+        }
     }
 }

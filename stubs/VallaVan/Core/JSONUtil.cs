@@ -1,27 +1,56 @@
-// Stand-in for the faked VallaVan library: plain JSONUtil, with the members that the fakes in src/ name.
+// Stand-in for the faked VallaVan library: plain JSONUtil, conversions between JSON arrays and
+// .NET arrays, and JSON text with dates as JSONDateTimeConvertor writes them.
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace VallaVan
 {
     public class JSONUtil
     {
-        // ---- generated members ----
-        public JSONUtil() { }  /* TODO ctor */
-        public static int[] IntArrayFromJArray(Newtonsoft.Json.Linq.JArray jArray) { return null; /* TODO */ }
-        public static object[] ObjectArrayFromJArray(Newtonsoft.Json.Linq.JArray jArray) { return null; /* TODO */ }
-        public static string[] StringArrayFromJArray(Newtonsoft.Json.Linq.JArray jArray) { return null; /* TODO */ }
-        public static string ToString(Newtonsoft.Json.Linq.JArray jArray) { return String.Empty; /* TODO */ }
-        public static string ToString(Newtonsoft.Json.Linq.JArray jArray, bool flag) { return String.Empty; /* TODO */ }
-        public static string ToString(Newtonsoft.Json.Linq.JObject jObject) { return String.Empty; /* TODO */ }
-        public static string ToString(Newtonsoft.Json.Linq.JObject jObject, bool flag) { return String.Empty; /* TODO */ }
+        public JSONUtil() { }
+
+        public static int[] IntArrayFromJArray(JArray array)
+        {
+            return array.ToObject<int[]>();
+        }
+
+        /// <summary>The items of array: the plain value of each JSON value, other tokens as they are.</summary>
+        public static object[] ObjectArrayFromJArray(JArray array)
+        {
+            List<object> result = new List<object>();
+            foreach (JToken item in array)
+            {
+                JValue value = item as JValue;
+                result.Add(value == null ? item : value.Value);
+            }
+            return result.ToArray();
+        }
+
+        public static string[] StringArrayFromJArray(JArray array)
+        {
+            return array.ToObject<string[]>();
+        }
+
+        public static string ToString(JArray array)
+        {
+            return ToString(array, false);
+        }
+
+        public static string ToString(JArray array, bool indented)
+        {
+            return array.ToString(indented ? Formatting.Indented : Formatting.None, new JSONDateTimeConvertor());
+        }
+
+        public static string ToString(JObject obj)
+        {
+            return ToString(obj, false);
+        }
+
+        public static string ToString(JObject obj, bool indented)
+        {
+            return obj.ToString(indented ? Formatting.Indented : Formatting.None, new JSONDateTimeConvertor());
+        }
     }
 }

@@ -1,22 +1,28 @@
-// Stand-in for the faked VallaVan library: plain ListenerCollection, with the members that the fakes in src/ name.
+// Stand-in for the faked VallaVan library: plain ListenerCollection, the client event listeners
+// a page sets on a control.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
 
 namespace VallaVan
 {
     public class ListenerCollection : BaseCollection<Listener>
     {
-        // ---- generated members ----
-        public ListenerCollection() : base(null) { }  /* TODO ctor */
-        public string GetEventHandler(string text) { return String.Empty; /* TODO */ }
-        public Listener GetListenerByName(string text) { return default(Listener); /* TODO */ }
+        public ListenerCollection() : base(null) { }
+
+        /// <summary>The handler of the first listener of eventName, or an empty string.</summary>
+        public string GetEventHandler(string eventName)
+        {
+            Listener listener = GetListenerByName(eventName);
+            return listener == null ? String.Empty : listener.Handler;
+        }
+
+        public Listener GetListenerByName(string eventName)
+        {
+            foreach (Listener listener in this)
+            {
+                if (listener.Event == eventName)
+                    return listener;
+            }
+            return null;
+        }
     }
 }

@@ -1,28 +1,26 @@
-// Stand-in for the faked VallaVan library: plain OptionItem, with the members that the fakes in src/ name.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
-
+// Stand-in for the faked VallaVan library: plain OptionItem, a key and the value set for it.
 namespace VallaVan
 {
     public class OptionItem
     {
-        // ---- generated members ----
         private string _key;
-        public string Key { get { return _key; } set { _key = value; } }
         private bool _persistOriginal;
-        public bool PersistOriginal { get { return _persistOriginal; } set { _persistOriginal = value; } }
         private string _value;
+
+        public string Key { get { return _key; } set { _key = value; } }
+        /// <summary>Whether Value goes to the client as written, rather than as a quoted string.</summary>
+        public bool PersistOriginal { get { return _persistOriginal; } set { _persistOriginal = value; } }
         public string Value { get { return _value; } set { _value = value; } }
-        public OptionItem() { }  /* TODO ctor */
-        public OptionItem(string text, string text2) { }  /* TODO ctor */
-        public OptionItem(string text, string text2, bool flag) { }  /* TODO ctor */
+
+        public OptionItem() { }
+
+        public OptionItem(string key, string value) : this(key, value, false) { }
+
+        public OptionItem(string key, string value, bool persistOriginal)
+        {
+            _key = key;
+            _value = value;
+            _persistOriginal = persistOriginal;
+        }
     }
 }

@@ -1,20 +1,8 @@
-// Stand-in for the faked VallaVan library: plain OptionItemCollection, with the members that the fakes in src/ name.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
-
+// Stand-in for the faked VallaVan library: plain OptionItemCollection.
 namespace VallaVan
 {
     public class OptionItemCollection : BaseCollection<OptionItem>
     {
-        // ---- generated members ----
-        public OptionItemCollection() : base(null) { }  /* TODO ctor */
+        public OptionItemCollection() : base(null) { }
     }
 }

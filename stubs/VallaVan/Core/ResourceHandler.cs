@@ -1,24 +1,31 @@
-// Stand-in for the faked VallaVan library: plain ResourceHandler, with the members that the fakes in src/ name.
+// Stand-in for the faked VallaVan library: plain ResourceHandler, the HTTP handler (res.axd) that
+// serves the resources embedded in the library: ?folder=...&file=... (folder may be left out).
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
 using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
 
 namespace VallaVan
 {
-    public class ResourceHandler
+    public class ResourceHandler : IHttpHandler
     {
-        // ---- generated members ----
-        private bool _isReusable;
-        public bool IsReusable { get { return _isReusable; } }
-        public ResourceHandler() { }  /* TODO ctor */
+        /// <summary>The handler keeps no state of a request, so one instance serves them all.</summary>
+        public bool IsReusable { get { return true; } }
+
+        public ResourceHandler() { }
+
         static ResourceHandler() { }
-        public void ProcessRequest(System.Web.HttpContext httpContext) { /* TODO */ }
+
+        public void ProcessRequest(HttpContext context)
+        {
+            string folder = context.Request.QueryString["folder"] ?? String.Empty;
+            string file = context.Request.QueryString["file"] ?? String.Empty;
+            byte[] content = ResourceHelper.GetResourceContentAsBinary(folder, file);
+            if (content == null)
+            {
+                context.Response.StatusCode = 404;
+                return;
+            }
+            context.Response.ContentType = MimeMapping.GetMimeMapping(file);
+            context.Response.BinaryWrite(content);
+        }
     }
 }

@@ -1,22 +1,37 @@
-// Stand-in for the faked VallaVan library: plain ScriptModule, with the members that the fakes in src/ name.
+// Stand-in for the faked VallaVan library: plain ScriptModule, the HTTP module that answers an AJAX
+// postback with the scripts registered during it instead of the page's HTML.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
 using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
 
 namespace VallaVan
 {
-    public class ScriptModule
+    public class ScriptModule : IHttpModule
     {
-        // ---- generated members ----
-        public ScriptModule() { }  /* TODO ctor */
-        public void Dispose() { /* TODO */ }
-        public void Init(System.Web.HttpApplication httpApplication) { /* TODO */ }
+        private HttpApplication _application;
+
+        public ScriptModule() { }
+
+        public void Dispose()
+        {
+            if (_application != null)
+                _application.PostRequestHandlerExecute -= OnPostRequestHandlerExecute;
+            _application = null;
+        }
+
+        public void Init(HttpApplication application)
+        {
+            _application = application;
+            application.PostRequestHandlerExecute += OnPostRequestHandlerExecute;
+        }
+
+        private void OnPostRequestHandlerExecute(object sender, EventArgs e)
+        {
+            if (!PageContext.IsFineUIAjaxPostBack())
+                return;
+            HttpResponse response = ((HttpApplication)sender).Context.Response;
+            response.Clear();
+            response.ContentType = "text/javascript";
+            response.Write(PageContext.GetStartupScript());
+        }
     }
 }

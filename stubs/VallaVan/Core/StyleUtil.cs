@@ -1,23 +1,26 @@
-// Stand-in for the faked VallaVan library: plain StyleUtil, with the members that the fakes in src/ name.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
-
+// Stand-in for the faked VallaVan library: plain StyleUtil, which writes CSS rules.
 namespace VallaVan
 {
     public class StyleUtil
     {
-        // ---- generated members ----
-        public StyleUtil() { }  /* TODO ctor */
-        public static string GetBackgroundStyle(string text, string text2) { return String.Empty; /* TODO */ }
-        public static string GetNoRepeatBackgroundStyle(string text, string text2) { return String.Empty; /* TODO */ }
-        public static string GetSingleStyleFormCSS(string text, string text2) { return String.Empty; /* TODO */ }
+        public StyleUtil() { }
+
+        /// <summary>A rule for selector that sets the background image to imageUrl.</summary>
+        public static string GetBackgroundStyle(string selector, string imageUrl)
+        {
+            return GetSingleStyleFormCSS(selector, "background-image:url(" + imageUrl + ");");
+        }
+
+        /// <summary>A rule for selector that sets the background to imageUrl, not repeated.</summary>
+        public static string GetNoRepeatBackgroundStyle(string selector, string imageUrl)
+        {
+            return GetSingleStyleFormCSS(selector, "background:url(" + imageUrl + ") no-repeat;");
+        }
+
+        /// <summary>A CSS rule of one selector and its style declarations.</summary>
+        public static string GetSingleStyleFormCSS(string selector, string style)
+        {
+            return selector + "{" + style + "}";
+        }
     }
 }

@@ -1,30 +1,60 @@
-// Stand-in for the faked VallaVan library: plain Timer, with the members that the fakes in src/ name.
+// Stand-in for the faked VallaVan library: plain Timer, which posts back every Interval seconds
+// while it is enabled and raises Tick on the server.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
 using System.ComponentModel;
-using System.Web;
 using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
 
 namespace VallaVan
 {
-    public class Timer : ControlBase
+    public class Timer : ControlBase, IPostBackEventHandler
     {
-        // ---- generated members ----
-        public int Interval { get { object o = ViewState["Interval"]; return o == null ? 0 : (int)o; } set { ViewState["Interval"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
-        public event System.EventHandler Tick;
-        public Timer() { }  /* TODO ctor */
+        /// <summary>The time between two ticks, in seconds.</summary>
+        [DefaultValue(60)]
+        public int Interval { get { object o = ViewState["Interval"]; return o == null ? 60 : (int)o; } set { ViewState["Interval"] = value; } }
+
+        public event EventHandler Tick;
+
+        public Timer()
+        {
+            AddServerAjaxProperties(new string[] { "Interval" });
+        }
+
         static Timer() { }
-        protected override string GetEnabledPropertyChangedScript() { return base.GetEnabledPropertyChangedScript(); }
-        protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
-        protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
-        protected virtual void OnTick(System.EventArgs e) { if (Tick != null) Tick(this, e); }
-        public void RaisePostBackEvent(string text) { /* TODO */ }
+
+        /// <summary>Starts or stops the client timer.</summary>
+        protected override string GetEnabledPropertyChangedScript()
+        {
+            return String.Format("{0}({1}).{2}();", Constants.ClientObject, JsHelper.Enquote(ClientID), Enabled ? "start" : "stop");
+        }
+
+        protected override void OnAjaxPreRender()
+        {
+            base.OnAjaxPreRender();
+            if (PropertyModified("Interval"))
+                AddStartupScript(String.Format("{0}({1}).setInterval({2});", Constants.ClientObject, JsHelper.Enquote(ClientID), Interval));
+        }
+
+        /// <summary>Creates the client timer, whose ticks post back to this control.</summary>
+        protected override void OnFirstPreRender()
+        {
+            base.OnFirstPreRender();
+            JsObjectBuilder options = new JsObjectBuilder();
+            options.AddProperty("id", ClientID);
+            options.AddProperty("interval", Interval);
+            options.AddProperty("enabled", Enabled);
+            options.AddProperty("handler", JsHelper.GetFunction(GetPostBackEventReference(), new string[0]), true);
+            AddStartupScript(String.Format("{0}.timer({1});", Constants.ClientObject, options));
+        }
+
+        protected virtual void OnTick(EventArgs e)
+        {
+            if (Tick != null)
+                Tick(this, e);
+        }
+
+        public void RaisePostBackEvent(string eventArgument)
+        {
+            OnTick(EventArgs.Empty);
+        }
     }
 }

@@ -1,20 +1,8 @@
-// Stand-in for the faked VallaVan library: plain XmlAttributeMappingCollection, with the members that the fakes in src/ name.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Text;
-using System.ComponentModel;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
-
+// Stand-in for the faked VallaVan library: plain XmlAttributeMappingCollection.
 namespace VallaVan
 {
     public class XmlAttributeMappingCollection : BaseCollection<XmlAttributeMapping>
     {
-        // ---- generated members ----
-        public XmlAttributeMappingCollection() : base(null) { }  /* TODO ctor */
+        public XmlAttributeMappingCollection() : base(null) { }
     }
 }

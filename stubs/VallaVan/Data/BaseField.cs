@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class BaseField : GridColumn
     {
-        // ---- generated members ----
         public string DataSimulateTreeLevelField { get { object o = ViewState["DataSimulateTreeLevelField"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataSimulateTreeLevelField"] = value; } }
         public string DataToolTipField { get { object o = ViewState["DataToolTipField"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataToolTipField"] = value; } }
         public string DataToolTipFormatString { get { object o = ViewState["DataToolTipFormatString"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataToolTipFormatString"] = value; } }
@@ -23,7 +22,12 @@ namespace VallaVan
         public ToolTipType ToolTipType { get { object o = ViewState["ToolTipType"]; return o == null ? default(ToolTipType) : (ToolTipType)o; } set { ViewState["ToolTipType"] = value; } }
         private System.Web.UI.ValidateRequestMode _validateRequestMode;
         public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
-        internal BaseField() { }  /* TODO ctor */
-        internal void ResolveToolTip(GridRow gridRow, HtmlNodeBuilder htmlNodeBuilder) { /* TODO */ }
+        protected BaseField() { }
+        // The cell's tooltip: the row's DataToolTipField value, formatted, or else ToolTip.
+        internal void ResolveToolTip(GridRow row, HtmlNodeBuilder node)
+        {
+            string toolTip = DataToolTipField.Length > 0 ? GridRow.FormatValue(GridRow.GetFieldValue(row.DataItem, DataToolTipField), DataToolTipFormatString) : ToolTip;
+            if (!String.IsNullOrEmpty(toolTip)) node.SetProperty("title", toolTip);
+        }
     }
 }

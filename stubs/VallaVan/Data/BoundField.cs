@@ -14,16 +14,15 @@ namespace VallaVan
 {
     public class BoundField : BaseField
     {
-        // ---- generated members ----
         public string DataField { get { object o = ViewState["DataField"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataField"] = value; } }
         public string DataFormatString { get { object o = ViewState["DataFormatString"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataFormatString"] = value; } }
-        public override bool Enabled { get { object o = ViewState["Enabled"]; return o == null ? false : (bool)o; } set { ViewState["Enabled"] = value; } }
-        public bool HtmlEncode { get { object o = ViewState["HtmlEncode"]; return o == null ? false : (bool)o; } set { ViewState["HtmlEncode"] = value; } }
-        public bool HtmlEncodeFormatString { get { object o = ViewState["HtmlEncodeFormatString"]; return o == null ? false : (bool)o; } set { ViewState["HtmlEncodeFormatString"] = value; } }
+        public override bool Enabled { get { object o = ViewState["Enabled"]; return o == null ? true : (bool)o; } set { ViewState["Enabled"] = value; } }
+        public bool HtmlEncode { get { object o = ViewState["HtmlEncode"]; return o == null ? true : (bool)o; } set { ViewState["HtmlEncode"] = value; } }
+        public bool HtmlEncodeFormatString { get { object o = ViewState["HtmlEncodeFormatString"]; return o == null ? true : (bool)o; } set { ViewState["HtmlEncodeFormatString"] = value; } }
         public string NullDisplayText { get { object o = ViewState["NullDisplayText"]; return o == null ? String.Empty : (string)o; } set { ViewState["NullDisplayText"] = value; } }
         private System.Web.UI.ValidateRequestMode _validateRequestMode;
         public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
-        public BoundField() { }  /* TODO ctor */
+        public BoundField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }
 }

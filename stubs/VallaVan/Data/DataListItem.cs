@@ -14,8 +14,7 @@ namespace VallaVan
 {
     public class DataListItem
     {
-        // ---- generated members ----
-        private bool _enableSelect;
+        private bool _enableSelect = true;
         public bool EnableSelect { get { return _enableSelect; } set { _enableSelect = value; } }
         private string _group;
         public string Group { get { return _group; } set { _group = value; } }
@@ -31,8 +30,8 @@ namespace VallaVan
         public string Text { get { return _text; } set { _text = value; } }
         private string _value;
         public string Value { get { return _value; } set { _value = value; } }
-        public DataListItem() { }  /* TODO ctor */
-        public DataListItem(string text, string text2) { }  /* TODO ctor */
-        public DataListItem(string text, string text2, bool flag) { }  /* TODO ctor */
+        public DataListItem() { }
+        public DataListItem(string text, string value) : this(text, value, true) { }
+        public DataListItem(string text, string value, bool enableSelect) { _text = text; _value = value; _enableSelect = enableSelect; }
     }
 }

@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Linq;
 using System.Text;
 using System.ComponentModel;
 using System.Web;
@@ -14,11 +15,11 @@ namespace VallaVan
 {
     public class DataListItemCollection : BaseCollection<DataListItem>
     {
-        // ---- generated members ----
-        public DataListItemCollection() : base(null) { }  /* TODO ctor */
-        public int Add(string text, string text2) { return 0; /* TODO */ }
-        public DataListItem FindByText(string text) { return default(DataListItem); /* TODO */ }
-        public DataListItem FindByText(string text, bool flag) { return default(DataListItem); /* TODO */ }
-        public DataListItem FindByValue(string text) { return default(DataListItem); /* TODO */ }
+        public DataListItemCollection() : base(null) { }
+        // Adds an item with that text and value, and returns its index.
+        public int Add(string text, string value) { Add(new DataListItem(text, value)); return Count - 1; }
+        public DataListItem FindByText(string text) { return FindByText(text, false); }
+        public DataListItem FindByText(string text, bool ignoreCase) { return this.FirstOrDefault(item => String.Equals(item.Text, text, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal)); }
+        public DataListItem FindByValue(string value) { return this.FirstOrDefault(item => item.Value == value); }
     }
 }

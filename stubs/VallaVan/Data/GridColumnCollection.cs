@@ -14,8 +14,7 @@ namespace VallaVan
 {
     public class GridColumnCollection : BaseCollection<GridColumn>
     {
-        // ---- generated members ----
-        public GridColumnCollection(ControlBase controlBase) : base(controlBase) { }  /* TODO ctor */
+        public GridColumnCollection(ControlBase parent) : base(parent) { }
         public GridColumnCollection() : base(null) { }
     }
 }

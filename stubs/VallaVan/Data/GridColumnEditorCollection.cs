@@ -14,8 +14,7 @@ namespace VallaVan
 {
     public class GridColumnEditorCollection : BaseCollection<Field>
     {
-        // ---- generated members ----
-        public GridColumnEditorCollection(GridColumn gridColumn) : base(gridColumn) { }  /* TODO ctor */
+        public GridColumnEditorCollection(GridColumn parent) : base(parent) { }
         public GridColumnEditorCollection() : base(null) { }
     }
 }

@@ -17,9 +17,9 @@ namespace VallaVan
 {
     public class GridColumnEditorEditor : ControlBaseItemsEditor
     {
-        // ---- generated members ----
-        public GridColumnEditorEditor(System.Type type) : base(type) { }  /* TODO ctor */
+        public GridColumnEditorEditor(System.Type type) : base(type) { }
         public GridColumnEditorEditor() : base(typeof(object)) { }
-        protected override System.Type[] CreateNewItemTypes() { return base.CreateNewItemTypes(); }
+        // The fields that edit a column's cells.
+        protected override System.Type[] CreateNewItemTypes() { return new System.Type[] { typeof(TextBox), typeof(TextArea), typeof(NumberBox), typeof(DatePicker), typeof(TimePicker), typeof(DropDownList), typeof(CheckBox), typeof(TriggerBox), typeof(Label) }; }
     }
 }

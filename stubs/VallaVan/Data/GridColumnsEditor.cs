@@ -17,9 +17,9 @@ namespace VallaVan
 {
     public class GridColumnsEditor : ControlBaseItemsEditor
     {
-        // ---- generated members ----
-        public GridColumnsEditor(System.Type type) : base(type) { }  /* TODO ctor */
+        public GridColumnsEditor(System.Type type) : base(type) { }
         public GridColumnsEditor() : base(typeof(object)) { }
-        protected override System.Type[] CreateNewItemTypes() { return base.CreateNewItemTypes(); }
+        // The column kinds a grid's Columns take.
+        protected override System.Type[] CreateNewItemTypes() { return new System.Type[] { typeof(BoundField), typeof(RenderField), typeof(RenderCheckField), typeof(CheckBoxField), typeof(HyperLinkField), typeof(ImageField), typeof(LinkButtonField), typeof(WindowField), typeof(TemplateField), typeof(RowNumberField), typeof(GroupField) }; }
     }
 }

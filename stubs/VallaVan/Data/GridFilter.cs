@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class GridFilter
     {
-        // ---- generated members ----
         private GridColumn _column;
         public GridColumn Column { get { return _column; } }
         private bool _enableMultiFilter;
@@ -29,7 +28,7 @@ namespace VallaVan
         public virtual GridFilterOperatorCollection Operator { get { return _operator; } set { _operator = value; } }
         private bool _showMatcher;
         public bool ShowMatcher { get { return _showMatcher; } set { _showMatcher = value; } }
-        public GridFilter(GridColumn gridColumn) { }  /* TODO ctor */
+        public GridFilter(GridColumn column) { _column = column; _field = new GridFilterFieldCollection(column); _operator = new GridFilterOperatorCollection(column); }
         public GridFilter() { }
     }
 }

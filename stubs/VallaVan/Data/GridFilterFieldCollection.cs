@@ -14,8 +14,7 @@ namespace VallaVan
 {
     public class GridFilterFieldCollection : BaseCollection<Field>
     {
-        // ---- generated members ----
-        public GridFilterFieldCollection(GridColumn gridColumn) : base(gridColumn) { }  /* TODO ctor */
+        public GridFilterFieldCollection(GridColumn parent) : base(parent) { }
         public GridFilterFieldCollection() : base(null) { }
     }
 }

@@ -17,9 +17,9 @@ namespace VallaVan
 {
     public class GridFilterFieldEditor : ControlBaseItemsEditor
     {
-        // ---- generated members ----
-        public GridFilterFieldEditor(System.Type type) : base(type) { }  /* TODO ctor */
+        public GridFilterFieldEditor(System.Type type) : base(type) { }
         public GridFilterFieldEditor() : base(typeof(object)) { }
-        protected override System.Type[] CreateNewItemTypes() { return base.CreateNewItemTypes(); }
+        // The fields that take a filter's value.
+        protected override System.Type[] CreateNewItemTypes() { return new System.Type[] { typeof(TextBox), typeof(NumberBox), typeof(DatePicker), typeof(TimePicker), typeof(DropDownList), typeof(CheckBox) }; }
     }
 }

@@ -14,8 +14,7 @@ namespace VallaVan
 {
     public class GridFilterOperatorCollection : BaseCollection<DropDownList>
     {
-        // ---- generated members ----
-        public GridFilterOperatorCollection(GridColumn gridColumn) : base(gridColumn) { }  /* TODO ctor */
+        public GridFilterOperatorCollection(GridColumn parent) : base(parent) { }
         public GridFilterOperatorCollection() : base(null) { }
     }
 }

@@ -17,9 +17,9 @@ namespace VallaVan
 {
     public class GridFilterOperatorEditor : ControlBaseItemsEditor
     {
-        // ---- generated members ----
-        public GridFilterOperatorEditor(System.Type type) : base(type) { }  /* TODO ctor */
+        public GridFilterOperatorEditor(System.Type type) : base(type) { }
         public GridFilterOperatorEditor() : base(typeof(object)) { }
-        protected override System.Type[] CreateNewItemTypes() { return base.CreateNewItemTypes(); }
+        // A filter's operators are chosen from a drop-down list.
+        protected override System.Type[] CreateNewItemTypes() { return new System.Type[] { typeof(DropDownList) }; }
     }
 }

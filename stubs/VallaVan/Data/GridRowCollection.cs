@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class GridRowCollection : BaseCollection<GridRow>
     {
-        // ---- generated members ----
-        public GridRowCollection() : base(null) { }  /* TODO ctor */
+        public GridRowCollection() : base(null) { }
     }
 }

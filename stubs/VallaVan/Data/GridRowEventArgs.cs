@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class GridRowEventArgs : System.EventArgs
     {
-        // ---- generated members ----
         private Newtonsoft.Json.Linq.JObject[] _cellAttributes;
         public Newtonsoft.Json.Linq.JObject[] CellAttributes { get { return _cellAttributes; } }
         private string[] _cellCssClasses;
@@ -57,7 +56,16 @@ namespace VallaVan
         public bool? TreeNodeLeaf { get { return _treeNodeLeaf; } set { _treeNodeLeaf = value; } }
         private object[] _values;
         public object[] Values { get { return _values; } }
-        public GridRowEventArgs(GridRow gridRow) { }  /* TODO ctor */
+        // Carries the row's values; Grid hands the settable ones back to the row after the event.
+        public GridRowEventArgs(GridRow row)
+        {
+            _row = row; _dataItem = row.DataItem; _rowIndex = row.RowIndex; _rowID = row.RowID; _rowText = row.RowText; _rowParentID = row.RowParentID;
+            _values = row.Values; _cellCssClasses = row.CellCssClasses; _cellAttributes = row.CellAttributes;
+            _rowAttributes = row.RowAttributes; _rowCssClass = row.RowCssClass; _rowSelectable = row.RowSelectable;
+            _treeNodeCheckBox = row.TreeNodeCheckBox; _treeNodeCheckBoxDisabled = row.TreeNodeCheckBoxDisabled; _treeNodeChecked = row.TreeNodeChecked;
+            _treeNodeExpanded = row.TreeNodeExpanded; _treeNodeLeaf = row.TreeNodeLeaf; _treeNodeIcon = row.TreeNodeIcon;
+            _treeNodeIconFont = row.TreeNodeIconFont; _treeNodeIconFontClass = row.TreeNodeIconFontClass; _treeNodeIconUrl = row.TreeNodeIconUrl;
+        }
         public GridRowEventArgs() { }
     }
 }

@@ -12,9 +12,8 @@ using Newtonsoft.Json.Linq;
 
 namespace VallaVan
 {
-    public class GridTemplateContainer : System.Web.UI.WebControls.WebControl
+    public class GridTemplateContainer : System.Web.UI.WebControls.WebControl, IDataItemContainer
     {
-        // ---- generated members ----
         private object _dataItem;
         public object DataItem { get { return _dataItem; } }
         public int DataItemIndex { get { object o = ViewState["DataItemIndex"]; return o == null ? 0 : (int)o; } }
@@ -23,7 +22,7 @@ namespace VallaVan
         public Grid Grid { get { return _grid; } }
         private System.Web.UI.ValidateRequestMode _validateRequestMode;
         public virtual System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
-        public GridTemplateContainer(object obj, int index, Grid grid) { }  /* TODO ctor */
+        public GridTemplateContainer(object dataItem, int rowIndex, Grid grid) { _dataItem = dataItem; ViewState["DataItemIndex"] = rowIndex; ViewState["DisplayIndex"] = rowIndex; _grid = grid; }
         public GridTemplateContainer() { }
         protected override void CreateChildControls() { base.CreateChildControls(); }
         protected override void OnInit(System.EventArgs e) { base.OnInit(e); }

@@ -14,12 +14,11 @@ namespace VallaVan
 {
     public class GroupField : GridColumn
     {
-        // ---- generated members ----
         private GridColumnCollection _columns;
-        public virtual GridColumnCollection Columns { get { return _columns; } set { _columns = value; } }
+        public virtual GridColumnCollection Columns { get { return _columns ?? (_columns = new GridColumnCollection(this)); } set { _columns = value; } }
         private ValidateRequestMode _validateRequestMode;
         public override ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
-        public GroupField() { }  /* TODO ctor */
+        public GroupField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }
 }

@@ -14,13 +14,12 @@ namespace VallaVan
 {
     public class HyperLinkField : BaseField
     {
-        // ---- generated members ----
-        public string DataNavigateUrlFields { get { object o = ViewState["DataNavigateUrlFields"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataNavigateUrlFields"] = value; } }
+        public string[] DataNavigateUrlFields { get { object o = ViewState["DataNavigateUrlFields"]; return o == null ? new string[0] : (string[])o; } set { ViewState["DataNavigateUrlFields"] = value; } }
         public bool DataNavigateUrlFieldsEncode { get { object o = ViewState["DataNavigateUrlFieldsEncode"]; return o == null ? false : (bool)o; } set { ViewState["DataNavigateUrlFieldsEncode"] = value; } }
         public string DataNavigateUrlFormatString { get { object o = ViewState["DataNavigateUrlFormatString"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataNavigateUrlFormatString"] = value; } }
         public string DataTextField { get { object o = ViewState["DataTextField"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataTextField"] = value; } }
         public string DataTextFormatString { get { object o = ViewState["DataTextFormatString"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataTextFormatString"] = value; } }
-        public override bool Enabled { get { object o = ViewState["Enabled"]; return o == null ? false : (bool)o; } set { ViewState["Enabled"] = value; } }
+        public override bool Enabled { get { object o = ViewState["Enabled"]; return o == null ? true : (bool)o; } set { ViewState["Enabled"] = value; } }
         public bool HtmlEncode { get { object o = ViewState["HtmlEncode"]; return o == null ? false : (bool)o; } set { ViewState["HtmlEncode"] = value; } }
         public bool HtmlEncodeFormatString { get { object o = ViewState["HtmlEncodeFormatString"]; return o == null ? false : (bool)o; } set { ViewState["HtmlEncodeFormatString"] = value; } }
         public string NavigateUrl { get { object o = ViewState["NavigateUrl"]; return o == null ? String.Empty : (string)o; } set { ViewState["NavigateUrl"] = value; } }
@@ -29,7 +28,7 @@ namespace VallaVan
         public bool UrlEncode { get { object o = ViewState["UrlEncode"]; return o == null ? false : (bool)o; } set { ViewState["UrlEncode"] = value; } }
         private System.Web.UI.ValidateRequestMode _validateRequestMode;
         public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
-        public HyperLinkField() { }  /* TODO ctor */
+        public HyperLinkField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }
 }

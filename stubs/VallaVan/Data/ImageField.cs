@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class ImageField : BaseField
     {
-        // ---- generated members ----
         public string DataImageUrlField { get { object o = ViewState["DataImageUrlField"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataImageUrlField"] = value; } }
         public string DataImageUrlFormatString { get { object o = ViewState["DataImageUrlFormatString"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataImageUrlFormatString"] = value; } }
         public System.Web.UI.WebControls.Unit ImageHeight { get { object o = ViewState["ImageHeight"]; return o == null ? Unit.Empty : (System.Web.UI.WebControls.Unit)o; } set { ViewState["ImageHeight"] = value; } }
@@ -22,7 +21,7 @@ namespace VallaVan
         public System.Web.UI.WebControls.Unit ImageWidth { get { object o = ViewState["ImageWidth"]; return o == null ? Unit.Empty : (System.Web.UI.WebControls.Unit)o; } set { ViewState["ImageWidth"] = value; } }
         private System.Web.UI.ValidateRequestMode _validateRequestMode;
         public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
-        public ImageField() { }  /* TODO ctor */
+        public ImageField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }
 }

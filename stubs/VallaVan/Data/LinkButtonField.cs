@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class LinkButtonField : BaseField
     {
-        // ---- generated members ----
         public bool ClickToSelectRow { get { object o = ViewState["ClickToSelectRow"]; return o == null ? false : (bool)o; } set { ViewState["ClickToSelectRow"] = value; } }
         public string CommandArgument { get { object o = ViewState["CommandArgument"]; return o == null ? String.Empty : (string)o; } set { ViewState["CommandArgument"] = value; } }
         public string CommandName { get { object o = ViewState["CommandName"]; return o == null ? String.Empty : (string)o; } set { ViewState["CommandName"] = value; } }
@@ -30,7 +29,7 @@ namespace VallaVan
         public override bool EnableColumnHide { get { object o = ViewState["EnableColumnHide"]; return o == null ? false : (bool)o; } set { ViewState["EnableColumnHide"] = value; } }
         public override bool EnableHeaderMenu { get { object o = ViewState["EnableHeaderMenu"]; return o == null ? false : (bool)o; } set { ViewState["EnableHeaderMenu"] = value; } }
         public bool EnablePostBack { get { object o = ViewState["EnablePostBack"]; return o == null ? false : (bool)o; } set { ViewState["EnablePostBack"] = value; } }
-        public override bool Enabled { get { object o = ViewState["Enabled"]; return o == null ? false : (bool)o; } set { ViewState["Enabled"] = value; } }
+        public override bool Enabled { get { object o = ViewState["Enabled"]; return o == null ? true : (bool)o; } set { ViewState["Enabled"] = value; } }
         public bool HtmlEncode { get { object o = ViewState["HtmlEncode"]; return o == null ? false : (bool)o; } set { ViewState["HtmlEncode"] = value; } }
         public bool HtmlEncodeFormatString { get { object o = ViewState["HtmlEncodeFormatString"]; return o == null ? false : (bool)o; } set { ViewState["HtmlEncodeFormatString"] = value; } }
         public Icon Icon { get { object o = ViewState["Icon"]; return o == null ? default(Icon) : (Icon)o; } set { ViewState["Icon"] = value; } }
@@ -44,7 +43,7 @@ namespace VallaVan
         private System.Web.UI.ValidateRequestMode _validateRequestMode;
         public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public Target ValidateTarget { get { object o = ViewState["ValidateTarget"]; return o == null ? default(Target) : (Target)o; } set { ViewState["ValidateTarget"] = value; } }
-        public LinkButtonField() { }  /* TODO ctor */
+        public LinkButtonField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }
 }

@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class RenderCheckField : RenderBaseField
     {
-        // ---- generated members ----
         public CheckBoxDisplayType DisplayType { get { object o = ViewState["DisplayType"]; return o == null ? default(CheckBoxDisplayType) : (CheckBoxDisplayType)o; } set { ViewState["DisplayType"] = value; } }
         public bool RenderAsStaticField { get { object o = ViewState["RenderAsStaticField"]; return o == null ? false : (bool)o; } set { ViewState["RenderAsStaticField"] = value; } }
         public string SwitchOffText { get { object o = ViewState["SwitchOffText"]; return o == null ? String.Empty : (string)o; } set { ViewState["SwitchOffText"] = value; } }
@@ -22,7 +21,7 @@ namespace VallaVan
         public bool SwitchTextVisible { get { object o = ViewState["SwitchTextVisible"]; return o == null ? false : (bool)o; } set { ViewState["SwitchTextVisible"] = value; } }
         private System.Web.UI.ValidateRequestMode _validateRequestMode;
         public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
-        public RenderCheckField() { }  /* TODO ctor */
+        public RenderCheckField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }
 }

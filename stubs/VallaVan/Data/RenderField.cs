@@ -14,13 +14,12 @@ namespace VallaVan
 {
     public class RenderField : RenderBaseField
     {
-        // ---- generated members ----
         public bool AutoSelectEditor { get { object o = ViewState["AutoSelectEditor"]; return o == null ? false : (bool)o; } set { ViewState["AutoSelectEditor"] = value; } }
         public bool ClientHtmlEncode { get { object o = ViewState["ClientHtmlEncode"]; return o == null ? false : (bool)o; } set { ViewState["ClientHtmlEncode"] = value; } }
         public string EditGetterFunction { get { object o = ViewState["EditGetterFunction"]; return o == null ? String.Empty : (string)o; } set { ViewState["EditGetterFunction"] = value; } }
         public string EditSetterFunction { get { object o = ViewState["EditSetterFunction"]; return o == null ? String.Empty : (string)o; } set { ViewState["EditSetterFunction"] = value; } }
         private GridColumnEditorCollection _editor;
-        public virtual GridColumnEditorCollection Editor { get { return _editor; } set { _editor = value; } }
+        public virtual GridColumnEditorCollection Editor { get { return _editor ?? (_editor = new GridColumnEditorCollection(this)); } set { _editor = value; } }
         public override bool EnableColumnEdit { get { object o = ViewState["EnableColumnEdit"]; return o == null ? false : (bool)o; } set { ViewState["EnableColumnEdit"] = value; } }
         public FieldType FieldType { get { object o = ViewState["FieldType"]; return o == null ? default(FieldType) : (FieldType)o; } set { ViewState["FieldType"] = value; } }
         public bool HtmlEncode { get { object o = ViewState["HtmlEncode"]; return o == null ? false : (bool)o; } set { ViewState["HtmlEncode"] = value; } }
@@ -39,7 +38,7 @@ namespace VallaVan
         public ToolTipType ToolTipType { get { object o = ViewState["ToolTipType"]; return o == null ? default(ToolTipType) : (ToolTipType)o; } set { ViewState["ToolTipType"] = value; } }
         private System.Web.UI.ValidateRequestMode _validateRequestMode;
         public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
-        public RenderField() { }  /* TODO ctor */
+        public RenderField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }
 }

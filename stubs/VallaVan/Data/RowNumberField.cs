@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class RowNumberField : BaseField
     {
-        // ---- generated members ----
         public override bool EnableColumnHide { get { object o = ViewState["EnableColumnHide"]; return o == null ? false : (bool)o; } set { ViewState["EnableColumnHide"] = value; } }
         public override bool EnableHeaderMenu { get { object o = ViewState["EnableHeaderMenu"]; return o == null ? false : (bool)o; } set { ViewState["EnableHeaderMenu"] = value; } }
         public override bool? EnableLock { get { object o = ViewState["EnableLock"]; return o == null ? null : (bool?)o; } set { ViewState["EnableLock"] = value; } }
@@ -24,7 +23,7 @@ namespace VallaVan
         public override bool Locked { get { object o = ViewState["Locked"]; return o == null ? false : (bool)o; } set { ViewState["Locked"] = value; } }
         private ValidateRequestMode _validateRequestMode;
         public override ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
-        public RowNumberField() { }  /* TODO ctor */
+        public RowNumberField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }
 }

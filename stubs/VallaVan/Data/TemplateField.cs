@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class TemplateField : BaseField
     {
-        // ---- generated members ----
         public bool ExpandOnDblClick { get { object o = ViewState["ExpandOnDblClick"]; return o == null ? false : (bool)o; } set { ViewState["ExpandOnDblClick"] = value; } }
         public bool ExpandOnDoubleClick { get { object o = ViewState["ExpandOnDoubleClick"]; return o == null ? false : (bool)o; } set { ViewState["ExpandOnDoubleClick"] = value; } }
         public bool ExpandOnEnter { get { object o = ViewState["ExpandOnEnter"]; return o == null ? false : (bool)o; } set { ViewState["ExpandOnEnter"] = value; } }
@@ -25,7 +24,7 @@ namespace VallaVan
         public bool RenderAsRowExpander { get { object o = ViewState["RenderAsRowExpander"]; return o == null ? false : (bool)o; } set { ViewState["RenderAsRowExpander"] = value; } }
         private ValidateRequestMode _validateRequestMode;
         public override ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
-        public TemplateField() { }  /* TODO ctor */
+        public TemplateField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }
 }

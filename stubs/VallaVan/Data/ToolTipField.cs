@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class ToolTipField : Field
     {
-        // ---- generated members ----
         public string ToolTip { get { object o = ViewState["ToolTip"]; return o == null ? String.Empty : (string)o; } set { ViewState["ToolTip"] = value; } }
         public bool ToolTipAutoHide { get { object o = ViewState["ToolTipAutoHide"]; return o == null ? false : (bool)o; } set { ViewState["ToolTipAutoHide"] = value; } }
         public ToolTipPosition ToolTipPosition { get { object o = ViewState["ToolTipPosition"]; return o == null ? default(ToolTipPosition) : (ToolTipPosition)o; } set { ViewState["ToolTipPosition"] = value; } }
@@ -22,9 +21,9 @@ namespace VallaVan
         public ToolTipType ToolTipType { get { object o = ViewState["ToolTipType"]; return o == null ? default(ToolTipType) : (ToolTipType)o; } set { ViewState["ToolTipType"] = value; } }
         private ValidateRequestMode _validateRequestMode;
         public override ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
-        public ToolTipField() { }  /* TODO ctor */
+        public ToolTipField() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
-        internal void ResolveToolTip(HtmlNodeBuilder htmlNodeBuilder) { /* TODO */ }
+        internal void ResolveToolTip(HtmlNodeBuilder node) { if (ToolTip.Length > 0) node.SetProperty("title", ToolTip); }
     }
 }

@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class TreeNode
     {
-        // ---- generated members ----
         private string _attributeDataTag;
         public string AttributeDataTag { get { return _attributeDataTag; } set { _attributeDataTag = value; } }
         private Newtonsoft.Json.Linq.JObject _attributes;
@@ -39,7 +38,7 @@ namespace VallaVan
         public bool EnableCollapseEvent { get { return _enableCollapseEvent; } set { _enableCollapseEvent = value; } }
         private bool _enableExpandEvent;
         public bool EnableExpandEvent { get { return _enableExpandEvent; } set { _enableExpandEvent = value; } }
-        private bool _enabled;
+        private bool _enabled = true;
         public bool Enabled { get { return _enabled; } set { _enabled = value; } }
         private bool _expanded;
         public bool Expanded { get { return _expanded; } set { _expanded = value; } }
@@ -58,12 +57,12 @@ namespace VallaVan
         private string _nodeID;
         public string NodeID { get { return _nodeID; } set { _nodeID = value; } }
         private TreeNodeCollection _nodes;
-        public TreeNodeCollection Nodes { get { return _nodes ?? (_nodes = new TreeNodeCollection()); } }
+        public TreeNodeCollection Nodes { get { return _nodes ?? (_nodes = new TreeNodeCollection(TreeInstance, this)); } }
         private string _onClientClick;
         public string OnClientClick { get { return _onClientClick; } set { _onClientClick = value; } }
         private TreeNode _parentNode;
         public TreeNode ParentNode { get { return _parentNode; } set { _parentNode = value; } }
-        private bool _selectable;
+        private bool _selectable = true;
         public bool Selectable { get { return _selectable; } set { _selectable = value; } }
         private string _target;
         public string Target { get { return _target; } set { _target = value; } }
@@ -73,6 +72,6 @@ namespace VallaVan
         public string ToolTip { get { return _toolTip; } set { _toolTip = value; } }
         private Tree _treeInstance;
         public Tree TreeInstance { get { return _treeInstance; } set { _treeInstance = value; } }
-        public TreeNode() { }  /* TODO ctor */
+        public TreeNode() { }
     }
 }

@@ -14,9 +14,16 @@ namespace VallaVan
 {
     public class TreeNodeCollection : BaseCollection<TreeNode>
     {
-        // ---- generated members ----
-        public TreeNodeCollection(Tree tree, TreeNode treeNode) : base(tree) { }  /* TODO ctor */
+        private Tree _tree;
+        private TreeNode _parentNode;
+        public TreeNodeCollection(Tree tree, TreeNode parentNode) : base(tree) { _tree = tree; _parentNode = parentNode; }
         public TreeNodeCollection() : base(null) { }
-        protected override void InsertItem(int index, TreeNode treeNode) { base.InsertItem(index, treeNode); }
+        // A node added here belongs to this collection's tree and parent node.
+        protected override void InsertItem(int index, TreeNode node)
+        {
+            node.TreeInstance = _tree;
+            node.ParentNode = _parentNode;
+            base.InsertItem(index, node);
+        }
     }
 }

@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class WindowField : BaseField
     {
-        // ---- generated members ----
         public string DataIFrameUrlFields { get { object o = ViewState["DataIFrameUrlFields"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataIFrameUrlFields"] = value; } }
         public string DataIFrameUrlFormatString { get { object o = ViewState["DataIFrameUrlFormatString"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataIFrameUrlFormatString"] = value; } }
         public string DataTextField { get { object o = ViewState["DataTextField"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataTextField"] = value; } }
@@ -23,7 +22,7 @@ namespace VallaVan
         public string DataWindowTitleFormatString { get { object o = ViewState["DataWindowTitleFormatString"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataWindowTitleFormatString"] = value; } }
         public override bool EnableColumnHide { get { object o = ViewState["EnableColumnHide"]; return o == null ? false : (bool)o; } set { ViewState["EnableColumnHide"] = value; } }
         public override bool EnableHeaderMenu { get { object o = ViewState["EnableHeaderMenu"]; return o == null ? false : (bool)o; } set { ViewState["EnableHeaderMenu"] = value; } }
-        public override bool Enabled { get { object o = ViewState["Enabled"]; return o == null ? false : (bool)o; } set { ViewState["Enabled"] = value; } }
+        public override bool Enabled { get { object o = ViewState["Enabled"]; return o == null ? true : (bool)o; } set { ViewState["Enabled"] = value; } }
         public bool HtmlEncode { get { object o = ViewState["HtmlEncode"]; return o == null ? false : (bool)o; } set { ViewState["HtmlEncode"] = value; } }
         public bool HtmlEncodeFormatString { get { object o = ViewState["HtmlEncodeFormatString"]; return o == null ? false : (bool)o; } set { ViewState["HtmlEncodeFormatString"] = value; } }
         public string IFrameUrl { get { object o = ViewState["IFrameUrl"]; return o == null ? String.Empty : (string)o; } set { ViewState["IFrameUrl"] = value; } }
@@ -36,7 +35,7 @@ namespace VallaVan
         private System.Web.UI.ValidateRequestMode _validateRequestMode;
         public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public string WindowID { get { object o = ViewState["WindowID"]; return o == null ? String.Empty : (string)o; } set { ViewState["WindowID"] = value; } }
-        public WindowField() { }  /* TODO ctor */
+        public WindowField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }
 }

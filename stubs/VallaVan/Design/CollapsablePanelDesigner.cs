@@ -18,7 +18,7 @@ namespace VallaVan.Design
     public class CollapsablePanelDesigner : PanelBaseDesigner
     {
         public new CollapsablePanel CurrentControl { get { return (CollapsablePanel)base.CurrentControl; } }
-        internal CollapsablePanelDesigner() { }
+        protected CollapsablePanelDesigner() { }
 
         public override string GetDesignTimeHtml(System.Web.UI.Design.DesignerRegionCollection regions)
         {

@@ -17,8 +17,8 @@ namespace VallaVan.Web.DataEditor
 {
     public class MenuItemsEditor : ControlBaseItemsEditor
     {
-        // ---- generated members ----
-        public MenuItemsEditor(System.Type type) : base(type) { }  /* TODO ctor */
-        protected override System.Type[] CreateNewItemTypes() { return base.CreateNewItemTypes(); }
+        public MenuItemsEditor(System.Type type) : base(type) { }
+        // The items a menu holds.
+        protected override System.Type[] CreateNewItemTypes() { return new System.Type[] { typeof(MenuButton), typeof(MenuHyperLink), typeof(MenuCheckBox), typeof(MenuText), typeof(MenuSeparator) }; }
     }
 }

@@ -17,7 +17,7 @@ namespace VallaVan.Design
 {
     public class FieldDesigner : ControlBaseDesigner
     {
-        internal FieldDesigner() { }
+        protected FieldDesigner() { }
         protected new Field CurrentControl { get { return (Field)base.CurrentControl; } }
 
         /// <summary>The field's own markup after its label, where the label shows.</summary>

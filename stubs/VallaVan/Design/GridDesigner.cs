@@ -17,18 +17,54 @@ namespace VallaVan.Design
 {
     public class GridDesigner : ControlBaseDesigner
     {
-        // ---- generated members ----
         private System.ComponentModel.Design.DesignerActionListCollection _actionLists;
-        public override System.ComponentModel.Design.DesignerActionListCollection ActionLists { get { return _actionLists; } }
-        private Grid _currentControl;
-        public new Grid CurrentControl { get { return _currentControl; } }
-        private bool _visible;
-        protected override bool Visible { get { return _visible; } set { _visible = value; } }
-        public GridDesigner() { }  /* TODO ctor */
+        public override System.ComponentModel.Design.DesignerActionListCollection ActionLists { get { return _actionLists ?? (_actionLists = new DesignerActionListCollection(new DesignerActionList[] { new GridActionList(Component) })); } }
+        public new Grid CurrentControl { get { return (Grid)base.CurrentControl; } }
+        public GridDesigner() { }
         static GridDesigner() { }
-        internal string GenerateGridPanelDesignTimeHtml(string text, string text2, string text3, string text4) { return String.Empty; /* TODO */ }
-        public override string GetDesignTimeHtml(System.Web.UI.Design.DesignerRegionCollection designerRegionCollection) { return base.GetDesignTimeHtml(designerRegionCollection); }
-        public override string GetEditableDesignerRegionContent(System.Web.UI.Design.EditableDesignerRegion editableDesignerRegion) { return base.GetEditableDesignerRegionContent(editableDesignerRegion); }
-        public override void SetEditableDesignerRegionContent(System.Web.UI.Design.EditableDesignerRegion editableDesignerRegion, string text) { base.SetEditableDesignerRegionContent(editableDesignerRegion, text); }
+
+        /// <summary>A panel whose body scrolls the grid's table.</summary>
+        internal string GenerateGridPanelDesignTimeHtml(string title, string content, string toolbar, string tableClassName)
+        {
+            return GeneratePanelDesignTimeHtml(title, String.Format("<div style=\"overflow:auto;\">{0}</div>", content), toolbar, tableClassName);
+        }
+
+        /// <summary>The grid's header row of column titles, under its toolbars, which are edited in a region.</summary>
+        public override string GetDesignTimeHtml(System.Web.UI.Design.DesignerRegionCollection regions)
+        {
+            Grid grid = CurrentControl;
+            StringBuilder sb = new StringBuilder("<table style=\"width:100%;\"><tr>");
+            if (grid.ShowGridHeader)
+            {
+                foreach (GridColumn column in grid.Columns)
+                {
+                    sb.AppendFormat("<th>{0}</th>", HttpUtility.HtmlEncode(column.HeaderText));
+                }
+            }
+            sb.Append("</tr></table>");
+            string toolbar = grid.Toolbars.Count == 0 ? String.Empty : GetItemsDesignTimeHtml(regions, "Toolbars", true);
+            return GenerateGridPanelDesignTimeHtml(grid.ShowHeader ? HttpUtility.HtmlEncode(grid.Title) : String.Empty, sb.ToString(), toolbar, "grid");
+        }
+
+        public override string GetEditableDesignerRegionContent(System.Web.UI.Design.EditableDesignerRegion region)
+        {
+            IDesignerHost host = (IDesignerHost)GetService(typeof(IDesignerHost));
+            StringBuilder sb = new StringBuilder();
+            foreach (Toolbar toolbar in CurrentControl.Toolbars)
+            {
+                sb.Append(ControlPersister.PersistControl(toolbar, host));
+            }
+            return sb.ToString();
+        }
+
+        public override void SetEditableDesignerRegionContent(System.Web.UI.Design.EditableDesignerRegion region, string content)
+        {
+            IDesignerHost host = (IDesignerHost)GetService(typeof(IDesignerHost));
+            CurrentControl.Toolbars.Clear();
+            foreach (Control control in ControlParser.ParseControls(host, content))
+            {
+                CurrentControl.Toolbars.Add((Toolbar)control);
+            }
+        }
     }
 }

@@ -18,7 +18,7 @@ namespace VallaVan.Design
     public class PanelBaseDesigner : ControlBaseDesigner
     {
         public new PanelBase CurrentControl { get { return (PanelBase)base.CurrentControl; } }
-        internal PanelBaseDesigner() { }
+        protected PanelBaseDesigner() { }
 
         public override string GetDesignTimeHtml(System.Web.UI.Design.DesignerRegionCollection regions)
         {

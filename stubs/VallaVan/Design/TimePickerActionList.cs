@@ -22,7 +22,7 @@ namespace VallaVan.Design
         public short Increment { get { return CurrentControl.Increment; } set { SetPropertyValue("Increment", value); } }
         public string MaxTimeText { get { return CurrentControl.MaxTimeText; } set { SetPropertyValue("MaxTimeText", value); } }
         public string MinTimeText { get { return CurrentControl.MinTimeText; } set { SetPropertyValue("MinTimeText", value); } }
-        public string Text { get { return CurrentControl.Text; } set { SetPropertyValue("Text", value); } }
+        public new string Text { get { return CurrentControl.Text; } set { SetPropertyValue("Text", value); } }
         public string TimeFormatString { get { return CurrentControl.TimeFormatString; } set { SetPropertyValue("TimeFormatString", value); } }
         public TimePickerActionList(IComponent component) : base(component) { }
         public override void PrepareActionItems()
@@ -32,7 +32,6 @@ namespace VallaVan.Design
             AddPropertyItem("Increment");
             AddPropertyItem("MaxTimeText");
             AddPropertyItem("MinTimeText");
-            AddPropertyItem("Text");
             AddPropertyItem("TimeFormatString");
         }
     }

@@ -42,7 +42,7 @@ namespace VallaVan
         public virtual string GetResetReference() { return GetScriptReference("reset();"); }
         public virtual string GetValueReference() { return GetScriptReference("getValue()"); }
         // The client object of this field, followed by the call: the start of every script reference above.
-        internal string GetScriptReference(string call) { return String.Format("VallaVan.get({0}).{1}", JsHelper.Enquote(ClientID), call); }
+        internal string GetScriptReference(string call) { return String.Format("{0}({1}).{2}", Constants.ClientObject, JsHelper.Enquote(ClientID), call); }
         public void MarkInvalid(string message) { AddStartupScript(GetMarkInvalidReference(message)); }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
