@@ -1,6 +1,8 @@
 using System;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
+using VallaVan.Design;
+using VallaVan.Design.Fakes;
 using Xunit;
 
 // One ShimsContext may be open at a time, so the tests run one after another.
@@ -103,6 +105,22 @@ namespace VallaVan.Fakes.Tests
 
             button.RaisePostBackEvent(string.Empty);
             Assert.Equal(1, clicks);
+        }
+
+        [Fact]
+        public void GenericNonPublicMemberShimIsReachedFromTheDesignersOwnCode()
+        {
+            using (ShimsContext.Create())
+            {
+                // Mono leaves the web ControlDesigner's constructor unimplemented; skip it.
+                ShimControlBaseDesigner.Constructor = d => { };
+                ShimControlBaseDesigner.AllInstances.CurrentControlGet = d => new Panel();
+                ShimPanelBaseDesigner.AllInstances.GetDesignTimeHtmlInternalOf1DesignerRegionCollectionStringString<ControlBase>(
+                    (designer, regions, title, itemsProperty) => "shimmed " + itemsProperty);
+
+                // Mono leaves DesignerRegionCollection unimplemented too; the shim ignores it.
+                Assert.Equal("shimmed Items", new PanelDesigner().GetDesignTimeHtml(null));
+            }
         }
 
         [Fact]
