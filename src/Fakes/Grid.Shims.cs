@@ -18,6 +18,14 @@ namespace VallaVan.Fakes {
     [DebuggerNonUserCode()]
     [DebuggerDisplay("Grid 的填充码")]
     public partial class ShimGrid : ShimBase<Grid> {
+        /// <summary>Shims a new, uninitialized Grid.</summary>
+        public ShimGrid() {
+        }
+
+        /// <summary>Shims the given Grid; the instance shims below act on it alone.</summary>
+        public ShimGrid(Grid instance) : base(instance) {
+        }
+
         /// <summary>
         /// 设置 Grid.QuickPaging 的方法
         /// </summary>

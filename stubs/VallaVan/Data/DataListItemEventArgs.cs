@@ -19,6 +19,5 @@ namespace VallaVan
         private DataListItem _item;
         public DataListItem Item { get { return _item; } }
         public DataListItemEventArgs(DataListItem item, object dataItem) { _item = item; _dataItem = dataItem; }
-        public DataListItemEventArgs() { }
     }
 }

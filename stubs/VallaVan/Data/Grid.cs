@@ -326,15 +326,17 @@ namespace VallaVan
         public override void RaisePostBackEvent(string eventArgument)
         {
             string[] args = eventArgument.Split('$');
-            int rowIndex = args.Length > 1 && args[0] != "Sort" ? Convert.ToInt32(args[1]) : -1;
-            string rowID = FindRow(rowIndex) == null ? null : FindRow(rowIndex).RowID;
+            // The first value is the row index, or the new page index for "Page".
+            int index = -1;
+            if (args.Length > 1) Int32.TryParse(args[1], out index);
+            string rowID = FindRow(index) == null ? null : FindRow(index).RowID;
             switch (args[0])
             {
                 case "Page":
                     int oldPageIndex = PageIndex;
                     if (ClearSelectionBeforePaging) ClearSelection();
-                    PageIndex = rowIndex;
-                    OnPageIndexChange(new GridPageEventArgs(rowIndex, oldPageIndex));
+                    PageIndex = index;
+                    OnPageIndexChange(new GridPageEventArgs(index, oldPageIndex));
                     break;
                 case "Sort":
                     GridColumn column = FindColumn(args[1]);
@@ -345,18 +347,18 @@ namespace VallaVan
                     SortDirection = sortDirection;
                     OnSort(new GridSortEventArgs(sortField, sortDirection, column == null ? -1 : column.ColumnIndex, args[1]));
                     break;
-                case "RowClick": OnRowClick(new GridRowClickEventArgs(rowIndex, rowID)); break;
-                case "RowDoubleClick": OnRowDoubleClick(new GridRowClickEventArgs(rowIndex, rowID)); break;
-                case "RowSelect": OnRowSelect(new GridRowSelectEventArgs(rowIndex, rowID)); break;
-                case "RowDeselect": OnRowDeselect(new GridRowSelectEventArgs(rowIndex, rowID)); break;
-                case "RowLazyLoad": OnRowLazyLoad(new GridRowEventArgs(FindRow(rowIndex))); break;
+                case "RowClick": OnRowClick(new GridRowClickEventArgs(index, rowID)); break;
+                case "RowDoubleClick": OnRowDoubleClick(new GridRowClickEventArgs(index, rowID)); break;
+                case "RowSelect": OnRowSelect(new GridRowSelectEventArgs(index, rowID)); break;
+                case "RowDeselect": OnRowDeselect(new GridRowSelectEventArgs(index, rowID)); break;
+                case "RowLazyLoad": OnRowLazyLoad(new GridRowEventArgs(FindRow(index))); break;
                 case "Command":
                     GridColumn commandColumn = FindColumn(Convert.ToInt32(args[2]));
-                    OnRowCommand(new GridCommandEventArgs(rowIndex, rowID, Convert.ToInt32(args[2]), commandColumn == null ? null : commandColumn.ColumnID, args[3], args.Length > 4 ? args[4] : String.Empty));
+                    OnRowCommand(new GridCommandEventArgs(index, rowID, Convert.ToInt32(args[2]), commandColumn == null ? null : commandColumn.ColumnID, args[3], args.Length > 4 ? args[4] : String.Empty));
                     break;
                 case "AfterEdit":
                     GridColumn editColumn = FindColumn(args[2]);
-                    OnAfterEdit(new GridAfterEditEventArgs(rowIndex, rowID, editColumn == null ? -1 : editColumn.ColumnIndex, args[2]));
+                    OnAfterEdit(new GridAfterEditEventArgs(index, rowID, editColumn == null ? -1 : editColumn.ColumnIndex, args[2]));
                     break;
                 case "FilterChange": OnFilterChange(EventArgs.Empty); break;
                 default: base.RaisePostBackEvent(eventArgument); break;

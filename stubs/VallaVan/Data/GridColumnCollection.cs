@@ -15,6 +15,5 @@ namespace VallaVan
     public class GridColumnCollection : BaseCollection<GridColumn>
     {
         public GridColumnCollection(ControlBase parent) : base(parent) { }
-        public GridColumnCollection() : base(null) { }
     }
 }

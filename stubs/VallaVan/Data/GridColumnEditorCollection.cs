@@ -15,6 +15,5 @@ namespace VallaVan
     public class GridColumnEditorCollection : BaseCollection<Field>
     {
         public GridColumnEditorCollection(GridColumn parent) : base(parent) { }
-        public GridColumnEditorCollection() : base(null) { }
     }
 }

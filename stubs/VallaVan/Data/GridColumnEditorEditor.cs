@@ -18,7 +18,6 @@ namespace VallaVan
     public class GridColumnEditorEditor : ControlBaseItemsEditor
     {
         public GridColumnEditorEditor(System.Type type) : base(type) { }
-        public GridColumnEditorEditor() : base(typeof(object)) { }
         // The fields that edit a column's cells.
         protected override System.Type[] CreateNewItemTypes() { return new System.Type[] { typeof(TextBox), typeof(TextArea), typeof(NumberBox), typeof(DatePicker), typeof(TimePicker), typeof(DropDownList), typeof(CheckBox), typeof(TriggerBox), typeof(Label) }; }
     }

@@ -18,7 +18,6 @@ namespace VallaVan
     public class GridColumnsEditor : ControlBaseItemsEditor
     {
         public GridColumnsEditor(System.Type type) : base(type) { }
-        public GridColumnsEditor() : base(typeof(object)) { }
         // The column kinds a grid's Columns take.
         protected override System.Type[] CreateNewItemTypes() { return new System.Type[] { typeof(BoundField), typeof(RenderField), typeof(RenderCheckField), typeof(CheckBoxField), typeof(HyperLinkField), typeof(ImageField), typeof(LinkButtonField), typeof(WindowField), typeof(TemplateField), typeof(RowNumberField), typeof(GroupField) }; }
     }

@@ -29,6 +29,5 @@ namespace VallaVan
         private bool _showMatcher;
         public bool ShowMatcher { get { return _showMatcher; } set { _showMatcher = value; } }
         public GridFilter(GridColumn column) { _column = column; _field = new GridFilterFieldCollection(column); _operator = new GridFilterOperatorCollection(column); }
-        public GridFilter() { }
     }
 }

@@ -15,6 +15,5 @@ namespace VallaVan
     public class GridFilterFieldCollection : BaseCollection<Field>
     {
         public GridFilterFieldCollection(GridColumn parent) : base(parent) { }
-        public GridFilterFieldCollection() : base(null) { }
     }
 }

@@ -18,7 +18,6 @@ namespace VallaVan
     public class GridFilterFieldEditor : ControlBaseItemsEditor
     {
         public GridFilterFieldEditor(System.Type type) : base(type) { }
-        public GridFilterFieldEditor() : base(typeof(object)) { }
         // The fields that take a filter's value.
         protected override System.Type[] CreateNewItemTypes() { return new System.Type[] { typeof(TextBox), typeof(NumberBox), typeof(DatePicker), typeof(TimePicker), typeof(DropDownList), typeof(CheckBox) }; }
     }

@@ -15,6 +15,5 @@ namespace VallaVan
     public class GridFilterOperatorCollection : BaseCollection<DropDownList>
     {
         public GridFilterOperatorCollection(GridColumn parent) : base(parent) { }
-        public GridFilterOperatorCollection() : base(null) { }
     }
 }

@@ -18,7 +18,6 @@ namespace VallaVan
     public class GridFilterOperatorEditor : ControlBaseItemsEditor
     {
         public GridFilterOperatorEditor(System.Type type) : base(type) { }
-        public GridFilterOperatorEditor() : base(typeof(object)) { }
         // A filter's operators are chosen from a drop-down list.
         protected override System.Type[] CreateNewItemTypes() { return new System.Type[] { typeof(DropDownList) }; }
     }

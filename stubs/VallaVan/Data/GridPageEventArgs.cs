@@ -20,6 +20,5 @@ namespace VallaVan
         public int OldPageIndex { get { return _oldPageIndex; } }
         public GridPageEventArgs(int newPageIndex) { _newPageIndex = newPageIndex; }
         public GridPageEventArgs(int newPageIndex, int oldPageIndex) { _newPageIndex = newPageIndex; _oldPageIndex = oldPageIndex; }
-        public GridPageEventArgs() { }
     }
 }

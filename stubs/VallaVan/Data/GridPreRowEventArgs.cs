@@ -21,6 +21,5 @@ namespace VallaVan
         private int _rowIndex;
         public int RowIndex { get { return _rowIndex; } }
         public GridPreRowEventArgs(object dataItem, int rowIndex) { _dataItem = dataItem; _rowIndex = rowIndex; }
-        public GridPreRowEventArgs() { }
     }
 }

@@ -66,6 +66,5 @@ namespace VallaVan
             _treeNodeExpanded = row.TreeNodeExpanded; _treeNodeLeaf = row.TreeNodeLeaf; _treeNodeIcon = row.TreeNodeIcon;
             _treeNodeIconFont = row.TreeNodeIconFont; _treeNodeIconFontClass = row.TreeNodeIconFontClass; _treeNodeIconUrl = row.TreeNodeIconUrl;
         }
-        public GridRowEventArgs() { }
     }
 }

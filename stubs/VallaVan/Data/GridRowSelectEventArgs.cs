@@ -19,6 +19,5 @@ namespace VallaVan
         private int _rowIndex;
         public int RowIndex { get { return _rowIndex; } }
         public GridRowSelectEventArgs(int rowIndex, string rowID) { _rowIndex = rowIndex; _rowID = rowID; }
-        public GridRowSelectEventArgs() { }
     }
 }

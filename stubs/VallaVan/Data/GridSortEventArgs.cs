@@ -26,6 +26,5 @@ namespace VallaVan
         public string[] SortFieldArray { get { return _sortFieldArray; } }
         public GridSortEventArgs(string sortField, string sortDirection, int columnIndex, string columnID) { _sortField = sortField; _sortDirection = sortDirection; _columnIndex = columnIndex; _columnID = columnID; }
         public GridSortEventArgs(string[] sortFieldArray) { _sortFieldArray = sortFieldArray; }
-        public GridSortEventArgs() { }
     }
 }

@@ -23,7 +23,6 @@ namespace VallaVan
         private System.Web.UI.ValidateRequestMode _validateRequestMode;
         public virtual System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public GridTemplateContainer(object dataItem, int rowIndex, Grid grid) { _dataItem = dataItem; ViewState["DataItemIndex"] = rowIndex; ViewState["DisplayIndex"] = rowIndex; _grid = grid; }
-        public GridTemplateContainer() { }
         protected override void CreateChildControls() { base.CreateChildControls(); }
         protected override void OnInit(System.EventArgs e) { base.OnInit(e); }
         public override void RenderBeginTag(System.Web.UI.HtmlTextWriter htmlTextWriter) { base.RenderBeginTag(htmlTextWriter); }

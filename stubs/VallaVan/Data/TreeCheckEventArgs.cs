@@ -21,6 +21,5 @@ namespace VallaVan
         private string _nodeID;
         public string NodeID { get { return _nodeID; } }
         public TreeCheckEventArgs(TreeNode node, bool isChecked) { _node = node; _nodeID = node == null ? null : node.NodeID; _checked = isChecked; }
-        public TreeCheckEventArgs() { }
     }
 }

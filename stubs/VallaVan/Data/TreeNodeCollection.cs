@@ -17,7 +17,6 @@ namespace VallaVan
         private Tree _tree;
         private TreeNode _parentNode;
         public TreeNodeCollection(Tree tree, TreeNode parentNode) : base(tree) { _tree = tree; _parentNode = parentNode; }
-        public TreeNodeCollection() : base(null) { }
         // A node added here belongs to this collection's tree and parent node.
         protected override void InsertItem(int index, TreeNode node)
         {

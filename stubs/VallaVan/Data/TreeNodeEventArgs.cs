@@ -22,6 +22,5 @@ namespace VallaVan
         public System.Xml.XmlNode XmlNode { get { return _xmlNode; } }
         public TreeNodeEventArgs(TreeNode node) : this(node, null) { }
         public TreeNodeEventArgs(TreeNode node, System.Xml.XmlNode xmlNode) { _node = node; _nodeID = node == null ? null : node.NodeID; _xmlNode = xmlNode; }
-        public TreeNodeEventArgs() { }
     }
 }

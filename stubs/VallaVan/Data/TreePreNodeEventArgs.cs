@@ -19,6 +19,5 @@ namespace VallaVan
         private System.Xml.XmlNode _xmlNode;
         public System.Xml.XmlNode XmlNode { get { return _xmlNode; } }
         public TreePreNodeEventArgs(System.Xml.XmlNode xmlNode) { _xmlNode = xmlNode; }
-        public TreePreNodeEventArgs() { }
     }
 }
