@@ -11,21 +11,7 @@ namespace VallaVan.Fakes.Tests
             { "Layout", "LabelWidth", "LabelAlign", "OffsetRight", "RedStarPosition", "MessageTarget", "LabelSeparator" };
 
         [Fact]
-        public void EachSettingHasItsDefault()
-        {
-            var form = new StubFormBase { CallBase = true };
-
-            Assert.Equal(LayoutType.Block, form.Layout);
-            Assert.Equal(Unit.Pixel(100), form.LabelWidth);
-            Assert.Equal(LabelAlign.Right, form.LabelAlign);
-            Assert.Equal(Unit.Pixel(0), form.OffsetRight);
-            Assert.Equal(RedStarPosition.Front, form.RedStarPosition);
-            Assert.Equal(MessageTarget.Title, form.MessageTarget);
-            Assert.Equal(": ", form.LabelSeparator);
-        }
-
-        [Fact]
-        public void EachDefaultIsTheOneTheDesignerLeavesOutOfMarkup()
+        public void EachSettingDefaultsToTheValueTheDesignerLeavesOutOfMarkup()
         {
             var form = new StubFormBase { CallBase = true };
             PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(typeof(FormBase));

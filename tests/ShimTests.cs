@@ -19,9 +19,14 @@ namespace VallaVan.Fakes.Tests
             var other = new Button { Text = "real" };
             using (ShimsContext.Create())
             {
-                new ShimButton(shimmed) { TextGet = () => "shimmed" };
+                var shim = new ShimButton(shimmed) { TextGet = () => "shimmed" };
                 Assert.Equal("shimmed", shimmed.Text);
                 Assert.Equal("real", other.Text);
+
+                // A null delegate removes the shim.
+                shim.TextGet = null;
+                Assert.Equal("real", shimmed.Text);
+                shim.TextGet = () => "again";
             }
             Assert.Equal("real", shimmed.Text);
         }

@@ -31,8 +31,6 @@ namespace VallaVan
         private AccordionPaneCollection _panes;
         public AccordionPaneCollection Panes { get { return _panes ?? (_panes = new AccordionPaneCollection(this)); } }
         public bool ShowCollapseTool { get { object o = ViewState["ShowCollapseTool"]; return o == null ? false : (bool)o; } set { ViewState["ShowCollapseTool"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event System.EventHandler PaneIndexChanged;
         public Accordion() { }
         static Accordion() { }

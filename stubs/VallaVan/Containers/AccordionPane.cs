@@ -18,8 +18,6 @@ namespace VallaVan
         public bool EnableHightlight { get { object o = ViewState["EnableHightlight"]; return o == null ? false : (bool)o; } set { ViewState["EnableHightlight"] = value; } }
         public override bool ShowBorder { get { object o = ViewState["ShowBorder"]; return o == null ? false : (bool)o; } set { ViewState["ShowBorder"] = value; } }
         public override bool ShowHeader { get { object o = ViewState["ShowHeader"]; return o == null ? false : (bool)o; } set { ViewState["ShowHeader"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public AccordionPane() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

@@ -14,8 +14,6 @@ namespace VallaVan
 {
     public class BaseMenuItem : DesignerItemBase
     {
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         protected BaseMenuItem() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

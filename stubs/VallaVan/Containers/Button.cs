@@ -48,14 +48,12 @@ namespace VallaVan
         public string[] ValidateForms { get { object o = ViewState["ValidateForms"]; return o == null ? null : (string[])o; } set { ViewState["ValidateForms"] = value; } }
         public bool ValidateMessageBox { get { object o = ViewState["ValidateMessageBox"]; return o == null ? false : (bool)o; } set { ViewState["ValidateMessageBox"] = value; } }
         public bool ValidateMessageBoxPlain { get { object o = ViewState["ValidateMessageBoxPlain"]; return o == null ? false : (bool)o; } set { ViewState["ValidateMessageBoxPlain"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public Target ValidateTarget { get { object o = ViewState["ValidateTarget"]; return o == null ? default(Target) : (Target)o; } set { ViewState["ValidateTarget"] = value; } }
         public event EventHandler Click;
         public Button() { }
         static Button() { }
         public override void Focus() { AddStartupScript(GetFocusReference()); }
-        public string GetFocusReference() { return String.Format("VallaVan.get({0}).focus();", JsHelper.Enquote(ClientID)); }
+        public string GetFocusReference() { return GetScriptReference("focus();"); }
         // A pressable button's client posts its pressed state under "<key>_Pressed"; true when it changed.
         public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
         {

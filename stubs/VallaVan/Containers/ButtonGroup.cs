@@ -19,8 +19,6 @@ namespace VallaVan
         public bool EnablePressGroup { get { object o = ViewState["EnablePressGroup"]; return o == null ? false : (bool)o; } set { ViewState["EnablePressGroup"] = value; } }
         private ButtonCollection _items;
         public virtual ButtonCollection Items { get { return _items ?? (_items = new ButtonCollection(this)); } set { _items = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public bool Vertical { get { object o = ViewState["Vertical"]; return o == null ? false : (bool)o; } set { ViewState["Vertical"] = value; } }
         public ButtonGroup() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }

@@ -29,8 +29,6 @@ namespace VallaVan
         public string TitleToolTip { get { object o = ViewState["TitleToolTip"]; return o == null ? String.Empty : (string)o; } set { ViewState["TitleToolTip"] = value; } }
         public ToolTipPosition TitleToolTipPosition { get { object o = ViewState["TitleToolTipPosition"]; return o == null ? default(ToolTipPosition) : (ToolTipPosition)o; } set { ViewState["TitleToolTipPosition"] = value; } }
         public ToolTipType TitleToolTipType { get { object o = ViewState["TitleToolTipType"]; return o == null ? default(ToolTipType) : (ToolTipType)o; } set { ViewState["TitleToolTipType"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event System.EventHandler Collapse;
         public event System.EventHandler Expand;
         public CollapsablePanel() { }

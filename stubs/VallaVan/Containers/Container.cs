@@ -17,8 +17,6 @@ namespace VallaVan
         public override bool FocusOnPageLoad { get { object o = ViewState["FocusOnPageLoad"]; return o == null ? false : (bool)o; } set { ViewState["FocusOnPageLoad"] = value; } }
         public virtual LayoutType Layout { get { object o = ViewState["Layout"]; return o == null ? default(LayoutType) : (LayoutType)o; } set { ViewState["Layout"] = value; } }
         public bool LayoutAfterImagesLoad { get { object o = ViewState["LayoutAfterImagesLoad"]; return o == null ? false : (bool)o; } set { ViewState["LayoutAfterImagesLoad"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public Container() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

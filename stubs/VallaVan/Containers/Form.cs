@@ -20,8 +20,6 @@ namespace VallaVan
         public System.Web.UI.WebControls.Unit FormRowItemsSpace { get { object o = ViewState["FormRowItemsSpace"]; return o == null ? Unit.Empty : (System.Web.UI.WebControls.Unit)o; } set { ViewState["FormRowItemsSpace"] = value; } }
         private FormRowCollection _rows;
         public virtual FormRowCollection Rows { get { return _rows ?? (_rows = new FormRowCollection(this)); } set { _rows = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public Form() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

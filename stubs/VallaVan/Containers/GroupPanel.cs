@@ -17,8 +17,6 @@ namespace VallaVan
         public override LayoutType Layout { get { object o = ViewState["Layout"]; return o == null ? default(LayoutType) : (LayoutType)o; } set { ViewState["Layout"] = value; } }
         public override bool ShowBorder { get { object o = ViewState["ShowBorder"]; return o == null ? false : (bool)o; } set { ViewState["ShowBorder"] = value; } }
         public override bool ShowHeader { get { object o = ViewState["ShowHeader"]; return o == null ? false : (bool)o; } set { ViewState["ShowHeader"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public GroupPanel() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

@@ -16,8 +16,6 @@ namespace VallaVan
     {
         private MenuItemCollection _items;
         public virtual MenuItemCollection Items { get { return _items ?? (_items = new MenuItemCollection(this)); } set { _items = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public Menu() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

@@ -17,8 +17,6 @@ namespace VallaVan
         public bool AutoPostBack { get { object o = ViewState["AutoPostBack"]; return o == null ? false : (bool)o; } set { ViewState["AutoPostBack"] = value; } }
         public bool Checked { get { object o = ViewState["Checked"]; return o == null ? false : (bool)o; } set { ViewState["Checked"] = value; } }
         public string GroupName { get { object o = ViewState["GroupName"]; return o == null ? String.Empty : (string)o; } set { ViewState["GroupName"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event System.EventHandler<CheckedEventArgs> CheckedChanged;
         public MenuCheckBox() { }
         // The client posts the item's checked state under "<key>_Checked"; true when it changed.

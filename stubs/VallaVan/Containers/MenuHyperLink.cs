@@ -16,8 +16,6 @@ namespace VallaVan
     {
         public string NavigateUrl { get { object o = ViewState["NavigateUrl"]; return o == null ? String.Empty : (string)o; } set { ViewState["NavigateUrl"] = value; } }
         public string Target { get { object o = ViewState["Target"]; return o == null ? String.Empty : (string)o; } set { ViewState["Target"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public MenuHyperLink() { }
         public override string GetDesignTimeHtml()
         {

@@ -22,8 +22,6 @@ namespace VallaVan
         private Menu _menu;
         public Menu Menu { get { return _menu ?? (_menu = new Menu()); } }
         public virtual string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public MenuItem() { }
         protected override void CreateChildControls() { base.CreateChildControls(); }
         public override string GetDesignTimeHtml() { return String.Format("<span>{0}</span>", HttpUtility.HtmlEncode(Text)); }

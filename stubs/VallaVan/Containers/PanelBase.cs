@@ -41,8 +41,6 @@ namespace VallaVan
         public virtual ToolbarCollection Toolbars { get { return _toolbars ?? (_toolbars = new ToolbarCollection(this)); } set { _toolbars = value; } }
         private ToolCollection _tools;
         public virtual ToolCollection Tools { get { return _tools ?? (_tools = new ToolCollection(this)); } set { _tools = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public PanelBase() { }
         public void ClearDirty() { AddStartupScript(GetClearDirtyReference()); }
         protected override void CreateChildControls() { base.CreateChildControls(); }
@@ -50,7 +48,6 @@ namespace VallaVan
         public string GetRefreshIFrameReference() { return GetScriptReference(String.Format("refreshIFrame({0});", JsHelper.Enquote(IFrameUrl))); }
         public virtual string GetResetReference() { return GetScriptReference("reset();"); }
         // The client object of this panel, followed by the call: the start of every script reference here.
-        internal string GetScriptReference(string call) { return String.Format("VallaVan.get({0}).{1}", JsHelper.Enquote(ClientID), call); }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
         public void RefreshIFrame() { AddStartupScript(GetRefreshIFrameReference()); }

@@ -16,8 +16,6 @@ namespace VallaVan
     {
         public Position Position { get { object o = ViewState["Position"]; return o == null ? default(Position) : (Position)o; } set { ViewState["Position"] = value; } }
         public bool Split { get { object o = ViewState["Split"]; return o == null ? false : (bool)o; } set { ViewState["Split"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public Region() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

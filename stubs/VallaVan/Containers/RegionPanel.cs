@@ -25,8 +25,6 @@ namespace VallaVan
         public override LayoutType Layout { get { object o = ViewState["Layout"]; return o == null ? default(LayoutType) : (LayoutType)o; } set { ViewState["Layout"] = value; } }
         private RegionCollection _regions;
         public virtual RegionCollection Regions { get { return _regions ?? (_regions = new RegionCollection(this)); } set { _regions = value; } }
-        private ValidateRequestMode _validateRequestMode;
-        public override ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public RegionPanel() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

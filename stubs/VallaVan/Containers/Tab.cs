@@ -19,8 +19,6 @@ namespace VallaVan
         public override bool EnableCollapse { get { object o = ViewState["EnableCollapse"]; return o == null ? false : (bool)o; } set { ViewState["EnableCollapse"] = value; } }
         public override bool ShowBorder { get { object o = ViewState["ShowBorder"]; return o == null ? false : (bool)o; } set { ViewState["ShowBorder"] = value; } }
         public override bool ShowHeader { get { object o = ViewState["ShowHeader"]; return o == null ? false : (bool)o; } set { ViewState["ShowHeader"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public Tab() { }
         public string GetActiveReference() { return GetActiveReference(false); }
         public string GetActiveReference(bool refreshIFrame) { return GetScriptReference(String.Format("activate({0});", refreshIFrame ? "true" : "false")); }

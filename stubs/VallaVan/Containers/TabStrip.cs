@@ -43,8 +43,6 @@ namespace VallaVan
         public bool TabTitleVertical { get { object o = ViewState["TabTitleVertical"]; return o == null ? false : (bool)o; } set { ViewState["TabTitleVertical"] = value; } }
         private TabCollection _tabs;
         public virtual TabCollection Tabs { get { return _tabs ?? (_tabs = new TabCollection(this)); } set { _tabs = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event System.EventHandler TabIndexChanged;
         public TabStrip() { }
         static TabStrip() { }

@@ -14,8 +14,6 @@ namespace VallaVan
 {
     public class Tool : Component
     {
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event EventHandler Click;
         protected virtual void OnClick(System.EventArgs e) { if (Click != null) Click(this, e); }
     }

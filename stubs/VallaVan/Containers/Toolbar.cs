@@ -22,8 +22,6 @@ namespace VallaVan
         public virtual ToolbarPosition Position { get { object o = ViewState["Position"]; return o == null ? default(ToolbarPosition) : (ToolbarPosition)o; } set { ViewState["Position"] = value; } }
         public string Title { get { object o = ViewState["Title"]; return o == null ? String.Empty : (string)o; } set { ViewState["Title"] = value; } }
         public ToolbarAlign ToolbarAlign { get { object o = ViewState["ToolbarAlign"]; return o == null ? default(ToolbarAlign) : (ToolbarAlign)o; } set { ViewState["ToolbarAlign"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public Toolbar() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

@@ -15,8 +15,6 @@ namespace VallaVan
     public class ToolbarText : DesignerItemBase
     {
         public virtual string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public ToolbarText() { }
         public override string GetDesignTimeHtml() { return String.Format("<span>{0}</span>", HttpUtility.HtmlEncode(Text)); }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }

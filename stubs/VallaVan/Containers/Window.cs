@@ -22,8 +22,6 @@ namespace VallaVan
         public bool EnableResize { get { object o = ViewState["EnableResize"]; return o == null ? false : (bool)o; } set { ViewState["EnableResize"] = value; } }
         public bool IsModal { get { object o = ViewState["IsModal"]; return o == null ? false : (bool)o; } set { ViewState["IsModal"] = value; } }
         public Target Target { get { object o = ViewState["Target"]; return o == null ? default(Target) : (Target)o; } set { ViewState["Target"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event EventHandler<WindowCloseEventArgs> Close;
         protected virtual void OnClose(WindowCloseEventArgs e) { if (Close != null) Close(this, e); }
     }

@@ -137,12 +137,12 @@ namespace VallaVan
         protected virtual string GetAttributesPropertyChangedScript()
         {
             string attributes = Attributes == null ? "{}" : JSONUtil.ToString(Attributes);
-            return String.Format("{0}({1}).setAttributes({2});", Constants.ClientObject, JsHelper.Enquote(ClientID), attributes);
+            return GetScriptReference(String.Format("setAttributes({0});", attributes));
         }
 
         protected virtual string GetEnabledPropertyChangedScript()
         {
-            return String.Format("{0}({1}).setEnabled({2});", Constants.ClientObject, JsHelper.Enquote(ClientID), Enabled ? "true" : "false");
+            return GetScriptReference(String.Format("setEnabled({0});", Enabled ? "true" : "false"));
         }
 
         internal string GetFStateScriptID()
@@ -152,7 +152,13 @@ namespace VallaVan
 
         protected virtual string GetHiddenPropertyChangedScript()
         {
-            return String.Format("{0}({1}).setHidden({2});", Constants.ClientObject, JsHelper.Enquote(ClientID), Hidden ? "true" : "false");
+            return GetScriptReference(String.Format("setHidden({0});", Hidden ? "true" : "false"));
+        }
+
+        /// <summary>A call on this control's client object, such as <c>V('id').focus();</c>.</summary>
+        internal string GetScriptReference(string call)
+        {
+            return String.Format("{0}({1}).{2}", Constants.ClientObject, JsHelper.Enquote(ClientID), call);
         }
 
         /// <summary>A client function that runs script, then the listener the page set for eventName, if any.</summary>

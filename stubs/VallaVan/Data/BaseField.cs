@@ -20,8 +20,6 @@ namespace VallaVan
         public string ToolTip { get { object o = ViewState["ToolTip"]; return o == null ? String.Empty : (string)o; } set { ViewState["ToolTip"] = value; } }
         public ToolTipPosition ToolTipPosition { get { object o = ViewState["ToolTipPosition"]; return o == null ? default(ToolTipPosition) : (ToolTipPosition)o; } set { ViewState["ToolTipPosition"] = value; } }
         public ToolTipType ToolTipType { get { object o = ViewState["ToolTipType"]; return o == null ? default(ToolTipType) : (ToolTipType)o; } set { ViewState["ToolTipType"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         protected BaseField() { }
         // The cell's tooltip: the row's DataToolTipField value, formatted, or else ToolTip.
         internal void ResolveToolTip(GridRow row, HtmlNodeBuilder node)

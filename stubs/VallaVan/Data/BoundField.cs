@@ -20,8 +20,6 @@ namespace VallaVan
         public bool HtmlEncode { get { object o = ViewState["HtmlEncode"]; return o == null ? true : (bool)o; } set { ViewState["HtmlEncode"] = value; } }
         public bool HtmlEncodeFormatString { get { object o = ViewState["HtmlEncodeFormatString"]; return o == null ? true : (bool)o; } set { ViewState["HtmlEncodeFormatString"] = value; } }
         public string NullDisplayText { get { object o = ViewState["NullDisplayText"]; return o == null ? String.Empty : (string)o; } set { ViewState["NullDisplayText"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public BoundField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }

@@ -26,8 +26,6 @@ namespace VallaVan
         public override bool Enabled { get { object o = ViewState["Enabled"]; return o == null ? true : (bool)o; } set { ViewState["Enabled"] = value; } }
         public bool RenderAsStaticField { get { object o = ViewState["RenderAsStaticField"]; return o == null ? false : (bool)o; } set { ViewState["RenderAsStaticField"] = value; } }
         public string[] TrueStrings { get { object o = ViewState["TrueStrings"]; return o == null ? new string[0] : (string[])o; } set { ViewState["TrueStrings"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public CheckBoxField() { }
         // The state is the column's value in that row: a bool, or a text that TrueStrings holds.
         public bool GetCheckedState(int rowIndex)

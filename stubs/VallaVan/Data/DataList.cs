@@ -41,8 +41,6 @@ namespace VallaVan
         public string SelectedText { get { return SelectedItem == null ? null : SelectedItem.Text; } }
         public string SelectedValue { get { return SelectedItem == null ? null : SelectedItem.Value; } set { SelectedIndex = Items.IndexOf(Items.FindByValue(value)); } }
         public string[] SelectedValueArray { get { return SelectedItemArray.Select(item => item.Value).ToArray(); } set { SelectedIndexArray = (value ?? new string[0]).Select(v => Items.IndexOf(Items.FindByValue(v))).Where(index => index >= 0).ToArray(); } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event System.EventHandler<DataListItemEventArgs> ItemDataBound;
         public event System.EventHandler<DataListPreItemEventArgs> PreItemDataBound;
         public DataList() { }

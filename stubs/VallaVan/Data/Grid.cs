@@ -169,8 +169,6 @@ namespace VallaVan
         public bool TreeExpandOnDblClick { get { object o = ViewState["TreeExpandOnDblClick"]; return o == null ? false : (bool)o; } set { ViewState["TreeExpandOnDblClick"] = value; } }
         public bool TreeOnlyFolderCheck { get { object o = ViewState["TreeOnlyFolderCheck"]; return o == null ? false : (bool)o; } set { ViewState["TreeOnlyFolderCheck"] = value; } }
         public bool TreeOnlyLeafCheck { get { object o = ViewState["TreeOnlyLeafCheck"]; return o == null ? false : (bool)o; } set { ViewState["TreeOnlyLeafCheck"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event System.EventHandler<GridAfterEditEventArgs> AfterEdit;
         public event EventHandler<EventArgs> FilterChange;
         public event EventHandler<GridPageEventArgs> PageIndexChange;

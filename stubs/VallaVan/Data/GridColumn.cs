@@ -40,8 +40,6 @@ namespace VallaVan
         public virtual System.Web.UI.WebControls.Unit MinWidth { get { object o = ViewState["MinWidth"]; return o == null ? Unit.Empty : (System.Web.UI.WebControls.Unit)o; } set { ViewState["MinWidth"] = value; } }
         public string SortField { get { object o = ViewState["SortField"]; return o == null ? String.Empty : (string)o; } set { ViewState["SortField"] = value; } }
         public TextAlign TextAlign { get { object o = ViewState["TextAlign"]; return o == null ? default(TextAlign) : (TextAlign)o; } set { ViewState["TextAlign"] = value; } }
-        private ValidateRequestMode _validateRequestMode;
-        public override ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public System.Web.UI.WebControls.Unit Width { get { object o = ViewState["Width"]; return o == null ? Unit.Empty : (System.Web.UI.WebControls.Unit)o; } set { ViewState["Width"] = value; } }
         public GridColumn() { }
         // The column's own scripts (hidden, enabled, attributes), which its grid runs.

@@ -20,8 +20,6 @@ namespace VallaVan
         public int DisplayIndex { get { object o = ViewState["DisplayIndex"]; return o == null ? 0 : (int)o; } }
         private Grid _grid;
         public Grid Grid { get { return _grid; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public virtual System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public GridTemplateContainer(object dataItem, int rowIndex, Grid grid) { _dataItem = dataItem; ViewState["DataItemIndex"] = rowIndex; ViewState["DisplayIndex"] = rowIndex; _grid = grid; }
         protected override void CreateChildControls() { base.CreateChildControls(); }
         protected override void OnInit(System.EventArgs e) { base.OnInit(e); }

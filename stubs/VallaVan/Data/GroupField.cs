@@ -16,8 +16,6 @@ namespace VallaVan
     {
         private GridColumnCollection _columns;
         public virtual GridColumnCollection Columns { get { return _columns ?? (_columns = new GridColumnCollection(this)); } set { _columns = value; } }
-        private ValidateRequestMode _validateRequestMode;
-        public override ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public GroupField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }

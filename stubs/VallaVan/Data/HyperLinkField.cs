@@ -26,8 +26,6 @@ namespace VallaVan
         public string Target { get { object o = ViewState["Target"]; return o == null ? String.Empty : (string)o; } set { ViewState["Target"] = value; } }
         public string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
         public bool UrlEncode { get { object o = ViewState["UrlEncode"]; return o == null ? false : (bool)o; } set { ViewState["UrlEncode"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public HyperLinkField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }

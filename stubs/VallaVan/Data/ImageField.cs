@@ -19,8 +19,6 @@ namespace VallaVan
         public System.Web.UI.WebControls.Unit ImageHeight { get { object o = ViewState["ImageHeight"]; return o == null ? Unit.Empty : (System.Web.UI.WebControls.Unit)o; } set { ViewState["ImageHeight"] = value; } }
         public string ImageUrl { get { object o = ViewState["ImageUrl"]; return o == null ? String.Empty : (string)o; } set { ViewState["ImageUrl"] = value; } }
         public System.Web.UI.WebControls.Unit ImageWidth { get { object o = ViewState["ImageWidth"]; return o == null ? Unit.Empty : (System.Web.UI.WebControls.Unit)o; } set { ViewState["ImageWidth"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public ImageField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }

@@ -16,8 +16,6 @@ namespace VallaVan
     {
         public string DataField { get { object o = ViewState["DataField"]; return o == null ? String.Empty : (string)o; } set { ViewState["DataField"] = value; } }
         public virtual bool EnableColumnEdit { get { object o = ViewState["EnableColumnEdit"]; return o == null ? false : (bool)o; } set { ViewState["EnableColumnEdit"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public RenderBaseField() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

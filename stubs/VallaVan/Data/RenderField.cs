@@ -36,8 +36,6 @@ namespace VallaVan
         public SummaryType SummaryType { get { object o = ViewState["SummaryType"]; return o == null ? default(SummaryType) : (SummaryType)o; } set { ViewState["SummaryType"] = value; } }
         public ToolTipPosition ToolTipPosition { get { object o = ViewState["ToolTipPosition"]; return o == null ? default(ToolTipPosition) : (ToolTipPosition)o; } set { ViewState["ToolTipPosition"] = value; } }
         public ToolTipType ToolTipType { get { object o = ViewState["ToolTipType"]; return o == null ? default(ToolTipType) : (ToolTipType)o; } set { ViewState["ToolTipType"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public RenderField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }

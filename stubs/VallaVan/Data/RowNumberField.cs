@@ -21,8 +21,6 @@ namespace VallaVan
         public override bool EnableResize { get { object o = ViewState["EnableResize"]; return o == null ? false : (bool)o; } set { ViewState["EnableResize"] = value; } }
         public bool EnableTreeNumber { get { object o = ViewState["EnableTreeNumber"]; return o == null ? false : (bool)o; } set { ViewState["EnableTreeNumber"] = value; } }
         public override bool Locked { get { object o = ViewState["Locked"]; return o == null ? false : (bool)o; } set { ViewState["Locked"] = value; } }
-        private ValidateRequestMode _validateRequestMode;
-        public override ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public RowNumberField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }

@@ -22,8 +22,6 @@ namespace VallaVan
         public virtual ITemplate ItemTemplate { get { return _itemTemplate; } set { _itemTemplate = value; } }
         public override bool Locked { get { object o = ViewState["Locked"]; return o == null ? false : (bool)o; } set { ViewState["Locked"] = value; } }
         public bool RenderAsRowExpander { get { object o = ViewState["RenderAsRowExpander"]; return o == null ? false : (bool)o; } set { ViewState["RenderAsRowExpander"] = value; } }
-        private ValidateRequestMode _validateRequestMode;
-        public override ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public TemplateField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }

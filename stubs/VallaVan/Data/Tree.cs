@@ -31,8 +31,6 @@ namespace VallaVan
         public virtual XmlAttributeMappingCollection Mappings { get { return _mappings ?? (_mappings = new XmlAttributeMappingCollection()); } set { _mappings = value; } }
         private TreeNodeCollection _nodes;
         public virtual TreeNodeCollection Nodes { get { return _nodes ?? (_nodes = new TreeNodeCollection(this, null)); } set { _nodes = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event EventHandler<TreeCheckEventArgs> NodeCheck;
         public event EventHandler<TreeNodeEventArgs> NodeCollapse;
         public event EventHandler<TreeCommandEventArgs> NodeCommand;

@@ -32,8 +32,6 @@ namespace VallaVan
         public string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
         public string Title { get { object o = ViewState["Title"]; return o == null ? String.Empty : (string)o; } set { ViewState["Title"] = value; } }
         public bool UrlEncode { get { object o = ViewState["UrlEncode"]; return o == null ? false : (bool)o; } set { ViewState["UrlEncode"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public string WindowID { get { object o = ViewState["WindowID"]; return o == null ? String.Empty : (string)o; } set { ViewState["WindowID"] = value; } }
         public WindowField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

@@ -29,8 +29,6 @@ namespace VallaVan
         public bool ShowTodayButton { get { object o = ViewState["ShowTodayButton"]; return o == null ? false : (bool)o; } set { ViewState["ShowTodayButton"] = value; } }
         public bool StackDateTime { get { object o = ViewState["StackDateTime"]; return o == null ? false : (bool)o; } set { ViewState["StackDateTime"] = value; } }
         public string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public virtual event System.EventHandler DateSelect;
         public Calendar() { }
         // The posted date is read in DateFormatString (or any format DateTime reads when that is empty); an empty post clears it.

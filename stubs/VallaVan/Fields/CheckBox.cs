@@ -24,8 +24,6 @@ namespace VallaVan
         public string SwitchOnText { get { object o = ViewState["SwitchOnText"]; return o == null ? String.Empty : (string)o; } set { ViewState["SwitchOnText"] = value; } }
         public bool SwitchTextVisible { get { object o = ViewState["SwitchTextVisible"]; return o == null ? false : (bool)o; } set { ViewState["SwitchTextVisible"] = value; } }
         public string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event System.EventHandler<CheckedEventArgs> CheckedChanged;
         public CheckBox() { }
         // Checked when the posted value is there and is not "false" (a check box posts nothing when unchecked).

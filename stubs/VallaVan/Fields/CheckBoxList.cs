@@ -51,8 +51,6 @@ namespace VallaVan
         public string SwitchOffText { get { object o = ViewState["SwitchOffText"]; return o == null ? String.Empty : (string)o; } set { ViewState["SwitchOffText"] = value; } }
         public string SwitchOnText { get { object o = ViewState["SwitchOnText"]; return o == null ? String.Empty : (string)o; } set { ViewState["SwitchOnText"] = value; } }
         public bool SwitchTextVisible { get { object o = ViewState["SwitchTextVisible"]; return o == null ? false : (bool)o; } set { ViewState["SwitchTextVisible"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event EventHandler SelectedIndexChanged;
         public CheckBoxList() { }
         // Fills Items from DataSource (a list, or a list source such as a DataTable) by DataTextField, DataValueField and DataEnabledField.

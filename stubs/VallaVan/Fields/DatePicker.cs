@@ -40,8 +40,6 @@ namespace VallaVan
                 SelectedDate = parsed ? date : (DateTime?)null;
             }
         }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public virtual event System.EventHandler ClearIconClick;
         public virtual event System.EventHandler DateSelect;
         public DatePicker() { }

@@ -34,8 +34,6 @@ namespace VallaVan
         public string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
         public string[] Texts { get { object o = ViewState["Texts"]; return o == null ? null : (string[])o; } set { ViewState["Texts"] = value; } }
         public bool TopSpaceFirst { get { object o = ViewState["TopSpaceFirst"]; return o == null ? false : (bool)o; } set { ViewState["TopSpaceFirst"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public string Value { get { object o = ViewState["Value"]; return o == null ? String.Empty : (string)o; } set { ViewState["Value"] = value; } }
         public string[] Values { get { object o = ViewState["Values"]; return o == null ? null : (string[])o; } set { ViewState["Values"] = value; } }
         public virtual event System.EventHandler Blur;

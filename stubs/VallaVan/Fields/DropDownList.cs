@@ -77,8 +77,6 @@ namespace VallaVan
         }
         public string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
         public bool TopSpaceFirst { get { object o = ViewState["TopSpaceFirst"]; return o == null ? false : (bool)o; } set { ViewState["TopSpaceFirst"] = value; } }
-        private ValidateRequestMode _validateRequestMode;
-        public override ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public virtual event EventHandler ClearIconClick;
         public event System.EventHandler<ListItemEventArgs> ItemDataBound;
         public event System.EventHandler<ListPreItemEventArgs> PreItemDataBound;

@@ -26,8 +26,6 @@ namespace VallaVan
         public bool ShowLabel { get { object o = ViewState["ShowLabel"]; return o == null ? false : (bool)o; } set { ViewState["ShowLabel"] = value; } }
         public bool ShowRedStar { get { object o = ViewState["ShowRedStar"]; return o == null ? false : (bool)o; } set { ViewState["ShowRedStar"] = value; } }
         public virtual short? TabIndex { get { object o = ViewState["TabIndex"]; return o == null ? null : (short?)o; } set { ViewState["TabIndex"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public string ValidatorFunction { get { object o = ViewState["ValidatorFunction"]; return o == null ? String.Empty : (string)o; } set { ViewState["ValidatorFunction"] = value; } }
         public Field() { }
         public void ClearInvalid() { AddStartupScript(GetClearInvalidReference()); }
@@ -42,7 +40,6 @@ namespace VallaVan
         public virtual string GetResetReference() { return GetScriptReference("reset();"); }
         public virtual string GetValueReference() { return GetScriptReference("getValue()"); }
         // The client object of this field, followed by the call: the start of every script reference above.
-        internal string GetScriptReference(string call) { return String.Format("{0}({1}).{2}", Constants.ClientObject, JsHelper.Enquote(ClientID), call); }
         public void MarkInvalid(string message) { AddStartupScript(GetMarkInvalidReference(message)); }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

@@ -33,8 +33,6 @@ namespace VallaVan
         public System.Collections.Generic.List<System.Web.HttpPostedFile> PostedFiles { get { return Context == null ? new List<HttpPostedFile>() : new List<HttpPostedFile>(Context.Request.Files.GetMultiple(UniqueID)); } }
         public string ShortFileName { get { return System.IO.Path.GetFileName(FileName); } }
         public override string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public virtual event System.EventHandler FileSelected;
         public FileUpload() { }
         static FileUpload() { }

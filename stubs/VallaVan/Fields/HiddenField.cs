@@ -15,8 +15,6 @@ namespace VallaVan
     public class HiddenField : RealTextField
     {
         public override bool Hidden { get { object o = ViewState["Hidden"]; return o == null ? true : (bool)o; } set { ViewState["Hidden"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public HiddenField() { }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
     }

@@ -26,8 +26,6 @@ namespace VallaVan
         public virtual OptionItemCollection Options { get { if (_options == null) _options = new OptionItemCollection(); return _options; } set { _options = value; } }
         public virtual string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
         public virtual EditorToolbarSet ToolbarSet { get { object o = ViewState["ToolbarSet"]; return o == null ? default(EditorToolbarSet) : (EditorToolbarSet)o; } set { ViewState["ToolbarSet"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event System.EventHandler TextChanged;
         public HtmlEditor() { }
         public bool LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)

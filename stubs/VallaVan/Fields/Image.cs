@@ -23,8 +23,6 @@ namespace VallaVan
         public string ImageUrl { get { object o = ViewState["ImageUrl"]; return o == null ? String.Empty : (string)o; } set { ViewState["ImageUrl"] = value; } }
         public System.Web.UI.WebControls.Unit ImageWidth { get { object o = ViewState["ImageWidth"]; return o == null ? Unit.Empty : (System.Web.UI.WebControls.Unit)o; } set { ViewState["ImageWidth"] = value; } }
         public override short? TabIndex { get { object o = ViewState["TabIndex"]; return o == null ? null : (short?)o; } set { ViewState["TabIndex"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public Image() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

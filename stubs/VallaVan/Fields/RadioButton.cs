@@ -20,8 +20,6 @@ namespace VallaVan
         public bool Required { get { object o = ViewState["Required"]; return o == null ? false : (bool)o; } set { ViewState["Required"] = value; } }
         public string RequiredMessage { get { object o = ViewState["RequiredMessage"]; return o == null ? String.Empty : (string)o; } set { ViewState["RequiredMessage"] = value; } }
         public string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event System.EventHandler<CheckedEventArgs> CheckedChanged;
         public RadioButton() { }
         // Checked when the posted value is there and is not "false" (a radio button posts nothing when unchecked).

@@ -42,8 +42,6 @@ namespace VallaVan
             get { RadioItem item = SelectedItem; return item == null ? null : item.Value; }
             set { foreach (RadioItem item in Items) item.Selected = false; RadioItem found = Items.FindByValue(value); if (found != null) found.Selected = true; }
         }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event System.EventHandler SelectedIndexChanged;
         public RadioButtonList() { }
         // Fills Items from DataSource (a list, or a list source such as a DataTable) by DataTextField, DataValueField and DataEnabledField.

@@ -19,8 +19,6 @@ namespace VallaVan
         public bool EnableBlurEvent { get { object o = ViewState["EnableBlurEvent"]; return o == null ? false : (bool)o; } set { ViewState["EnableBlurEvent"] = value; } }
         public string InputType { get { object o = ViewState["InputType"]; return o == null ? String.Empty : (string)o; } set { ViewState["InputType"] = value; } }
         public virtual string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
-        private ValidateRequestMode _validateRequestMode;
-        public override ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public virtual event System.EventHandler Blur;
         public virtual event System.EventHandler TextChanged;
         public RealTextField() { }

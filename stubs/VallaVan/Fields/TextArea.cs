@@ -20,8 +20,6 @@ namespace VallaVan
         public Unit MinHeight { get { object o = ViewState["MinHeight"]; return o == null ? Unit.Empty : (Unit)o; } set { ViewState["MinHeight"] = value; } }
         public override string NextClickControl { get { object o = ViewState["NextClickControl"]; return o == null ? String.Empty : (string)o; } set { ViewState["NextClickControl"] = value; } }
         public override string NextFocusControl { get { object o = ViewState["NextFocusControl"]; return o == null ? String.Empty : (string)o; } set { ViewState["NextFocusControl"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public TextArea() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

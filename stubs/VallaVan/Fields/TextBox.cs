@@ -15,8 +15,6 @@ namespace VallaVan
     public class TextBox : RealTextField
     {
         public virtual TextMode TextMode { get { object o = ViewState["TextMode"]; return o == null ? default(TextMode) : (TextMode)o; } set { ViewState["TextMode"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public TextBox() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

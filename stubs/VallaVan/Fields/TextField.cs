@@ -37,8 +37,6 @@ namespace VallaVan
         public string RequiredMessage { get { object o = ViewState["RequiredMessage"]; return o == null ? String.Empty : (string)o; } set { ViewState["RequiredMessage"] = value; } }
         public string Suffix { get { object o = ViewState["Suffix"]; return o == null ? String.Empty : (string)o; } set { ViewState["Suffix"] = value; } }
         public bool ValidateForValue { get { object o = ViewState["ValidateForValue"]; return o == null ? false : (bool)o; } set { ViewState["ValidateForValue"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public TextField() { }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

@@ -29,8 +29,6 @@ namespace VallaVan
         private System.Nullable<System.DateTime> _selectedDate;
         public System.Nullable<System.DateTime> SelectedDate { get { return _selectedDate; } set { _selectedDate = value; } }
         public string TimeFormatString { get { object o = ViewState["TimeFormatString"]; return o == null ? String.Empty : (string)o; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public virtual event System.EventHandler ClearIconClick;
         public virtual event System.EventHandler DateSelect;
         public TimePicker() { }

@@ -22,8 +22,6 @@ namespace VallaVan
         public bool ShowTrigger { get { object o = ViewState["ShowTrigger"]; return o == null ? false : (bool)o; } set { ViewState["ShowTrigger"] = value; } }
         public virtual TriggerIcon TriggerIcon { get { object o = ViewState["TriggerIcon"]; return o == null ? default(TriggerIcon) : (TriggerIcon)o; } set { ViewState["TriggerIcon"] = value; } }
         public virtual string TriggerIconUrl { get { object o = ViewState["TriggerIconUrl"]; return o == null ? String.Empty : (string)o; } set { ViewState["TriggerIconUrl"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event System.EventHandler TriggerClick;
         public TriggerBox() { }
         static TriggerBox() { }

@@ -28,8 +28,6 @@ namespace VallaVan
         public virtual string Trigger1IconUrl { get { object o = ViewState["Trigger1IconUrl"]; return o == null ? String.Empty : (string)o; } set { ViewState["Trigger1IconUrl"] = value; } }
         public virtual TriggerIcon Trigger2Icon { get { object o = ViewState["Trigger2Icon"]; return o == null ? default(TriggerIcon) : (TriggerIcon)o; } set { ViewState["Trigger2Icon"] = value; } }
         public virtual string Trigger2IconUrl { get { object o = ViewState["Trigger2IconUrl"]; return o == null ? String.Empty : (string)o; } set { ViewState["Trigger2IconUrl"] = value; } }
-        private System.Web.UI.ValidateRequestMode _validateRequestMode;
-        public override System.Web.UI.ValidateRequestMode ValidateRequestMode { get { return _validateRequestMode; } set { _validateRequestMode = value; } }
         public event System.EventHandler Trigger1Click;
         public event System.EventHandler Trigger2Click;
         public TwinTriggerBox() { }
