@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class AccordionPaneCollection : BaseCollection<AccordionPane>
     {
-        public AccordionPaneCollection(Accordion accordion) : base(accordion) { }
-        public AccordionPaneCollection() : base(null) { }
+        public AccordionPaneCollection(Accordion owner) : base(owner) { }
     }
 }

@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class ButtonCollection : BaseCollection<Button>
     {
-        public ButtonCollection(ButtonGroup buttonGroup) : base(buttonGroup) { }
-        public ButtonCollection() : base(null) { }
+        public ButtonCollection(ButtonGroup owner) : base(owner) { }
     }
 }

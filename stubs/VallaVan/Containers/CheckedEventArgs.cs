@@ -17,6 +17,5 @@ namespace VallaVan
         private bool _checked;
         public bool Checked { get { return _checked; } }
         public CheckedEventArgs(bool isChecked) { _checked = isChecked; }
-        public CheckedEventArgs() { }
     }
 }

@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class FormRowCollection : BaseCollection<FormRow>
     {
-        public FormRowCollection(Form form) : base(form) { }
-        public FormRowCollection() : base(null) { }
+        public FormRowCollection(Form owner) : base(owner) { }
     }
 }

@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class MenuItemCollection : BaseCollection<BaseMenuItem>
     {
-        public MenuItemCollection(Menu menu) : base(menu) { }
-        public MenuItemCollection() : base(null) { }
+        public MenuItemCollection(Menu owner) : base(owner) { }
     }
 }

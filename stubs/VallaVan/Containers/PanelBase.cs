@@ -47,12 +47,11 @@ namespace VallaVan
         public string GetClearDirtyReference() { return GetScriptReference("clearDirty();"); }
         public string GetRefreshIFrameReference() { return GetScriptReference(String.Format("refreshIFrame({0});", JsHelper.Enquote(IFrameUrl))); }
         public virtual string GetResetReference() { return GetScriptReference("reset();"); }
-        // The client object of this panel, followed by the call: the start of every script reference here.
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
         public void RefreshIFrame() { AddStartupScript(GetRefreshIFrameReference()); }
-        protected override void RenderBeginTag(System.Web.UI.HtmlTextWriter htmlTextWriter) { base.RenderBeginTag(htmlTextWriter); }
-        protected override void RenderEndTag(System.Web.UI.HtmlTextWriter htmlTextWriter) { base.RenderEndTag(htmlTextWriter); }
+        protected override void RenderBeginTag(System.Web.UI.HtmlTextWriter writer) { base.RenderBeginTag(writer); }
+        protected override void RenderEndTag(System.Web.UI.HtmlTextWriter writer) { base.RenderEndTag(writer); }
         public virtual void Reset() { AddStartupScript(GetResetReference()); }
     }
 }

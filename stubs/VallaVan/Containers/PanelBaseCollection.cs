@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class PanelBaseCollection : BaseCollection<PanelBase>
     {
-        public PanelBaseCollection(ControlBase controlBase) : base(controlBase) { }
-        public PanelBaseCollection() : base(null) { }
+        public PanelBaseCollection(ControlBase owner) : base(owner) { }
     }
 }

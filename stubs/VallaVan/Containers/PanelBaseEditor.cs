@@ -18,7 +18,6 @@ namespace VallaVan
     public class PanelBaseEditor : ControlBaseItemsEditor
     {
         public PanelBaseEditor(Type type) : base(type) { }
-        public PanelBaseEditor() : base(typeof(object)) { }
         // The panels a panel collection holds.
         protected override System.Type[] CreateNewItemTypes() { return new System.Type[] { typeof(Panel), typeof(ContentPanel), typeof(GroupPanel), typeof(Form), typeof(SimpleForm), typeof(TabStrip) }; }
     }

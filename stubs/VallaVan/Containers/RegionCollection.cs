@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class RegionCollection : BaseCollection<Region>
     {
-        public RegionCollection(PanelBase panelBase) : base(panelBase) { }
-        public RegionCollection() : base(null) { }
+        public RegionCollection(PanelBase owner) : base(owner) { }
     }
 }

@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class TabCollection : BaseCollection<Tab>
     {
-        public TabCollection(TabStrip tabStrip) : base(tabStrip) { }
-        public TabCollection() : base(null) { }
+        public TabCollection(TabStrip owner) : base(owner) { }
     }
 }

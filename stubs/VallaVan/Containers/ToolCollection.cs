@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class ToolCollection : BaseCollection<Tool>
     {
-        public ToolCollection(PanelBase panelBase) : base(panelBase) { }
-        public ToolCollection() : base(null) { }
+        public ToolCollection(PanelBase owner) : base(owner) { }
     }
 }

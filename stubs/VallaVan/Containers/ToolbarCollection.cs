@@ -14,7 +14,6 @@ namespace VallaVan
 {
     public class ToolbarCollection : BaseCollection<Toolbar>
     {
-        public ToolbarCollection(PanelBase panelBase) : base(panelBase) { }
-        public ToolbarCollection() : base(null) { }
+        public ToolbarCollection(PanelBase owner) : base(owner) { }
     }
 }

@@ -18,7 +18,6 @@ namespace VallaVan
     public class ToolbarItemsEditor : ControlBaseItemsEditor
     {
         public ToolbarItemsEditor(Type type) : base(type) { }
-        public ToolbarItemsEditor() : base(typeof(object)) { }
         // The items a toolbar holds: buttons, and its fill, separator and text.
         protected override Type[] CreateNewItemTypes() { return new Type[] { typeof(Button), typeof(ToolbarFill), typeof(ToolbarSeparator), typeof(ToolbarText) }; }
     }

@@ -17,6 +17,5 @@ namespace VallaVan
         private string _closeArgument;
         public string CloseArgument { get { return _closeArgument; } }
         public WindowCloseEventArgs(string closeArgument) { _closeArgument = closeArgument; }
-        public WindowCloseEventArgs() { }
     }
 }

@@ -138,7 +138,7 @@ namespace VallaVan
             options.AddProperty("buttonFill", ButtonFill);
             options.AddProperty("buttonPlain", ButtonPlain);
             if (!String.IsNullOrEmpty(OkScript))
-                options.AddProperty("ok", JsHelper.GetFunction(OkScript, new string[] {  }), true);
+                options.AddProperty("ok", JsHelper.GetFunction(OkScript, new string[0]), true);
             return String.Format("{0}.alert({1});", JsHelper.GetClientObject(Target), options);
         }
 

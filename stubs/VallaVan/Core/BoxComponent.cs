@@ -60,7 +60,7 @@ namespace VallaVan
         {
             base.OnAjaxPreRender();
             if (PropertyModified(new string[] { "Width", "Height" }))
-                AddStartupScript(String.Format("{0}({1}).setSize({2},{3});", Constants.ClientObject, JsHelper.Enquote(ClientID), JsHelper.Enquote(Width.ToString(CultureInfo.InvariantCulture)), JsHelper.Enquote(Height.ToString(CultureInfo.InvariantCulture))));
+                AddStartupScript(GetScriptReference(String.Format("setSize({0},{1});", JsHelper.Enquote(Width.ToString(CultureInfo.InvariantCulture)), JsHelper.Enquote(Height.ToString(CultureInfo.InvariantCulture)))));
         }
 
         protected override void OnFirstPreRender()

@@ -41,9 +41,9 @@ namespace VallaVan
         {
             base.OnAjaxPreRender();
             if (PropertyModified("CssClass"))
-                AddStartupScript(String.Format("{0}({1}).setCls({2});", Constants.ClientObject, JsHelper.Enquote(ClientID), JsHelper.Enquote(CssClass)));
+                AddStartupScript(GetScriptReference(String.Format("setCls({0});", JsHelper.Enquote(CssClass))));
             if (PropertyModified("CssStyle"))
-                AddStartupScript(String.Format("{0}({1}).setStyle({2});", Constants.ClientObject, JsHelper.Enquote(ClientID), JsHelper.Enquote(CssStyle)));
+                AddStartupScript(GetScriptReference(String.Format("setStyle({0});", JsHelper.Enquote(CssStyle))));
         }
 
         protected override void OnFirstPreRender()
@@ -53,9 +53,9 @@ namespace VallaVan
             if (style.Length > 0)
                 AddStartupCSS(ClientID + "_style", StyleUtil.GetSingleStyleFormCSS("#" + WrapperID, style));
             if (CssClass.Length > 0)
-                AddStartupScript(String.Format("{0}({1}).setCls({2});", Constants.ClientObject, JsHelper.Enquote(ClientID), JsHelper.Enquote(CssClass)));
+                AddStartupScript(GetScriptReference(String.Format("setCls({0});", JsHelper.Enquote(CssClass))));
             if (FocusOnPageLoad)
-                AddStartupScript(String.Format("{0}({1}).focus();", Constants.ClientObject, JsHelper.Enquote(ClientID)));
+                AddStartupScript(GetScriptReference("focus();"));
         }
 
         /// <summary>The margins, the extra styles and CssStyle, as one style declaration.</summary>

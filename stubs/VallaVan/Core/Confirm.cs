@@ -143,7 +143,7 @@ namespace VallaVan
             options.AddProperty("buttonPlain", ButtonPlain);
             options.AddProperty("cancelButtonAhead", CancelButtonAhead);
             if (!String.IsNullOrEmpty(OkScript))
-                options.AddProperty("ok", JsHelper.GetFunction(OkScript, new string[] {  }), true);
+                options.AddProperty("ok", JsHelper.GetFunction(OkScript, new string[0]), true);
             if (!String.IsNullOrEmpty(CancelScript))
                 options.AddProperty("cancel", JsHelper.GetFunction(CancelScript, new string[0]), true);
             return String.Format("{0}.confirm({1});", JsHelper.GetClientObject(Target), options);

@@ -48,11 +48,11 @@ namespace VallaVan
             return StringUtil.EnumToName(icon);
         }
 
-        /// <summary>The icon named text (case ignored when ignoreCase); Icon.None for an unknown name.</summary>
-        public static Icon String2Icon(string text, bool ignoreCase)
+        /// <summary>The icon of that name (case ignored when ignoreCase); Icon.None for an unknown name.</summary>
+        public static Icon String2Icon(string name, bool ignoreCase)
         {
             Icon icon;
-            return Enum.TryParse(text, ignoreCase, out icon) ? icon : Icon.None;
+            return Enum.TryParse(name, ignoreCase, out icon) ? icon : Icon.None;
         }
 
         private static string CombinePath(string basePath, string fileName)

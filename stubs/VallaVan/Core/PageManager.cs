@@ -83,10 +83,10 @@ namespace VallaVan
         public override HideMode HideMode { get { return base.HideMode; } set { base.HideMode = value; } }
         public override bool Visible { get { return base.Visible; } }
 
-        /// <summary>The PageManager of the current request's page: the last one made during the request.</summary>
         /// <summary>The configuration section, read when a setting is left unset on the page.</summary>
         private static ConfigSection Config { get { return ConfigSection.GetCurrent(); } }
 
+        /// <summary>The PageManager of the current request's page: the last one made during the request.</summary>
         public static PageManager Instance { get { HttpContext context = HttpContext.Current; return context == null ? null : context.Items[InstanceKey] as PageManager; } }
 
         public LoadFStateFromPersistenceMediumDelegate LoadFStateFromPersistenceMedium { get { return _loadFStateFromPersistenceMedium; } set { _loadFStateFromPersistenceMedium = value; } }

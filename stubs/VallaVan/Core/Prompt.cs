@@ -7,7 +7,6 @@ namespace VallaVan
 {
     public class Prompt
     {
-        private bool _autoFocus = true;
         private bool _buttonFill = false;
         private bool _buttonPlain = false;
         private bool _cancelButtonAhead = false;
@@ -36,7 +35,6 @@ namespace VallaVan
         private TextAlign _titleAlign = TextAlign.Left;
         private Unit _width = Unit.Empty;
 
-        public bool AutoFocus { get { return _autoFocus; } set { _autoFocus = value; } }
         public bool ButtonFill { get { return _buttonFill; } set { _buttonFill = value; } }
         public bool ButtonPlain { get { return _buttonPlain; } set { _buttonPlain = value; } }
         public bool CancelButtonAhead { get { return _cancelButtonAhead; } set { _cancelButtonAhead = value; } }
@@ -148,7 +146,6 @@ namespace VallaVan
             options.AddProperty("titleAlign", TitleAlign);
             options.AddProperty("enableClose", EnableClose);
             options.AddProperty("showHeader", ShowHeader);
-            options.AddProperty("autoFocus", AutoFocus);
             options.AddProperty("buttonFill", ButtonFill);
             options.AddProperty("buttonPlain", ButtonPlain);
             options.AddProperty("cancelButtonAhead", CancelButtonAhead);

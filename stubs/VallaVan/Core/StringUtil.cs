@@ -83,11 +83,11 @@ namespace VallaVan
             return value.ToString();
         }
 
-        /// <summary>obj serialized as view state, gzipped, in Base64.</summary>
-        public static string GenerateGzippedViewState(object obj)
+        /// <summary>state serialized as view state, gzipped, in Base64.</summary>
+        public static string GenerateGzippedViewState(object state)
         {
             StringWriter writer = new StringWriter(CultureInfo.InvariantCulture);
-            new LosFormatter().Serialize(writer, obj);
+            new LosFormatter().Serialize(writer, state);
             return Gzip(writer.ToString());
         }
 

@@ -24,14 +24,14 @@ namespace VallaVan
         /// <summary>Starts or stops the client timer.</summary>
         protected override string GetEnabledPropertyChangedScript()
         {
-            return String.Format("{0}({1}).{2}();", Constants.ClientObject, JsHelper.Enquote(ClientID), Enabled ? "start" : "stop");
+            return GetScriptReference(Enabled ? "start();" : "stop();");
         }
 
         protected override void OnAjaxPreRender()
         {
             base.OnAjaxPreRender();
             if (PropertyModified("Interval"))
-                AddStartupScript(String.Format("{0}({1}).setInterval({2});", Constants.ClientObject, JsHelper.Enquote(ClientID), Interval));
+                AddStartupScript(GetScriptReference(String.Format("setInterval({0});", Interval)));
         }
 
         /// <summary>Creates the client timer, whose ticks post back to this control.</summary>

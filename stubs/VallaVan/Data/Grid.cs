@@ -105,7 +105,7 @@ namespace VallaVan
         public bool IsDatabasePaging { get { object o = ViewState["IsDatabasePaging"]; return o == null ? false : (bool)o; } set { ViewState["IsDatabasePaging"] = value; } }
         public bool IsDatabaseSorting { get { object o = ViewState["IsDatabaseSorting"]; return o == null ? false : (bool)o; } set { ViewState["IsDatabaseSorting"] = value; } }
         private ControlBaseCollection _items;
-        public override ControlBaseCollection Items { get { return _items ?? (_items = new ControlBaseCollection()); } set { _items = value; } }
+        public override ControlBaseCollection Items { get { return _items ?? (_items = new ControlBaseCollection(this)); } set { _items = value; } }
         public bool KeepCurrentSelection { get { object o = ViewState["KeepCurrentSelection"]; return o == null ? false : (bool)o; } set { ViewState["KeepCurrentSelection"] = value; } }
         public bool KeepPagedSelection { get { object o = ViewState["KeepPagedSelection"]; return o == null ? false : (bool)o; } set { ViewState["KeepPagedSelection"] = value; } }
         public override LayoutType Layout { get { object o = ViewState["Layout"]; return o == null ? default(LayoutType) : (LayoutType)o; } set { ViewState["Layout"] = value; } }
@@ -363,8 +363,8 @@ namespace VallaVan
             }
         }
         public void RejectChanges() { ClearChanges(); AddStartupScript(GetRejectChangesReference()); }
-        protected override void RenderBeginTag(System.Web.UI.HtmlTextWriter htmlTextWriter) { base.RenderBeginTag(htmlTextWriter); }
-        protected override void RenderEndTag(System.Web.UI.HtmlTextWriter htmlTextWriter) { base.RenderEndTag(htmlTextWriter); }
+        protected override void RenderBeginTag(System.Web.UI.HtmlTextWriter writer) { base.RenderBeginTag(writer); }
+        protected override void RenderEndTag(System.Web.UI.HtmlTextWriter writer) { base.RenderEndTag(writer); }
         protected override object SaveControlState() { return base.SaveControlState(); }
         public void SelectAllRows() { SelectedRowIndexArray = Rows.Where(row => row.RowSelectable).Select(row => row.RowIndex).ToArray(); }
         public void UpdateCellValue(int rowIndex, Newtonsoft.Json.Linq.JObject values) { AddChanges(rowIndex, values); AddStartupScript(GetUpdateCellValueReference(rowIndex, values)); }

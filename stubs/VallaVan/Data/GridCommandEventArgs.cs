@@ -31,6 +31,5 @@ namespace VallaVan
             _rowIndex = rowIndex; _rowID = rowID; _columnIndex = columnIndex; _columnID = columnID;
             _commandName = commandName; _commandArgument = commandArgument;
         }
-        
     }
 }

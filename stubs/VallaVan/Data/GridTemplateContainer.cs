@@ -23,7 +23,7 @@ namespace VallaVan
         public GridTemplateContainer(object dataItem, int rowIndex, Grid grid) { _dataItem = dataItem; ViewState["DataItemIndex"] = rowIndex; ViewState["DisplayIndex"] = rowIndex; _grid = grid; }
         protected override void CreateChildControls() { base.CreateChildControls(); }
         protected override void OnInit(System.EventArgs e) { base.OnInit(e); }
-        public override void RenderBeginTag(System.Web.UI.HtmlTextWriter htmlTextWriter) { base.RenderBeginTag(htmlTextWriter); }
-        public override void RenderEndTag(System.Web.UI.HtmlTextWriter htmlTextWriter) { base.RenderEndTag(htmlTextWriter); }
+        public override void RenderBeginTag(System.Web.UI.HtmlTextWriter writer) { base.RenderBeginTag(writer); }
+        public override void RenderEndTag(System.Web.UI.HtmlTextWriter writer) { base.RenderEndTag(writer); }
     }
 }

@@ -25,7 +25,7 @@ namespace VallaVan
         public override string IFrameName { get { object o = ViewState["IFrameName"]; return o == null ? String.Empty : (string)o; } set { ViewState["IFrameName"] = value; } }
         public override string IFrameUrl { get { object o = ViewState["IFrameUrl"]; return o == null ? String.Empty : (string)o; } set { ViewState["IFrameUrl"] = value; } }
         private ControlBaseCollection _items;
-        public override ControlBaseCollection Items { get { return _items ?? (_items = new ControlBaseCollection()); } set { _items = value; } }
+        public override ControlBaseCollection Items { get { return _items ?? (_items = new ControlBaseCollection(this)); } set { _items = value; } }
         public override LayoutType Layout { get { object o = ViewState["Layout"]; return o == null ? default(LayoutType) : (LayoutType)o; } set { ViewState["Layout"] = value; } }
         private XmlAttributeMappingCollection _mappings;
         public virtual XmlAttributeMappingCollection Mappings { get { return _mappings ?? (_mappings = new XmlAttributeMappingCollection()); } set { _mappings = value; } }

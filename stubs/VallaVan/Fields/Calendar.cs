@@ -17,12 +17,9 @@ namespace VallaVan
         public string DateFormatString { get { object o = ViewState["DateFormatString"]; return o == null ? String.Empty : (string)o; } set { ViewState["DateFormatString"] = value; } }
         public CalendarDisplayType DisplayType { get { object o = ViewState["DisplayType"]; return o == null ? default(CalendarDisplayType) : (CalendarDisplayType)o; } set { ViewState["DisplayType"] = value; } }
         public bool EnableDateSelectEvent { get { object o = ViewState["EnableDateSelectEvent"]; return o == null ? false : (bool)o; } set { ViewState["EnableDateSelectEvent"] = value; } }
-        private System.Nullable<System.DateTime> _maxDate;
-        public System.Nullable<System.DateTime> MaxDate { get { return _maxDate; } set { _maxDate = value; } }
-        private System.Nullable<System.DateTime> _minDate;
-        public System.Nullable<System.DateTime> MinDate { get { return _minDate; } set { _minDate = value; } }
-        private System.Nullable<System.DateTime> _selectedDate;
-        public System.Nullable<System.DateTime> SelectedDate { get { return _selectedDate; } set { _selectedDate = value; } }
+        public System.Nullable<System.DateTime> MaxDate { get { object o = ViewState["MaxDate"]; return o == null ? null : (System.Nullable<System.DateTime>)o; } set { ViewState["MaxDate"] = value; } }
+        public System.Nullable<System.DateTime> MinDate { get { object o = ViewState["MinDate"]; return o == null ? null : (System.Nullable<System.DateTime>)o; } set { ViewState["MinDate"] = value; } }
+        public System.Nullable<System.DateTime> SelectedDate { get { object o = ViewState["SelectedDate"]; return o == null ? null : (System.Nullable<System.DateTime>)o; } set { ViewState["SelectedDate"] = value; } }
         public bool ShowMinute { get { object o = ViewState["ShowMinute"]; return o == null ? false : (bool)o; } set { ViewState["ShowMinute"] = value; } }
         public bool ShowSecond { get { object o = ViewState["ShowSecond"]; return o == null ? false : (bool)o; } set { ViewState["ShowSecond"] = value; } }
         public bool ShowTime { get { object o = ViewState["ShowTime"]; return o == null ? false : (bool)o; } set { ViewState["ShowTime"] = value; } }

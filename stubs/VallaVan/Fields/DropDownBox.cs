@@ -29,7 +29,7 @@ namespace VallaVan
         public bool MatchFieldWidth { get { object o = ViewState["MatchFieldWidth"]; return o == null ? false : (bool)o; } set { ViewState["MatchFieldWidth"] = value; } }
         public string MultiSelectSeparator { get { object o = ViewState["MultiSelectSeparator"]; return o == null ? String.Empty : (string)o; } set { ViewState["MultiSelectSeparator"] = value; } }
         private ControlBaseCollection _popPanel;
-        public virtual ControlBaseCollection PopPanel { get { if (_popPanel == null) _popPanel = new ControlBaseCollection(); return _popPanel; } set { _popPanel = value; } }
+        public virtual ControlBaseCollection PopPanel { get { if (_popPanel == null) _popPanel = new ControlBaseCollection(this); return _popPanel; } set { _popPanel = value; } }
         public string PopPanelID { get { object o = ViewState["PopPanelID"]; return o == null ? String.Empty : (string)o; } set { ViewState["PopPanelID"] = value; } }
         public string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
         public string[] Texts { get { object o = ViewState["Texts"]; return o == null ? null : (string[])o; } set { ViewState["Texts"] = value; } }

@@ -125,6 +125,10 @@ namespace VallaVan
             if (postValue == null) return false;
             string before = String.Join(",", SelectedValueArray);
             SelectedValueArray = EnableMultiSelect ? (postValue.Length == 0 ? new string[0] : postValue.Split(',')) : new string[] { postValue };
+            // With EnableEdit, a posted value that is no item's value is the user's own input, kept in Text.
+            bool userInput = EnableEdit && !EnableMultiSelect && Items.FindByValue(postValue) == null;
+            ViewState["IsUserInput"] = userInput;
+            if (userInput) Text = postValue;
             return String.Join(",", SelectedValueArray) != before;
         }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }

@@ -39,7 +39,6 @@ namespace VallaVan
         public string GetMarkInvalidReference(string message) { return GetScriptReference(String.Format("markInvalid({0});", JsHelper.Enquote(message))); }
         public virtual string GetResetReference() { return GetScriptReference("reset();"); }
         public virtual string GetValueReference() { return GetScriptReference("getValue()"); }
-        // The client object of this field, followed by the call: the start of every script reference above.
         public void MarkInvalid(string message) { AddStartupScript(GetMarkInvalidReference(message)); }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }

@@ -38,10 +38,8 @@ namespace VallaVan
         static FileUpload() { }
         public override bool LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection) { return base.LoadPostData(postDataKey, postCollection); }
         protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
-        protected override void OnBlur(System.EventArgs e) { base.OnBlur(e); }
         protected virtual void OnFileSelected(System.EventArgs e) { if (FileSelected != null) FileSelected(this, e); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
-        protected override void OnTextChanged(System.EventArgs e) { base.OnTextChanged(e); }
         public override void RaisePostBackEvent(string eventArgument)
         {
             if (eventArgument == "FileSelected") OnFileSelected(EventArgs.Empty);

@@ -20,7 +20,7 @@ namespace VallaVan
         public string BasePath { get { object o = ViewState["BasePath"]; return o == null ? String.Empty : (string)o; } set { ViewState["BasePath"] = value; } }
         public virtual Editor Editor { get { object o = ViewState["Editor"]; return o == null ? default(Editor) : (Editor)o; } set { ViewState["Editor"] = value; } }
         public string EditorVersion { get { object o = ViewState["EditorVersion"]; return o == null ? String.Empty : (string)o; } set { ViewState["EditorVersion"] = value; } }
-        public override bool Enabled { get { object o = ViewState["Enabled"]; return o == null ? false : (bool)o; } set { ViewState["Enabled"] = value; } }
+        public override bool Enabled { get { object o = ViewState["Enabled"]; return o == null ? true : (bool)o; } set { ViewState["Enabled"] = value; } }
         public bool IncludeEditorScripts { get { object o = ViewState["IncludeEditorScripts"]; return o == null ? false : (bool)o; } set { ViewState["IncludeEditorScripts"] = value; } }
         private OptionItemCollection _options;
         public virtual OptionItemCollection Options { get { if (_options == null) _options = new OptionItemCollection(); return _options; } set { _options = value; } }

@@ -14,7 +14,7 @@ namespace VallaVan
 {
     public class Image : Field
     {
-        public override bool Enabled { get { object o = ViewState["Enabled"]; return o == null ? false : (bool)o; } set { ViewState["Enabled"] = value; } }
+        public override bool Enabled { get { object o = ViewState["Enabled"]; return o == null ? true : (bool)o; } set { ViewState["Enabled"] = value; } }
         public virtual Icon Icon { get { object o = ViewState["Icon"]; return o == null ? default(Icon) : (Icon)o; } set { ViewState["Icon"] = value; } }
         public string ImageAlt { get { object o = ViewState["ImageAlt"]; return o == null ? String.Empty : (string)o; } set { ViewState["ImageAlt"] = value; } }
         public string ImageCssClass { get { object o = ViewState["ImageCssClass"]; return o == null ? String.Empty : (string)o; } set { ViewState["ImageCssClass"] = value; } }

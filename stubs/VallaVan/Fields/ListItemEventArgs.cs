@@ -19,6 +19,5 @@ namespace VallaVan
         private ListItem _item;
         public ListItem Item { get { return _item; } }
         public ListItemEventArgs(ListItem item, object dataItem) { _item = item; _dataItem = dataItem; }
-        public ListItemEventArgs() { }
     }
 }

@@ -19,6 +19,5 @@ namespace VallaVan
         private object _dataItem;
         public object DataItem { get { return _dataItem; } }
         public ListPreItemEventArgs(object dataItem) { _dataItem = dataItem; }
-        public ListPreItemEventArgs() { }
     }
 }

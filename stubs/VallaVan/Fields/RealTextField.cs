@@ -21,7 +21,10 @@ namespace VallaVan
         public virtual string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
         public virtual event System.EventHandler Blur;
         public virtual event System.EventHandler TextChanged;
-        public RealTextField() { }
+        public RealTextField()
+        {
+            AddServerAjaxProperties(new string[] { "Text" });
+        }
         public virtual bool LoadPostData(string postDataKey, NameValueCollection postCollection)
         {
             string postValue = postCollection[postDataKey];
@@ -30,7 +33,14 @@ namespace VallaVan
             return true;
         }
         protected virtual void LoadPostDataTextChange(string postValue, NameValueCollection postCollection) { Text = postValue; }
-        protected override void OnAjaxPreRender() { base.OnAjaxPreRender(); }
+        // Sends a text changed on the server to the client.
+        protected override void OnAjaxPreRender()
+        {
+            base.OnAjaxPreRender();
+            StringBuilder sb = new StringBuilder();
+            ResolveTextPropertyModified(sb);
+            if (sb.Length > 0) AddStartupScript(sb.ToString());
+        }
         protected virtual void OnBlur(EventArgs e) { if (Blur != null) Blur(this, e); }
         protected override void OnFirstPreRender() { base.OnFirstPreRender(); }
         protected virtual void OnTextChanged(EventArgs e) { if (TextChanged != null) TextChanged(this, e); }

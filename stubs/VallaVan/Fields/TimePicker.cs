@@ -20,14 +20,11 @@ namespace VallaVan
         public bool EnableEdit { get { object o = ViewState["EnableEdit"]; return o == null ? false : (bool)o; } set { ViewState["EnableEdit"] = value; } }
         public bool EnableTimeSelectEvent { get { object o = ViewState["EnableTimeSelectEvent"]; return o == null ? false : (bool)o; } set { ViewState["EnableTimeSelectEvent"] = value; } }
         public short Increment { get { object o = ViewState["Increment"]; return o == null ? (short)0 : (short)o; } set { ViewState["Increment"] = value; } }
-        private System.Nullable<System.DateTime> _maxTime;
-        public System.Nullable<System.DateTime> MaxTime { get { return _maxTime; } set { _maxTime = value; } }
+        public System.Nullable<System.DateTime> MaxTime { get { object o = ViewState["MaxTime"]; return o == null ? null : (System.Nullable<System.DateTime>)o; } set { ViewState["MaxTime"] = value; } }
         public string MaxTimeText { get { object o = ViewState["MaxTimeText"]; return o == null ? String.Empty : (string)o; } set { ViewState["MaxTimeText"] = value; } }
-        private System.Nullable<System.DateTime> _minTime;
-        public System.Nullable<System.DateTime> MinTime { get { return _minTime; } set { _minTime = value; } }
+        public System.Nullable<System.DateTime> MinTime { get { object o = ViewState["MinTime"]; return o == null ? null : (System.Nullable<System.DateTime>)o; } set { ViewState["MinTime"] = value; } }
         public string MinTimeText { get { object o = ViewState["MinTimeText"]; return o == null ? String.Empty : (string)o; } set { ViewState["MinTimeText"] = value; } }
-        private System.Nullable<System.DateTime> _selectedDate;
-        public System.Nullable<System.DateTime> SelectedDate { get { return _selectedDate; } set { _selectedDate = value; } }
+        public System.Nullable<System.DateTime> SelectedDate { get { object o = ViewState["SelectedDate"]; return o == null ? null : (System.Nullable<System.DateTime>)o; } set { ViewState["SelectedDate"] = value; } }
         public string TimeFormatString { get { object o = ViewState["TimeFormatString"]; return o == null ? String.Empty : (string)o; } }
         public virtual event System.EventHandler ClearIconClick;
         public virtual event System.EventHandler DateSelect;
