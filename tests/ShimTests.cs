@@ -43,6 +43,10 @@ namespace VallaVan.Fakes.Tests
                 var own = new Button();
                 new ShimButton(own) { TextGet = () => "own" };
                 Assert.Equal("own", own.Text);
+
+                // A shim for all instances of a base type reaches its subclasses.
+                ShimComponent.AllInstances.CssClassGet = c => "base-shimmed";
+                Assert.Equal("base-shimmed", new Button().CssClass);
             }
             Assert.Equal("", new Button().Text);
         }
@@ -62,13 +66,15 @@ namespace VallaVan.Fakes.Tests
         }
 
         [Fact]
-        public void SettingAShimOutsideAContextOrForAMissingMemberThrows()
+        public void ShimOutsideAContextSecondContextOrMissingMemberThrows()
         {
             var outside = Assert.Throws<InvalidOperationException>(() => ShimButton.AllInstances.TextGet = b => "x");
             Assert.Contains("ShimsContext", outside.Message);
 
             using (ShimsContext.Create())
             {
+                Assert.Throws<InvalidOperationException>(() => ShimsContext.Create());
+
                 // A scrambled member that the stand-in leaves out.
                 var missing = Assert.Throws<MissingMethodException>(() => ShimButton.AllInstances.HiddenStringMethodA = b => "x");
                 Assert.Contains("tqZsAEgiAnavwhQYfOUHMYhKbDTbA", missing.Message);
