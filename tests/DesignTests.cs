@@ -13,7 +13,7 @@ namespace VallaVan.Fakes.Tests
     public class DesignTests
     {
         [Fact]
-        public void DesignerShimAndStubReplaceDesignTimeMembers()
+        public void DesignerAndActionListFakesReplaceDesignTimeMembers()
         {
             using (ShimsContext.Create())
             {
@@ -27,6 +27,12 @@ namespace VallaVan.Fakes.Tests
 
                 stub.GetDesignTimeHtml01 = () => "stubbed";
                 Assert.Equal("stubbed", stub.GetDesignTimeHtml());
+
+                // An action list reads its control's properties; a shim replaces one.
+                var actions = new ButtonActionList(new Button { Text = "Go" });
+                Assert.Equal("Go", actions.Text);
+                ShimButtonActionList.AllInstances.TextGet = list => "shimmed";
+                Assert.Equal("shimmed", actions.Text);
             }
         }
 

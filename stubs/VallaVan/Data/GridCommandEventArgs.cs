@@ -12,7 +12,7 @@ using Newtonsoft.Json.Linq;
 
 namespace VallaVan
 {
-    public class GridCommandEventArgs : System.Web.UI.WebControls.CommandEventArgs
+    public class GridCommandEventArgs : EventArgs
     {
         private string _columnID;
         public string ColumnID { get { return _columnID; } }
@@ -26,7 +26,7 @@ namespace VallaVan
         public string RowID { get { return _rowID; } }
         private int _rowIndex;
         public int RowIndex { get { return _rowIndex; } }
-        public GridCommandEventArgs(int rowIndex, string rowID, int columnIndex, string columnID, string commandName, string commandArgument) : base(commandName, commandArgument)
+        public GridCommandEventArgs(int rowIndex, string rowID, int columnIndex, string columnID, string commandName, string commandArgument)
         {
             _rowIndex = rowIndex; _rowID = rowID; _columnIndex = columnIndex; _columnID = columnID;
             _commandName = commandName; _commandArgument = commandArgument;

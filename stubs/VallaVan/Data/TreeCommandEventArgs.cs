@@ -12,7 +12,7 @@ using Newtonsoft.Json.Linq;
 
 namespace VallaVan
 {
-    public class TreeCommandEventArgs : System.Web.UI.WebControls.CommandEventArgs
+    public class TreeCommandEventArgs : EventArgs
     {
         private string _commandArgument;
         public string CommandArgument { get { return _commandArgument; } }
@@ -22,7 +22,7 @@ namespace VallaVan
         public TreeNode Node { get { return _node; } }
         private string _nodeID;
         public string NodeID { get { return _nodeID; } }
-        public TreeCommandEventArgs(TreeNode node, string commandName, string commandArgument) : base(commandName, commandArgument)
+        public TreeCommandEventArgs(TreeNode node, string commandName, string commandArgument)
         {
             _node = node; _nodeID = node == null ? null : node.NodeID;
             _commandName = commandName; _commandArgument = commandArgument;
