@@ -28,6 +28,10 @@ namespace VallaVan.Fakes.Tests
                 stub.GetDesignTimeHtml01 = () => "stubbed";
                 Assert.Equal("stubbed", stub.GetDesignTimeHtml());
 
+                // Each designer stub hands a call on to its base designer.
+                ShimControlBaseDesigner.AllInstances.CurrentControlGet = designer => new TriggerBox { Text = "due" };
+                Assert.Contains("value=\"due\"", new StubTriggerBoxDesigner { CallBase = true }.GetDesignTimeHtml());
+
                 // An action list reads its control's properties; a shim replaces one.
                 var actions = new ButtonActionList(new Button { Text = "Go" });
                 Assert.Equal("Go", actions.Text);

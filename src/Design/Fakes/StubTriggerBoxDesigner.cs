@@ -5,7 +5,7 @@ namespace VallaVan.Design.Fakes
     [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::VallaVan.Design.TriggerBoxDesigner))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of TriggerBoxDesigner")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public class StubTriggerBoxDesigner : global::VallaVan.Design.TriggerBoxDesigner, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::VallaVan.Design.TriggerBoxDesigner>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    public class StubTriggerBoxDesigner : global::VallaVan.Design.TriggerBoxDesigner, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::VallaVan.Design.TriggerBoxDesigner>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
     { 
         /// <summary>
         /// Each public delegate field, when not null, takes the place of one designer member. It

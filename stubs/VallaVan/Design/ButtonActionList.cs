@@ -28,7 +28,7 @@ namespace VallaVan.Design
         public string Text { get { return CurrentControl.Text; } set { SetPropertyValue("Text", value); } }
         public string ToolTip { get { return CurrentControl.ToolTip; } set { SetPropertyValue("ToolTip", value); } }
         public ButtonType Type { get { return CurrentControl.Type; } set { SetPropertyValue("Type", value); } }
-        public string ValidateForms { get { return String.Join(",", CurrentControl.ValidateForms ?? new string[0]); } set { SetPropertyValue("ValidateForms", value.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)); } }
+        public string[] ValidateForms { get { return CurrentControl.ValidateForms; } set { SetPropertyValue("ValidateForms", value); } }
         public bool ValidateMessageBox { get { return CurrentControl.ValidateMessageBox; } set { SetPropertyValue("ValidateMessageBox", value); } }
         public Target ValidateTarget { get { return CurrentControl.ValidateTarget; } set { SetPropertyValue("ValidateTarget", value); } }
         public ButtonActionList(System.ComponentModel.IComponent component) : base(component) { }

@@ -30,7 +30,21 @@ namespace VallaVan
         public bool Multiple { get { object o = ViewState["Multiple"]; return o == null ? false : (bool)o; } set { ViewState["Multiple"] = value; } }
         // The files posted under this control's UniqueID, from the current request.
         public System.Web.HttpPostedFile PostedFile { get { return Context == null ? null : Context.Request.Files[UniqueID]; } }
-        public System.Collections.Generic.List<System.Web.HttpPostedFile> PostedFiles { get { return Context == null ? new List<HttpPostedFile>() : new List<HttpPostedFile>(Context.Request.Files.GetMultiple(UniqueID)); } }
+        public System.Collections.Generic.List<System.Web.HttpPostedFile> PostedFiles
+        {
+            get
+            {
+                List<HttpPostedFile> files = new List<HttpPostedFile>();
+                if (Context == null) return files;
+                HttpFileCollection posted = Context.Request.Files;
+                string[] keys = posted.AllKeys;
+                for (int i = 0; i < keys.Length; i++)
+                {
+                    if (keys[i] == UniqueID) files.Add(posted[i]);
+                }
+                return files;
+            }
+        }
         public string ShortFileName { get { return System.IO.Path.GetFileName(FileName); } }
         public override string Text { get { object o = ViewState["Text"]; return o == null ? String.Empty : (string)o; } set { ViewState["Text"] = value; } }
         public virtual event System.EventHandler FileSelected;
