@@ -1,673 +1,535 @@
-namespace VallaVan.Fakes
-{
+namespace VallaVan.Fakes {
     using VallaVan;
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
-    using System.Collections.Generic;
-    using System.Runtime.CompilerServices;
+    using System.ComponentModel.Design;
+    using System.Diagnostics;
+    using System.Web;
     using System.Web.UI;
     using System.Web.UI.WebControls;
+    using System.Windows.Forms;
     
     
     /// <summary>
-    /// Grid 的填充类
+    /// Grid 的填充码
     /// </summary>
-    public partial class ShimGrid : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<Grid>
-    {
+    [ShimClass(typeof(Grid))]
+    [DebuggerNonUserCode()]
+    [DebuggerDisplay("Grid 的填充码")]
+    public partial class ShimGrid : ShimBase<Grid> {
+        /// <summary>Shims a new, uninitialized Grid.</summary>
+        public ShimGrid() {
+        }
+
+        /// <summary>Shims the given Grid; the instance shims below act on it alone.</summary>
+        public ShimGrid(Grid instance) : base(instance) {
+        }
+
         /// <summary>
-        /// Sets the shim of the Grid.CheckBoxSelectWidth setter method.
+        /// 设置 Grid.QuickPaging 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.WebControls.Unit> CheckBoxSelectWidthSetUnit
-        {
-            // Shims set through this class take effect only while a ShimsContext is open. A
-            // property setter is reached through its accessor method name, which is set_ followed
-            // by the property name.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CheckBoxSelectWidth", 20)]
-            set
-            {
-                // Uncurrify turns the delegate, which has no Grid parameter, into one that takes
-                // the Grid first. Passing Instance limits the detour to this wrapped object, so
-                // other Grid objects keep their real setter. Unit is the Web Forms Unit type, and
-                // the Type array must name it exactly for the setter to be found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, global::System.Web.UI.WebControls.Unit>(value), typeof(Grid), Instance, "set_CheckBoxSelectWidth", typeof(void), new global::System.Type[] { typeof(global::System.Web.UI.WebControls.Unit) });
+        public FakesDelegates.Action<bool> QuickPagingSetBoolean {
+            // Each property here only has a setter. Assigning a delegate installs the detour.
+            // Nothing can be read back, so a test that needs the handler again must keep its own
+            // reference.
+            [ShimMethod("set_QuickPaging", 20)]
+            set {
+                // Uncurrify turns the instance-free delegate into one whose first parameter is the
+                // Grid. Passing Instance limits the detour to the Grid this shim wraps; other Grid
+                // objects keep their own behaviour. The name, return type and parameter types must
+                // match the real member exactly. Here that means void and a single bool.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, bool>(), typeof(Grid), Instance, "set_QuickPaging", typeof(void), typeof(bool));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.ClearSelection method.
+        /// 获取 Grid.QuickPagingThenSelect 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ClearSelection
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ClearSelection", 20)]
-            set
-            {
-                // The delegate receives no arguments, so a test can record that a call happened
-                // but cannot tell which Grid made it. Only this Instance is intercepted in any
-                // case.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid>(value), typeof(Grid), Instance, "ClearSelection", typeof(void), new global::System.Type[0]);
+        public FakesDelegates.Func<bool> QuickPagingThenSelectGet {
+            [ShimMethod("get_QuickPagingThenSelect", 20)]
+            set {
+                // The getter signature is the return type only, with no parameters. Every read of
+                // QuickPagingThenSelect on this instance now returns whatever the delegate gives,
+                // until the shim context ends.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, bool>(), typeof(Grid), Instance, "get_QuickPagingThenSelect", typeof(bool));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.ClearSelectionBeforeBinding getter method.
+        /// 设置 Grid.QuickPagingThenSelect 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ClearSelectionBeforeBindingGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ClearSelectionBeforeBinding", 20)]
-            set
-            {
-                // A getter uses the property's type as its return type and an empty Type array. If
-                // the property type changes, the Func type argument and this typeof must change
-                // together.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, bool>(value), typeof(Grid), Instance, "get_ClearSelectionBeforeBinding", typeof(bool), new global::System.Type[0]);
+        public FakesDelegates.Action<bool> QuickPagingThenSelectSetBoolean {
+            [ShimMethod("set_QuickPagingThenSelect", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, bool>(), typeof(Grid), Instance, "set_QuickPagingThenSelect", typeof(void), typeof(bool));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.ClearSelectionBeforeBinding setter method.
+        /// 设置 Grid.RLNrcXxvIMYDKiBtSkEOdFZWbjgd(out Int32, out Int32) 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ClearSelectionBeforeBindingSetBoolean
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ClearSelectionBeforeBinding", 20)]
-            set
-            {
-                // A setter returns void and lists the property type as its only parameter. The
-                // bool the delegate receives is the value the code under test assigns.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, bool>(value), typeof(Grid), Instance, "set_ClearSelectionBeforeBinding", typeof(void), new global::System.Type[] { typeof(bool) });
+        public FakesDelegates.OutOutAction<int, int> HiddenMethodInt32OutInt32Out {
+            // The flag 36 is BindingFlags.Instance | BindingFlags.NonPublic (4 + 32), so the
+            // lookup searches non-public instance members only. The public members elsewhere use
+            // 20, which is Instance | Public (4 + 16).
+            [ShimMethod("RLNrcXxvIMYDKiBtSkEOdFZWbjgd", 36)]
+            set {
+                // Both parameters are passed by reference because the target method declares them
+                // as out. Without MakeByRefType the signature would not match and the method would
+                // not be found. A test delegate must assign both out values before it returns, as
+                // C# requires for out parameters.
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Grid, int, int>(), typeof(Grid), Instance, "RLNrcXxvIMYDKiBtSkEOdFZWbjgd", typeof(void), typeof(int).MakeByRefType(), typeof(int).MakeByRefType());
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.ClearSelectionBeforePaging getter method.
+        /// 设置 Grid.RaisePostBackEvent(String) 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ClearSelectionBeforePagingGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ClearSelectionBeforePaging", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, bool>(value), typeof(Grid), Instance, "get_ClearSelectionBeforePaging", typeof(bool), new global::System.Type[0]);
+        public FakesDelegates.Action<string> RaisePostBackEventString {
+            // RaisePostBackEvent is matched as a public instance method taking one string. The
+            // delegate receives the raw event argument string unchanged, which may be null or
+            // empty. Any parsing or dispatch the real method would do is skipped.
+            [ShimMethod("RaisePostBackEvent", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, string>(), typeof(Grid), Instance, "RaisePostBackEvent", typeof(void), typeof(string));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.ClearSelectionBeforePaging setter method.
+        /// 获取 Grid.RecordCount 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ClearSelectionBeforePagingSetBoolean
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ClearSelectionBeforePaging", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, bool>(value), typeof(Grid), Instance, "set_ClearSelectionBeforePaging", typeof(void), new global::System.Type[] { typeof(bool) });
+        public FakesDelegates.Func<int> RecordCountGet {
+            [ShimMethod("get_RecordCount", 20)]
+            set {
+                // Once this is set, reads of RecordCount on this instance come only from the
+                // delegate. A value set through set_RecordCount is not seen by this getter unless
+                // the test wires both delegates to shared state.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, int>(), typeof(Grid), Instance, "get_RecordCount", typeof(int));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.ClearSelectionBeforeSorting getter method.
+        /// 设置 Grid.RecordCount 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ClearSelectionBeforeSortingGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ClearSelectionBeforeSorting", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, bool>(value), typeof(Grid), Instance, "get_ClearSelectionBeforeSorting", typeof(bool), new global::System.Type[0]);
+        public FakesDelegates.Action<int> RecordCountSetInt32 {
+            [ShimMethod("set_RecordCount", 20)]
+            set {
+                // This replaces the setter alone. If the test installs a setter but no getter, the
+                // real getter still runs and will not see values passed here.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, int>(), typeof(Grid), Instance, "set_RecordCount", typeof(void), typeof(int));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.ClearSelectionBeforeSorting setter method.
+        /// 设置 Grid.RejectChanges() 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ClearSelectionBeforeSortingSetBoolean
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ClearSelectionBeforeSorting", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, bool>(value), typeof(Grid), Instance, "set_ClearSelectionBeforeSorting", typeof(void), new global::System.Type[] { typeof(bool) });
+        public FakesDelegates.Action RejectChanges {
+            [ShimMethod("RejectChanges", 20)]
+            set {
+                // RejectChanges takes no arguments and returns void, so only the Grid type is
+                // curried in. The delegate fully stands in for the call; the real method body does
+                // not run.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid>(), typeof(Grid), Instance, "RejectChanges", typeof(void));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.ClearSelections method.
+        /// 设置 Grid.RenderBeginTag(HtmlTextWriter) 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ClearSelections
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ClearSelections", 20)]
-            set
-            {
-                // ClearSelections is a separate member from ClearSelection. A shim on one does not
-                // intercept calls to the other.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid>(value), typeof(Grid), Instance, "ClearSelections", typeof(void), new global::System.Type[0]);
+        public FakesDelegates.Action<System.Web.UI.HtmlTextWriter> RenderBeginTagHtmlTextWriter {
+            // RenderBeginTag is a non-public override point, hence flag 36 and
+            // SetShimNonPublicInstance. When the page renders, the HtmlTextWriter it uses is
+            // handed to the delegate. Anything the delegate does not write is left out of the
+            // begin tag.
+            [ShimMethod("RenderBeginTag", 36)]
+            set {
+                // The lookup passes the writer type as the single parameter. A mismatch here would
+                // fail to find the protected method rather than fall back to another overload.
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Grid, System.Web.UI.HtmlTextWriter>(), typeof(Grid), Instance, "RenderBeginTag", typeof(void), typeof(System.Web.UI.HtmlTextWriter));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.ClickOnContextMenu getter method.
+        /// 设置 Grid.RenderEndTag(HtmlTextWriter) 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ClickOnContextMenuGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ClickOnContextMenu", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, bool>(value), typeof(Grid), Instance, "get_ClickOnContextMenu", typeof(bool), new global::System.Type[0]);
+        public FakesDelegates.Action<System.Web.UI.HtmlTextWriter> RenderEndTagHtmlTextWriter {
+            [ShimMethod("RenderEndTag", 36)]
+            set {
+                // Pair this with the RenderBeginTag shim when replacing rendering. Shimming only
+                // one of them can leave an opening tag without its matching close, or the reverse,
+                // in the output.
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Grid, System.Web.UI.HtmlTextWriter>(), typeof(Grid), Instance, "RenderEndTag", typeof(void), typeof(System.Web.UI.HtmlTextWriter));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.ClickOnContextMenu setter method.
+        /// 设置 事件 Grid.RowClick 的添加方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ClickOnContextMenuSetBoolean
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ClickOnContextMenu", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, bool>(value), typeof(Grid), Instance, "set_ClickOnContextMenu", typeof(void), new global::System.Type[] { typeof(bool) });
+        public FakesDelegates.Action<System.EventHandler<GridRowClickEventArgs>> RowClickAddEventHandlerOfGridRowClickEventArgs {
+            // Shimming add_RowClick replaces the event's subscribe accessor. Handlers passed to +=
+            // are handed to this delegate instead of being stored by the Grid. They are therefore
+            // not raised later unless the delegate keeps and invokes them itself.
+            [ShimMethod("add_RowClick", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, System.EventHandler<GridRowClickEventArgs>>(), typeof(Grid), Instance, "add_RowClick", typeof(void), typeof(System.EventHandler<GridRowClickEventArgs>));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.ClicksToEdit getter method.
+        /// 设置 事件 Grid.RowClick 的删除方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ClicksToEditGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ClicksToEdit", 20)]
-            set
-            {
-                // The delegate's int reaches the caller unchanged. No range check happens here, so
-                // zero or negative values pass straight through.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, int>(value), typeof(Grid), Instance, "get_ClicksToEdit", typeof(int), new global::System.Type[0]);
+        public FakesDelegates.Action<System.EventHandler<GridRowClickEventArgs>> RowClickRemoveEventHandlerOfGridRowClickEventArgs {
+            // If only add is shimmed and remove is not, the real remove runs against storage the
+            // shimmed add never filled. Shim add and remove together when a test tracks handlers.
+            [ShimMethod("remove_RowClick", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, System.EventHandler<GridRowClickEventArgs>>(), typeof(Grid), Instance, "remove_RowClick", typeof(void), typeof(System.EventHandler<GridRowClickEventArgs>));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.ClicksToEdit setter method.
+        /// 设置 事件 Grid.RowCommand 的添加方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> ClicksToEditSetInt32
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ClicksToEdit", 20)]
-            set
-            {
-                // The real setter body does not run while this shim is set. A later unshimmed read
-                // of ClicksToEdit therefore does not reflect the assigned value.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, int>(value), typeof(Grid), Instance, "set_ClicksToEdit", typeof(void), new global::System.Type[] { typeof(int) });
+        public FakesDelegates.Action<System.EventHandler<GridCommandEventArgs>> RowCommandAddEventHandlerOfGridCommandEventArgs {
+            [ShimMethod("add_RowCommand", 20)]
+            set {
+                // The same accessor rule applies to RowCommand. A subscription made while this
+                // shim is active reaches only the delegate, and the handler type must be
+                // EventHandler<GridCommandEventArgs> to match.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, System.EventHandler<GridCommandEventArgs>>(), typeof(Grid), Instance, "add_RowCommand", typeof(void), typeof(System.EventHandler<GridCommandEventArgs>));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.CollapseRowExpanders method.
+        /// 设置 事件 Grid.RowCommand 的删除方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action CollapseRowExpanders
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CollapseRowExpanders", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid>(value), typeof(Grid), Instance, "CollapseRowExpanders", typeof(void), new global::System.Type[0]);
+        public FakesDelegates.Action<System.EventHandler<GridCommandEventArgs>> RowCommandRemoveEventHandlerOfGridCommandEventArgs {
+            [ShimMethod("remove_RowCommand", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, System.EventHandler<GridCommandEventArgs>>(), typeof(Grid), Instance, "remove_RowCommand", typeof(void), typeof(System.EventHandler<GridCommandEventArgs>));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.Columns getter method.
+        /// 设置 事件 Grid.RowDataBound 的添加方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.GridColumnCollection> ColumnsGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Columns", 20)]
-            set
-            {
-                // Whatever collection the delegate returns is what the code under test sees as
-                // Columns. Returning null hands null to that code unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, VallaVan.GridColumnCollection>(value), typeof(Grid), Instance, "get_Columns", typeof(VallaVan.GridColumnCollection), new global::System.Type[0]);
+        public FakesDelegates.Action<System.EventHandler<GridRowEventArgs>> RowDataBoundAddEventHandlerOfGridRowEventArgs {
+            [ShimMethod("add_RowDataBound", 20)]
+            set {
+                // RowDataBound and RowLazyLoad share GridRowEventArgs but are separate events with
+                // separate accessors. Shimming one does not affect the other.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, System.EventHandler<GridRowEventArgs>>(), typeof(Grid), Instance, "add_RowDataBound", typeof(void), typeof(System.EventHandler<GridRowEventArgs>));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.CommitChanges method.
+        /// 获取 Grid.RowDataBoundFunction 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action CommitChanges
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CommitChanges", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid>(value), typeof(Grid), Instance, "CommitChanges", typeof(void), new global::System.Type[0]);
+        public FakesDelegates.Func<string> RowDataBoundFunctionGet {
+            [ShimMethod("get_RowDataBoundFunction", 20)]
+            set {
+                // This getter returns a string property. The delegate may return null or an empty
+                // string, and callers on the Grid receive exactly that.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, string>(), typeof(Grid), Instance, "get_RowDataBoundFunction", typeof(string));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.Grid method.
+        /// 设置 Grid.RowDataBoundFunction 的方法
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Grid> Constructor
-        {
-            // The delegate runs in place of Grid's parameterless constructor, so any state that
-            // constructor would set up is left for the delegate to provide.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
-            set
-            {
-                // The constructor shim is static and passes null instead of Instance, so it
-                // applies to every Grid created while it is in force, not only the wrapped one.
-                // The delegate is cast straight to Delegate and does not go through Uncurrify,
-                // because Action<Grid> already takes the new object as its only argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(Grid), null, ".ctor", typeof(void), new global::System.Type[0]);
+        public FakesDelegates.Action<string> RowDataBoundFunctionSetString {
+            [ShimMethod("set_RowDataBoundFunction", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, string>(), typeof(Grid), Instance, "set_RowDataBoundFunction", typeof(void), typeof(string));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.Content getter method.
+        /// 设置 事件 Grid.RowDataBound 的删除方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ITemplate> ContentGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Content", 20)]
-            set
-            {
-                // Content is typed as ITemplate, so the delegate may return any ITemplate
-                // implementation.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, global::System.Web.UI.ITemplate>(value), typeof(Grid), Instance, "get_Content", typeof(global::System.Web.UI.ITemplate), new global::System.Type[0]);
+        public FakesDelegates.Action<System.EventHandler<GridRowEventArgs>> RowDataBoundRemoveEventHandlerOfGridRowEventArgs {
+            [ShimMethod("remove_RowDataBound", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, System.EventHandler<GridRowEventArgs>>(), typeof(Grid), Instance, "remove_RowDataBound", typeof(void), typeof(System.EventHandler<GridRowEventArgs>));
             }
         }
         
         /// <summary>
-        /// Sets the shim of a non-public parameterless Grid method.
+        /// 设置 事件 Grid.RowDeselect 的添加方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action NonPublicMethodA
-        {
-            // This follows the same by-name rule as the other non-public members. The string must
-            // stay exactly as written, since nothing else identifies the target.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DAVfNOfWpBtVGMteQkUSRoddtFtgA", 36)]
-            set
-            {
-                // typeof(void) and an empty Type array select a parameterless method with no
-                // result. A member of a different shape under this name would not match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid>(value), typeof(Grid), Instance, "DAVfNOfWpBtVGMteQkUSRoddtFtgA", typeof(void), new global::System.Type[0]);
+        public FakesDelegates.Action<System.EventHandler<GridRowSelectEventArgs>> RowDeselectAddEventHandlerOfGridRowSelectEventArgs {
+            [ShimMethod("add_RowDeselect", 20)]
+            set {
+                // RowDeselect uses GridRowSelectEventArgs. The accessor delegate receives the
+                // handler itself, not event data, so no row information is available at subscribe
+                // time.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, System.EventHandler<GridRowSelectEventArgs>>(), typeof(Grid), Instance, "add_RowDeselect", typeof(void), typeof(System.EventHandler<GridRowSelectEventArgs>));
             }
         }
         
         /// <summary>
-        /// Sets the shim of another non-public parameterless Grid method.
+        /// 设置 事件 Grid.RowDeselect 的删除方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action NonPublicMethodB
-        {
-            // Like the member above, this one is found only through its exact name, so the string
-            // must not be altered.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DArdhcgrKIogYSXfTkjwQyrSgDrn", 36)]
-            set
-            {
-                // This call differs from the one above only in the name string. If the two names
-                // were swapped, the delegates would replace each other's targets.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid>(value), typeof(Grid), Instance, "DArdhcgrKIogYSXfTkjwQyrSgDrn", typeof(void), new global::System.Type[0]);
+        public FakesDelegates.Action<System.EventHandler<GridRowSelectEventArgs>> RowDeselectRemoveEventHandlerOfGridRowSelectEventArgs {
+            [ShimMethod("remove_RowDeselect", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, System.EventHandler<GridRowSelectEventArgs>>(), typeof(Grid), Instance, "remove_RowDeselect", typeof(void), typeof(System.EventHandler<GridRowSelectEventArgs>));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataAttributeFields getter method.
+        /// 设置 事件 Grid.RowDoubleClick 的添加方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[]> DataAttributeFieldsGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataAttributeFields", 20)]
-            set
-            {
-                // The array is returned by reference. Changes the code under test makes to its
-                // elements are visible in the array the test holds.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string[]>(value), typeof(Grid), Instance, "get_DataAttributeFields", typeof(string[]), new global::System.Type[0]);
+        public FakesDelegates.Action<System.EventHandler<GridRowClickEventArgs>> RowDoubleClickAddEventHandlerOfGridRowClickEventArgs {
+            [ShimMethod("add_RowDoubleClick", 20)]
+            set {
+                // RowDoubleClick uses the same args type as RowClick. Each event still has its own
+                // add/remove pair, and each must be shimmed on its own.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, System.EventHandler<GridRowClickEventArgs>>(), typeof(Grid), Instance, "add_RowDoubleClick", typeof(void), typeof(System.EventHandler<GridRowClickEventArgs>));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataAttributeFields setter method.
+        /// 设置 事件 Grid.RowDoubleClick 的删除方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string[]> DataAttributeFieldsSetStringArray
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataAttributeFields", 20)]
-            set
-            {
-                // The delegate receives the caller's array itself, so the test can inspect or
-                // modify the same object the code under test passed in.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string[]>(value), typeof(Grid), Instance, "set_DataAttributeFields", typeof(void), new global::System.Type[] { typeof(string[]) });
+        public FakesDelegates.Action<System.EventHandler<GridRowClickEventArgs>> RowDoubleClickRemoveEventHandlerOfGridRowClickEventArgs {
+            [ShimMethod("remove_RowDoubleClick", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, System.EventHandler<GridRowClickEventArgs>>(), typeof(Grid), Instance, "remove_RowDoubleClick", typeof(void), typeof(System.EventHandler<GridRowClickEventArgs>));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataBind method.
+        /// 获取 Grid.RowGroupCollapsible 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DataBind
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DataBind", 20)]
-            set
-            {
-                // If only this overload is shimmed, calls to DataBind(bool) still run the real
-                // code unless DataBindBoolean is also set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid>(value), typeof(Grid), Instance, "DataBind", typeof(void), new global::System.Type[0]);
+        public FakesDelegates.Func<bool> RowGroupCollapsibleGet {
+            [ShimMethod("get_RowGroupCollapsible", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, bool>(), typeof(Grid), Instance, "get_RowGroupCollapsible", typeof(bool));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataBind method.
+        /// 设置 Grid.RowGroupCollapsible 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DataBindBoolean
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DataBind", 36)]
-            set
-            {
-                // DataBind is overloaded. This one-bool Type array selects DataBind(bool), while
-                // the DataBind shim above uses an empty array. Both shims can be set at once, and
-                // each intercepts only its own overload.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, bool>(value), typeof(Grid), Instance, "DataBind", typeof(void), new global::System.Type[] { typeof(bool) });
+        public FakesDelegates.Action<bool> RowGroupCollapsibleSetBoolean {
+            [ShimMethod("set_RowGroupCollapsible", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, bool>(), typeof(Grid), Instance, "set_RowGroupCollapsible", typeof(void), typeof(bool));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataIDField getter method.
+        /// 获取 Grid.RowGroupExpandOnDblClick 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> DataIDFieldGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataIDField", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string>(value), typeof(Grid), Instance, "get_DataIDField", typeof(string), new global::System.Type[0]);
+        public FakesDelegates.Func<bool> RowGroupExpandOnDblClickGet {
+            [ShimMethod("get_RowGroupExpandOnDblClick", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, bool>(), typeof(Grid), Instance, "get_RowGroupExpandOnDblClick", typeof(bool));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataIDField setter method.
+        /// 设置 Grid.RowGroupExpandOnDblClick 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> DataIDFieldSetString
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataIDField", 20)]
-            set
-            {
-                // The string reaches the delegate exactly as passed, including null or empty, with
-                // no checks applied here.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string>(value), typeof(Grid), Instance, "set_DataIDField", typeof(void), new global::System.Type[] { typeof(string) });
+        public FakesDelegates.Action<bool> RowGroupExpandOnDblClickSetBoolean {
+            [ShimMethod("set_RowGroupExpandOnDblClick", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, bool>(), typeof(Grid), Instance, "set_RowGroupExpandOnDblClick", typeof(void), typeof(bool));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataKeyNames getter method.
+        /// 获取 Grid.RowGroupRendererFunction 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[]> DataKeyNamesGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataKeyNames", 20)]
-            set
-            {
-                // This has the same reference behaviour as DataAttributeFieldsGet. Sharing one
-                // array between the two getters also shares any element changes.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string[]>(value), typeof(Grid), Instance, "get_DataKeyNames", typeof(string[]), new global::System.Type[0]);
+        public FakesDelegates.Func<string> RowGroupRendererFunctionGet {
+            [ShimMethod("get_RowGroupRendererFunction", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, string>(), typeof(Grid), Instance, "get_RowGroupRendererFunction", typeof(string));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataKeyNames setter method.
+        /// 设置 Grid.RowGroupRendererFunction 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string[]> DataKeyNamesSetStringArray
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataKeyNames", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string[]>(value), typeof(Grid), Instance, "set_DataKeyNames", typeof(void), new global::System.Type[] { typeof(string[]) });
+        public FakesDelegates.Action<string> RowGroupRendererFunctionSetString {
+            [ShimMethod("set_RowGroupRendererFunction", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, string>(), typeof(Grid), Instance, "set_RowGroupRendererFunction", typeof(void), typeof(string));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataKeys getter method.
+        /// 获取 Grid.RowGroupSummary 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<object[]>> DataKeysGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataKeys", 20)]
-            set
-            {
-                // The list is returned by reference, so additions made by the code under test
-                // appear in the test's list. A list kept across tests carries those changes over.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, global::System.Collections.Generic.List<object[]>>(value), typeof(Grid), Instance, "get_DataKeys", typeof(global::System.Collections.Generic.List<object[]>), new global::System.Type[0]);
+        public FakesDelegates.Func<bool> RowGroupSummaryGet {
+            [ShimMethod("get_RowGroupSummary", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, bool>(), typeof(Grid), Instance, "get_RowGroupSummary", typeof(bool));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataMethod getter method.
+        /// 获取 Grid.RowGroupSummaryRowCount 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> DataMethodGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataMethod", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string>(value), typeof(Grid), Instance, "get_DataMethod", typeof(string), new global::System.Type[0]);
+        public FakesDelegates.Func<int> RowGroupSummaryRowCountGet {
+            [ShimMethod("get_RowGroupSummaryRowCount", 20)]
+            set {
+                // The getter returns int with no range checks. A delegate may hand back zero or a
+                // negative count, and the Grid code reading it gets that value as is.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, int>(), typeof(Grid), Instance, "get_RowGroupSummaryRowCount", typeof(int));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataMethod setter method.
+        /// 设置 Grid.RowGroupSummaryRowCount 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> DataMethodSetString
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataMethod", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string>(value), typeof(Grid), Instance, "set_DataMethod", typeof(void), new global::System.Type[] { typeof(string) });
+        public FakesDelegates.Action<int> RowGroupSummaryRowCountSetInt32 {
+            [ShimMethod("set_RowGroupSummaryRowCount", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, int>(), typeof(Grid), Instance, "set_RowGroupSummaryRowCount", typeof(void), typeof(int));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataParentIDField getter method.
+        /// 设置 Grid.RowGroupSummary 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> DataParentIDFieldGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataParentIDField", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string>(value), typeof(Grid), Instance, "get_DataParentIDField", typeof(string), new global::System.Type[0]);
+        public FakesDelegates.Action<bool> RowGroupSummarySetBoolean {
+            [ShimMethod("set_RowGroupSummary", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, bool>(), typeof(Grid), Instance, "set_RowGroupSummary", typeof(void), typeof(bool));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataParentIDField setter method.
+        /// 获取 Grid.RowHeightCompact 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> DataParentIDFieldSetString
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataParentIDField", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string>(value), typeof(Grid), Instance, "set_DataParentIDField", typeof(void), new global::System.Type[] { typeof(string) });
+        public FakesDelegates.Func<Unit> RowHeightCompactGet {
+            [ShimMethod("get_RowHeightCompact", 20)]
+            set {
+                // Unit is a value type from System.Web.UI.WebControls, so the delegate must return
+                // a Unit, not a number or string. Returning default(Unit) gives an empty Unit.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, Unit>(), typeof(Grid), Instance, "get_RowHeightCompact", typeof(Unit));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataRowGroupField getter method.
+        /// 设置 Grid.RowHeightCompact 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> DataRowGroupFieldGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataRowGroupField", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string>(value), typeof(Grid), Instance, "get_DataRowGroupField", typeof(string), new global::System.Type[0]);
+        public FakesDelegates.Action<Unit> RowHeightCompactSetUnit {
+            [ShimMethod("set_RowHeightCompact", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, Unit>(), typeof(Grid), Instance, "set_RowHeightCompact", typeof(void), typeof(Unit));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataRowGroupField setter method.
+        /// 获取 Grid.RowHeight 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> DataRowGroupFieldSetString
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataRowGroupField", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string>(value), typeof(Grid), Instance, "set_DataRowGroupField", typeof(void), new global::System.Type[] { typeof(string) });
+        public FakesDelegates.Func<Unit> RowHeightGet {
+            [ShimMethod("get_RowHeight", 20)]
+            set {
+                // Compact, Large, LargeSpace, Small and plain RowHeight are separate properties,
+                // each with its own getter and setter. Shimming one of them leaves the others on
+                // their real implementation.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, Unit>(), typeof(Grid), Instance, "get_RowHeight", typeof(Unit));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataSource getter method.
+        /// 获取 Grid.RowHeightLarge 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> DataSourceGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataSource", 20)]
-            set
-            {
-                // DataSource is typed object, so the delegate may return any value, including
-                // null, and no conversion is applied.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, object>(value), typeof(Grid), Instance, "get_DataSource", typeof(object), new global::System.Type[0]);
+        public FakesDelegates.Func<Unit> RowHeightLargeGet {
+            [ShimMethod("get_RowHeightLarge", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, Unit>(), typeof(Grid), Instance, "get_RowHeightLarge", typeof(Unit));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataSource setter method.
+        /// 设置 Grid.RowHeightLarge 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> DataSourceSetObject
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataSource", 20)]
-            set
-            {
-                // This shim replaces the real assignment. A real DataSource read afterwards does
-                // not see the value unless the getter is shimmed too.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, object>(value), typeof(Grid), Instance, "set_DataSource", typeof(void), new global::System.Type[] { typeof(object) });
+        public FakesDelegates.Action<Unit> RowHeightLargeSetUnit {
+            [ShimMethod("set_RowHeightLarge", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, Unit>(), typeof(Grid), Instance, "set_RowHeightLarge", typeof(void), typeof(Unit));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataTextField getter method.
+        /// 获取 Grid.RowHeightLargeSpace 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> DataTextFieldGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataTextField", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string>(value), typeof(Grid), Instance, "get_DataTextField", typeof(string), new global::System.Type[0]);
+        public FakesDelegates.Func<Unit> RowHeightLargeSpaceGet {
+            [ShimMethod("get_RowHeightLargeSpace", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, Unit>(), typeof(Grid), Instance, "get_RowHeightLargeSpace", typeof(Unit));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataTextField setter method.
+        /// 设置 Grid.RowHeightLargeSpace 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> DataTextFieldSetString
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataTextField", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string>(value), typeof(Grid), Instance, "set_DataTextField", typeof(void), new global::System.Type[] { typeof(string) });
+        public FakesDelegates.Action<Unit> RowHeightLargeSpaceSetUnit {
+            [ShimMethod("set_RowHeightLargeSpace", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, Unit>(), typeof(Grid), Instance, "set_RowHeightLargeSpace", typeof(void), typeof(Unit));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataUrl getter method.
+        /// 设置 Grid.RowHeight 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> DataUrlGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataUrl", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string>(value), typeof(Grid), Instance, "get_DataUrl", typeof(string), new global::System.Type[0]);
+        public FakesDelegates.Action<Unit> RowHeightSetUnit {
+            [ShimMethod("set_RowHeight", 20)]
+            set {
+                // Setting RowHeight through this shim does not pass the value on to the real
+                // setter. Any size variant the Grid might derive from it will not see the new
+                // value.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, Unit>(), typeof(Grid), Instance, "set_RowHeight", typeof(void), typeof(Unit));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DataUrl setter method.
+        /// 获取 Grid.RowHeightSmall 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> DataUrlSetString
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataUrl", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string>(value), typeof(Grid), Instance, "set_DataUrl", typeof(void), new global::System.Type[] { typeof(string) });
+        public FakesDelegates.Func<Unit> RowHeightSmallGet {
+            [ShimMethod("get_RowHeightSmall", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, Unit>(), typeof(Grid), Instance, "get_RowHeightSmall", typeof(Unit));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DeleteRow method.
+        /// 设置 Grid.RowHeightSmall 的方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> DeleteRowInt32
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DeleteRow", 20)]
-            set
-            {
-                // The method name is shared with DeleteRowString. Only the int in the Type array
-                // ties this shim to the int overload.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, int>(value), typeof(Grid), Instance, "DeleteRow", typeof(void), new global::System.Type[] { typeof(int) });
+        public FakesDelegates.Action<Unit> RowHeightSmallSetUnit {
+            [ShimMethod("set_RowHeightSmall", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, Unit>(), typeof(Grid), Instance, "set_RowHeightSmall", typeof(void), typeof(Unit));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DeleteRow method.
+        /// 设置 事件 Grid.RowLazyLoad 的添加方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> DeleteRowString
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DeleteRow", 20)]
-            set
-            {
-                // This selects DeleteRow(string). Code under test that calls the int overload is
-                // not intercepted by this delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, string>(value), typeof(Grid), Instance, "DeleteRow", typeof(void), new global::System.Type[] { typeof(string) });
+        public FakesDelegates.Action<System.EventHandler<GridRowEventArgs>> RowLazyLoadAddEventHandlerOfGridRowEventArgs {
+            [ShimMethod("add_RowLazyLoad", 20)]
+            set {
+                // RowLazyLoad subscriptions are captured by the delegate in the same way as the
+                // other event accessors here. A lazy-load handler added by page code will not run
+                // unless the delegate stores and calls it.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, System.EventHandler<GridRowEventArgs>>(), typeof(Grid), Instance, "add_RowLazyLoad", typeof(void), typeof(System.EventHandler<GridRowEventArgs>));
             }
         }
         
         /// <summary>
-        /// Sets the shim of the Grid.DeleteSelected method.
+        /// 设置 事件 Grid.RowLazyLoad 的删除方法
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DeleteSelected
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DeleteSelected", 20)]
-            set
-            {
-                // DeleteSelected and DeleteSelectedRows are distinct members, and each needs its
-                // own shim.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid>(value), typeof(Grid), Instance, "DeleteSelected", typeof(void), new global::System.Type[0]);
-            }
-        }
-        
-        /// <summary>
-        /// Sets the shim of the Grid.DeleteSelectedRows method.
-        /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DeleteSelectedRows
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DeleteSelectedRows", 20)]
-            set
-            {
-                // The empty Type array picks the parameterless DeleteSelectedRows. The bool
-                // overload has its own shim below.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid>(value), typeof(Grid), Instance, "DeleteSelectedRows", typeof(void), new global::System.Type[0]);
-            }
-        }
-        
-        /// <summary>
-        /// Sets the shim of the Grid.DeleteSelectedRows method.
-        /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DeleteSelectedRowsBoolean
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DeleteSelectedRows", 20)]
-            set
-            {
-                // This selects DeleteSelectedRows(bool) only. Shimming the parameterless overload
-                // alone leaves this one running the real code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, bool>(value), typeof(Grid), Instance, "DeleteSelectedRows", typeof(void), new global::System.Type[] { typeof(bool) });
-            }
-        }
-        
-        /// <summary>
-        /// Sets the shim of the Grid.DisableUnselectableRows getter method.
-        /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> DisableUnselectableRowsGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DisableUnselectableRows", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, bool>(value), typeof(Grid), Instance, "get_DisableUnselectableRows", typeof(bool), new global::System.Type[0]);
-            }
-        }
-        
-        /// <summary>
-        /// Sets the shim of the Grid.DisableUnselectableRows setter method.
-        /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisableUnselectableRowsSetBoolean
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DisableUnselectableRows", 20)]
-            set
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, bool>(value), typeof(Grid), Instance, "set_DisableUnselectableRows", typeof(void), new global::System.Type[] { typeof(bool) });
-            }
-        }
-        
-        /// <summary>
-        /// Sets the shim of the Grid.DisplayType getter method.
-        /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.GridDisplayType> DisplayTypeGet
-        {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DisplayType", 20)]
-            set
-            {
-                // The delegate's GridDisplayType value is returned without any check, so the test
-                // fully controls what the code under test observes.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Grid, VallaVan.GridDisplayType>(value), typeof(Grid), Instance, "get_DisplayType", typeof(VallaVan.GridDisplayType), new global::System.Type[0]);
+        public FakesDelegates.Action<System.EventHandler<GridRowEventArgs>> RowLazyLoadRemoveEventHandlerOfGridRowEventArgs {
+            [ShimMethod("remove_RowLazyLoad", 20)]
+            set {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Grid, System.EventHandler<GridRowEventArgs>>(), typeof(Grid), Instance, "remove_RowLazyLoad", typeof(void), typeof(System.EventHandler<GridRowEventArgs>));
             }
         }
     }
