@@ -1,0 +1,274 @@
+using System;
+using Microsoft.QualityTools.Testing.Fakes.Shims;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using Microsoft.QualityTools.Testing.Fakes;
+namespace VallaVan.Design.Fakes
+{
+    /// <summary>LabelDesigner 的填充码</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("LabelDesigner 的填充码")]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::VallaVan.Design.LabelDesigner))]
+    public class ShimLabelDesigner : ShimBase<LabelDesigner>
+    {
+		
+		/// <summary>默认构造函数用于创建填充此类型的一个实例。</summary>
+		public ShimLabelDesigner()
+		{
+		}
+		
+		/// <summary>允许传入一个现有实例用来创建一个填充程序实例。</summary>
+		public ShimLabelDesigner(LabelDesigner instance) : 
+				base(instance)
+		{
+		}
+		
+		/// <summary>设置对用于 get_ActionLists 的方法的填充实现。</summary>
+		/// <value>包含要填充代码的 Func 委托。</value>
+		/// <remarks>没有参数的公共方法。</remarks>
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.Design.DesignerActionListCollection> ActionListsGet
+		{ 
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ActionLists", 20)]
+			set 
+			{
+				// The DesignerActionListCollection the delegate returns is what callers of
+				// ActionLists see on the wrapped designer only. Other LabelDesigner objects keep
+				// their own result unless AllInstances.ActionListsGet is set.
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<VallaVan.Design.LabelDesigner, System.ComponentModel.Design.DesignerActionListCollection>(), typeof(VallaVan.Design.LabelDesigner), base.Instance, "get_ActionLists", typeof(System.ComponentModel.Design.DesignerActionListCollection));
+			}
+		}
+		
+        /// <summary>为类型的所有实例设置填充。</summary>
+        public static void BehaveAsCurrent()
+        {
+            Behavior = ShimBehaviors.CurrentProxy; 
+        }
+        
+        /// <summary>为类型的所有实例设置填充。</summary>
+        public static void BehaveAsNotImplemented()
+        {
+            Behavior = ShimBehaviors.NotImplemented; 
+        }
+		
+		/// <summary>
+		/// 为类型的所有实例定义填充行为
+		/// </summary>
+		/// <value>
+		/// <see cref="T:Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior" /> 为调用 faked 方法定义默认回退行为
+		/// </value>
+		/// <remarks>
+		/// This property is set to <see cref="P:Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.Fallback" />
+		/// by default.
+		/// </remarks>
+        public static IShimBehavior Behavior
+		{
+    		set { ShimBehaviors.AttachToType(typeof(LabelDesigner), value); }
+		}
+		
+		/// <summary>用填充来替换绑定到运行时上下文中特定对象的所有现有填充。
+		/// 
+		/// 然后此方法将目标对象的每个符合条件的实例方法映射到虚函数
+		/// 若要调用为此目标对象的此特定实例定义的任何填充函数，请
+		/// 必须总是使用此填充实例
+		/// 
+		/// 符合条件的方法是这样的方法：
+		///     1. 没有定义完整的伪进程。
+		///     2. 是定义的非 ctor 方法。
+		///     3. 被 QI 重定向。
+		/// 
+		/// 对于符合条件的方法，自定义句柄是可用的。
+		/// </summary>
+		/// <param name="target">将实例方法绑定到每个实例填充的目标对象。必须是非空的。</param>
+		/// <returns>当前填充实例。</returns>
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:在外部方法上验证参数", MessageId="0")]
+		public ShimLabelDesigner Bind(global::System.ComponentModel.Design.IComponentInitializer target)
+		{
+			// A null target is rejected here with ArgumentNullException naming "target", before
+			// ShimRuntime.Bind is reached.
+			if (target == null)
+			{
+				throw new global::System.ArgumentNullException("target");
+			}
+			
+			// The third type argument fixes the interface through which target is bound. Members
+			// of the other interfaces need their own Bind overload.
+			ShimRuntime.Bind<VallaVan.Design.LabelDesigner, ShimLabelDesigner, global::System.ComponentModel.Design.IComponentInitializer>(this, target);
+			
+			// Returning this lets the Bind overloads for the other interfaces be chained on the
+			// same shim.
+			return this;
+		}
+		
+		/// <summary>用填充来替换绑定到运行时上下文中特定对象的所有现有填充。
+		/// 
+		/// 然后此方法将目标对象的每个符合条件的实例方法映射到虚函数
+		/// 若要调用为此目标对象的此特定实例定义的任何填充函数，请
+		/// 必须总是使用此填充实例
+		/// 
+		/// 符合条件的方法是这样的方法：
+		///     1. 没有定义完整的伪进程。
+		///     2. 是定义的非 ctor 方法。
+		///     3. 被 QI 重定向。
+		/// 
+		/// 对于符合条件的方法，自定义句柄是可用的。
+		/// </summary>
+		/// <param name="target">将实例方法绑定到每个实例填充的目标对象。必须是非空的。</param>
+		/// <returns>当前填充实例。</returns>
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:在外部方法上验证参数", MessageId="0")]
+		public ShimLabelDesigner Bind(global::System.ComponentModel.Design.IDesigner target)
+		{
+			if (target == null)
+			{
+				throw new global::System.ArgumentNullException("target");
+			}
+			
+			// This is the same contract as the other overloads, bound through IDesigner.
+			ShimRuntime.Bind<VallaVan.Design.LabelDesigner, ShimLabelDesigner, global::System.ComponentModel.Design.IDesigner>(this, target);
+			
+			return this;
+		}
+		
+		/// <summary>用填充来替换绑定到运行时上下文中特定对象的所有现有填充。
+		/// 
+		/// 然后此方法将目标对象的每个符合条件的实例方法映射到虚函数
+		/// 若要调用为此目标对象的此特定实例定义的任何填充函数，请
+		/// 必须总是使用此填充实例
+		/// 
+		/// 符合条件的方法是这样的方法：
+		///     1. 没有定义完整的伪进程。
+		///     2. 是定义的非 ctor 方法。
+		///     3. 被 QI 重定向。
+		/// 
+		/// 对于符合条件的方法，自定义句柄是可用的。
+		/// </summary>
+		/// <param name="target">将实例方法绑定到每个实例填充的目标对象。必须是非空的。</param>
+		/// <returns>当前填充实例。</returns>
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:在外部方法上验证参数", MessageId="0")]
+		public ShimLabelDesigner Bind(global::System.ComponentModel.Design.IDesignerFilter target)
+		{
+			if (target == null)
+			{
+				throw new global::System.ArgumentNullException("target");
+			}
+			
+			ShimRuntime.Bind<VallaVan.Design.LabelDesigner, ShimLabelDesigner, global::System.ComponentModel.Design.IDesignerFilter>(this, target);
+			
+			return this;
+		}
+		
+		/// <summary>用填充来替换绑定到运行时上下文中特定对象的所有现有填充。
+		/// 
+		/// 然后此方法将目标对象的每个符合条件的实例方法映射到虚函数
+		/// 若要调用为此目标对象的此特定实例定义的任何填充函数，请
+		/// 必须总是使用此填充实例
+		/// 
+		/// 符合条件的方法是这样的方法：
+		///     1. 没有定义完整的伪进程。
+		///     2. 是定义的非 ctor 方法。
+		///     3. 被 QI 重定向。
+		/// 
+		/// 对于符合条件的方法，自定义句柄是可用的。
+		/// </summary>
+		/// <param name="target">将实例方法绑定到每个实例填充的目标对象。必须是非空的。</param>
+		/// <returns>当前填充实例。</returns>
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:在外部方法上验证参数", MessageId="0")]
+		public ShimLabelDesigner Bind(global::System.ComponentModel.Design.ITreeDesigner target)
+		{
+			if (target == null)
+			{
+				throw new global::System.ArgumentNullException("target");
+			}
+			
+			ShimRuntime.Bind<VallaVan.Design.LabelDesigner, ShimLabelDesigner, global::System.ComponentModel.Design.ITreeDesigner>(this, target);
+			
+			return this;
+		}
+		
+		/// <summary>用填充来替换绑定到运行时上下文中特定对象的所有现有填充。
+		/// 
+		/// 然后此方法将目标对象的每个符合条件的实例方法映射到虚函数
+		/// 若要调用为此目标对象的此特定实例定义的任何填充函数，请
+		/// 必须总是使用此填充实例
+		/// 
+		/// 符合条件的方法是这样的方法：
+		///     1. 没有定义完整的伪进程。
+		///     2. 是定义的非 ctor 方法。
+		///     3. 被 QI 重定向。
+		/// 
+		/// 对于符合条件的方法，自定义句柄是可用的。
+		/// </summary>
+		/// <param name="target">将实例方法绑定到每个实例填充的目标对象。必须是非空的。</param>
+		/// <returns>当前填充实例。</returns>
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:在外部方法上验证参数", MessageId="0")]
+		public ShimLabelDesigner Bind(global::System.IDisposable target)
+		{
+			if (target == null)
+			{
+				throw new global::System.ArgumentNullException("target");
+			}
+			
+			// This is the same contract, bound through IDisposable. A shim only takes effect for
+			// the object handed in here, so pass the designer under test.
+			ShimRuntime.Bind<VallaVan.Design.LabelDesigner, ShimLabelDesigner, global::System.IDisposable>(this, target);
+			
+			return this;
+		}
+		
+		/// <summary>设置对用于 ctor 的方法的填充实现。</summary>
+		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Design.LabelDesigner> Constructor
+		{ 
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+			set 
+			{
+				// The empty type array selects the parameterless LabelDesigner constructor. The
+				// target is null because a constructor shim must be in place before the object
+				// exists.
+				ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.Design.LabelDesigner), null, ".ctor", typeof(void), new System.Type[]{});
+			}
+		}
+		
+		/// <summary>设置对用于 GetDesignTimeHtml 的方法的填充实现。</summary>
+		/// <value>包含要填充代码的 Func 委托。</value>
+		/// <remarks>没有参数的公共方法。</remarks>
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> GetDesignTimeHtml
+		{ 
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetDesignTimeHtml", 20)]
+			set 
+			{
+				// The string the delegate returns replaces the design-time HTML of the wrapped
+				// LabelDesigner only. An empty or null return is handed to callers unchanged.
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<VallaVan.Design.LabelDesigner, string>(), typeof(VallaVan.Design.LabelDesigner), base.Instance, "GetDesignTimeHtml", typeof(string));
+			}
+		}
+		
+		/// <summary>为类型的所有实例定义填充实例行为函数。</summary>
+		public static class AllInstances
+		{
+			/// <summary>设置对用于 get_ActionLists 的方法的填充实现。</summary>
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Design.LabelDesigner, System.ComponentModel.Design.DesignerActionListCollection> ActionListsGet
+			{ 
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ActionLists", 20)]
+				set 
+				{
+					// Every LabelDesigner returns what this delegate produces. Because it receives
+					// the designer first, a test can still return different collections per
+					// instance.
+					ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.Design.LabelDesigner), null, "get_ActionLists", typeof(System.ComponentModel.Design.DesignerActionListCollection));
+				}
+			}
+			
+			/// <summary>设置对用于 GetDesignTimeHtml 的方法的填充实现。</summary>
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Design.LabelDesigner, string> GetDesignTimeHtml
+			{ 
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetDesignTimeHtml", 20)]
+				set 
+				{
+					// This is type-wide like ActionListsGet above. Setting both the per-instance
+					// and the AllInstances GetDesignTimeHtml leaves two replacements registered
+					// for the same method.
+					ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.Design.LabelDesigner), null, "GetDesignTimeHtml", typeof(string));
+				}
+			}
+		}
+    }
+}

@@ -1,0 +1,245 @@
+using System;
+using Microsoft.QualityTools.Testing.Fakes.Shims;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using Microsoft.QualityTools.Testing.Fakes;
+namespace VallaVan.Design.Fakes
+{
+    /// <summary>LinkButtonDesigner 的填充码</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("LinkButtonDesigner 的填充码")]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::VallaVan.Design.LinkButtonDesigner))]
+    public class ShimLinkButtonDesigner : ShimBase<LinkButtonDesigner>
+    {
+		
+		/// <summary>默认构造函数用于创建填充此类型的一个实例。</summary>
+		public ShimLinkButtonDesigner()
+		{
+		}
+		
+		/// <summary>允许传入一个现有实例用来创建一个填充程序实例。</summary>
+		public ShimLinkButtonDesigner(LinkButtonDesigner instance) : 
+				base(instance)
+		{
+		}
+		
+        /// <summary>为类型的所有实例设置填充。</summary>
+        public static void BehaveAsCurrent()
+        {
+            // This is a type-wide shortcut for ShimBehaviors.CurrentProxy on LinkButtonDesigner.
+            Behavior = ShimBehaviors.CurrentProxy; 
+        }
+        
+        /// <summary>为类型的所有实例设置填充。</summary>
+        public static void BehaveAsNotImplemented()
+        {
+            Behavior = ShimBehaviors.NotImplemented; 
+        }
+		
+		/// <summary>
+		/// 为类型的所有实例定义填充行为
+		/// </summary>
+		/// <value>
+		/// <see cref="T:Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior" /> 为调用 faked 方法定义默认回退行为
+		/// </value>
+		/// <remarks>
+		/// This property is set to <see cref="P:Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.Fallback" />
+		/// by default.
+		/// </remarks>
+        public static IShimBehavior Behavior
+		{
+    		// This follows the same rule as ShimLabelDesigner.Behavior: it is attached to the
+    		// LinkButtonDesigner type and applies to every instance.
+    		set { ShimBehaviors.AttachToType(typeof(LinkButtonDesigner), value); }
+		}
+		
+		/// <summary>用填充来替换绑定到运行时上下文中特定对象的所有现有填充。
+		/// 
+		/// 然后此方法将目标对象的每个符合条件的实例方法映射到虚函数
+		/// 若要调用为此目标对象的此特定实例定义的任何填充函数，请
+		/// 必须总是使用此填充实例
+		/// 
+		/// 符合条件的方法是这样的方法：
+		///     1. 没有定义完整的伪进程。
+		///     2. 是定义的非 ctor 方法。
+		///     3. 被 QI 重定向。
+		/// 
+		/// 对于符合条件的方法，自定义句柄是可用的。
+		/// </summary>
+		/// <param name="target">将实例方法绑定到每个实例填充的目标对象。必须是非空的。</param>
+		/// <returns>当前填充实例。</returns>
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:在外部方法上验证参数", MessageId="0")]
+		public ShimLinkButtonDesigner Bind(global::System.ComponentModel.Design.IComponentInitializer target)
+		{
+			// A null target fails fast with ArgumentNullException, before any binding is
+			// attempted.
+			if (target == null)
+			{
+				throw new global::System.ArgumentNullException("target");
+			}
+			
+			// The binding goes through IComponentInitializer only. The IDesigner, IDesignerFilter,
+			// ITreeDesigner and IDisposable overloads below each cover their own interface.
+			ShimRuntime.Bind<VallaVan.Design.LinkButtonDesigner, ShimLinkButtonDesigner, global::System.ComponentModel.Design.IComponentInitializer>(this, target);
+			
+			return this;
+		}
+		
+		/// <summary>用填充来替换绑定到运行时上下文中特定对象的所有现有填充。
+		/// 
+		/// 然后此方法将目标对象的每个符合条件的实例方法映射到虚函数
+		/// 若要调用为此目标对象的此特定实例定义的任何填充函数，请
+		/// 必须总是使用此填充实例
+		/// 
+		/// 符合条件的方法是这样的方法：
+		///     1. 没有定义完整的伪进程。
+		///     2. 是定义的非 ctor 方法。
+		///     3. 被 QI 重定向。
+		/// 
+		/// 对于符合条件的方法，自定义句柄是可用的。
+		/// </summary>
+		/// <param name="target">将实例方法绑定到每个实例填充的目标对象。必须是非空的。</param>
+		/// <returns>当前填充实例。</returns>
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:在外部方法上验证参数", MessageId="0")]
+		public ShimLinkButtonDesigner Bind(global::System.ComponentModel.Design.IDesigner target)
+		{
+			if (target == null)
+			{
+				throw new global::System.ArgumentNullException("target");
+			}
+			
+			ShimRuntime.Bind<VallaVan.Design.LinkButtonDesigner, ShimLinkButtonDesigner, global::System.ComponentModel.Design.IDesigner>(this, target);
+			
+			return this;
+		}
+		
+		/// <summary>用填充来替换绑定到运行时上下文中特定对象的所有现有填充。
+		/// 
+		/// 然后此方法将目标对象的每个符合条件的实例方法映射到虚函数
+		/// 若要调用为此目标对象的此特定实例定义的任何填充函数，请
+		/// 必须总是使用此填充实例
+		/// 
+		/// 符合条件的方法是这样的方法：
+		///     1. 没有定义完整的伪进程。
+		///     2. 是定义的非 ctor 方法。
+		///     3. 被 QI 重定向。
+		/// 
+		/// 对于符合条件的方法，自定义句柄是可用的。
+		/// </summary>
+		/// <param name="target">将实例方法绑定到每个实例填充的目标对象。必须是非空的。</param>
+		/// <returns>当前填充实例。</returns>
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:在外部方法上验证参数", MessageId="0")]
+		public ShimLinkButtonDesigner Bind(global::System.ComponentModel.Design.IDesignerFilter target)
+		{
+			if (target == null)
+			{
+				throw new global::System.ArgumentNullException("target");
+			}
+			
+			ShimRuntime.Bind<VallaVan.Design.LinkButtonDesigner, ShimLinkButtonDesigner, global::System.ComponentModel.Design.IDesignerFilter>(this, target);
+			
+			return this;
+		}
+		
+		/// <summary>用填充来替换绑定到运行时上下文中特定对象的所有现有填充。
+		/// 
+		/// 然后此方法将目标对象的每个符合条件的实例方法映射到虚函数
+		/// 若要调用为此目标对象的此特定实例定义的任何填充函数，请
+		/// 必须总是使用此填充实例
+		/// 
+		/// 符合条件的方法是这样的方法：
+		///     1. 没有定义完整的伪进程。
+		///     2. 是定义的非 ctor 方法。
+		///     3. 被 QI 重定向。
+		/// 
+		/// 对于符合条件的方法，自定义句柄是可用的。
+		/// </summary>
+		/// <param name="target">将实例方法绑定到每个实例填充的目标对象。必须是非空的。</param>
+		/// <returns>当前填充实例。</returns>
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:在外部方法上验证参数", MessageId="0")]
+		public ShimLinkButtonDesigner Bind(global::System.ComponentModel.Design.ITreeDesigner target)
+		{
+			if (target == null)
+			{
+				throw new global::System.ArgumentNullException("target");
+			}
+			
+			ShimRuntime.Bind<VallaVan.Design.LinkButtonDesigner, ShimLinkButtonDesigner, global::System.ComponentModel.Design.ITreeDesigner>(this, target);
+			
+			return this;
+		}
+		
+		/// <summary>用填充来替换绑定到运行时上下文中特定对象的所有现有填充。
+		/// 
+		/// 然后此方法将目标对象的每个符合条件的实例方法映射到虚函数
+		/// 若要调用为此目标对象的此特定实例定义的任何填充函数，请
+		/// 必须总是使用此填充实例
+		/// 
+		/// 符合条件的方法是这样的方法：
+		///     1. 没有定义完整的伪进程。
+		///     2. 是定义的非 ctor 方法。
+		///     3. 被 QI 重定向。
+		/// 
+		/// 对于符合条件的方法，自定义句柄是可用的。
+		/// </summary>
+		/// <param name="target">将实例方法绑定到每个实例填充的目标对象。必须是非空的。</param>
+		/// <returns>当前填充实例。</returns>
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:在外部方法上验证参数", MessageId="0")]
+		public ShimLinkButtonDesigner Bind(global::System.IDisposable target)
+		{
+			if (target == null)
+			{
+				throw new global::System.ArgumentNullException("target");
+			}
+			
+			// IDisposable binding routes disposal calls on target to this shim, so a test can
+			// watch or replace them.
+			ShimRuntime.Bind<VallaVan.Design.LinkButtonDesigner, ShimLinkButtonDesigner, global::System.IDisposable>(this, target);
+			
+			return this;
+		}
+		
+		/// <summary>设置对用于 ctor 的方法的填充实现。</summary>
+		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Design.LinkButtonDesigner> Constructor
+		{ 
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+			set 
+			{
+				// The parameterless LinkButtonDesigner constructor is replaced for all instances.
+				// The empty array keeps any overloaded constructor untouched.
+				ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.Design.LinkButtonDesigner), null, ".ctor", typeof(void), new System.Type[]{});
+			}
+		}
+		
+		/// <summary>设置对用于 GetDesignTimeHtml 的方法的填充实现。</summary>
+		/// <value>包含要填充代码的 Func 委托。</value>
+		/// <remarks>没有参数的公共方法。</remarks>
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> GetDesignTimeHtml
+		{ 
+			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetDesignTimeHtml", 20)]
+			set 
+			{
+				// LinkButtonDesigner offers only GetDesignTimeHtml to shim, with no action-list
+				// getter. Per-instance replacement needs the shim built around the designer under
+				// test.
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<VallaVan.Design.LinkButtonDesigner, string>(), typeof(VallaVan.Design.LinkButtonDesigner), base.Instance, "GetDesignTimeHtml", typeof(string));
+			}
+		}
+		
+		/// <summary>为类型的所有实例定义填充实例行为函数。</summary>
+		public static class AllInstances
+		{
+			/// <summary>设置对用于 GetDesignTimeHtml 的方法的填充实现。</summary>
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Design.LinkButtonDesigner, string> GetDesignTimeHtml
+			{ 
+				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetDesignTimeHtml", 20)]
+				set 
+				{
+					// This replaces GetDesignTimeHtml on every LinkButtonDesigner. The delegate
+					// receives the designer as its first argument.
+					ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.Design.LinkButtonDesigner), null, "GetDesignTimeHtml", typeof(string));
+				}
+			}
+		}
+    }
+}
