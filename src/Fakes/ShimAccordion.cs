@@ -77,7 +77,7 @@ namespace VallaVan.Fakes
                 // The trailing types are the return type first, then each parameter type. They
                 // must match the real signature, or the delegate is not attached to
                 // get_ActivePane.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::VallaVan.AccordionPane>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "get_ActivePane", typeof(global::VallaVan.AccordionPane));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::VallaVan.AccordionPane>(value)), typeof(global::VallaVan.Accordion), Instance, "get_ActivePane", typeof(global::VallaVan.AccordionPane));
             }
         }
 
@@ -86,7 +86,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ActivePaneIndex", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, int>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "get_ActivePaneIndex", typeof(int));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, int>(value)), typeof(global::VallaVan.Accordion), Instance, "get_ActivePaneIndex", typeof(int));
             }
         }
 
@@ -100,7 +100,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ActivePaneIndex", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, int>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "set_ActivePaneIndex", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, int>(value)), typeof(global::VallaVan.Accordion), Instance, "set_ActivePaneIndex", typeof(void), typeof(int));
             }
         }
 
@@ -114,7 +114,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ActivePane", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::VallaVan.AccordionPane>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "set_ActivePane", typeof(void), typeof(global::VallaVan.AccordionPane));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::VallaVan.AccordionPane>(value)), typeof(global::VallaVan.Accordion), Instance, "set_ActivePane", typeof(void), typeof(global::VallaVan.AccordionPane));
             }
         }
 
@@ -123,7 +123,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AutoPostBack", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "get_AutoPostBack", typeof(bool));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value)), typeof(global::VallaVan.Accordion), Instance, "get_AutoPostBack", typeof(bool));
             }
         }
 
@@ -132,7 +132,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoPostBack", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "set_AutoPostBack", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value)), typeof(global::VallaVan.Accordion), Instance, "set_AutoPostBack", typeof(void), typeof(bool));
             }
         }
 
@@ -141,7 +141,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AutoScroll", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "get_AutoScroll", typeof(bool));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value)), typeof(global::VallaVan.Accordion), Instance, "get_AutoScroll", typeof(bool));
             }
         }
 
@@ -150,7 +150,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoScroll", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "set_AutoScroll", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value)), typeof(global::VallaVan.Accordion), Instance, "set_AutoScroll", typeof(void), typeof(bool));
             }
         }
 
@@ -170,7 +170,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ActivePane", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "get_ActivePane", typeof(global::VallaVan.AccordionPane));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "get_ActivePane", typeof(global::VallaVan.AccordionPane));
                 }
             }
 
@@ -179,7 +179,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ActivePaneIndex", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "get_ActivePaneIndex", typeof(int));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "get_ActivePaneIndex", typeof(int));
                 }
             }
 
@@ -188,7 +188,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ActivePaneIndex", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "set_ActivePaneIndex", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "set_ActivePaneIndex", typeof(void), typeof(int));
                 }
             }
 
@@ -197,7 +197,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ActivePane", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "set_ActivePane", typeof(void), typeof(global::VallaVan.AccordionPane));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "set_ActivePane", typeof(void), typeof(global::VallaVan.AccordionPane));
                 }
             }
 
@@ -206,7 +206,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AutoPostBack", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "get_AutoPostBack", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "get_AutoPostBack", typeof(bool));
                 }
             }
 
@@ -215,7 +215,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoPostBack", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "set_AutoPostBack", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "set_AutoPostBack", typeof(void), typeof(bool));
                 }
             }
 
@@ -224,7 +224,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AutoScroll", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "get_AutoScroll", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "get_AutoScroll", typeof(bool));
                 }
             }
 
@@ -233,7 +233,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoScroll", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "set_AutoScroll", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "set_AutoScroll", typeof(void), typeof(bool));
                 }
             }
 
@@ -246,7 +246,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Content", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "get_Content", typeof(global::System.Web.UI.ITemplate));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "get_Content", typeof(global::System.Web.UI.ITemplate));
                 }
             }
 
@@ -255,7 +255,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableActiveOnTop", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "get_EnableActiveOnTop", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "get_EnableActiveOnTop", typeof(bool));
                 }
             }
 
@@ -264,7 +264,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableActiveOnTop", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "set_EnableActiveOnTop", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "set_EnableActiveOnTop", typeof(void), typeof(bool));
                 }
             }
 
@@ -273,7 +273,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableFill", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "get_EnableFill", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "get_EnableFill", typeof(bool));
                 }
             }
 
@@ -282,7 +282,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableFill", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "set_EnableFill", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "set_EnableFill", typeof(void), typeof(bool));
                 }
             }
 
@@ -291,7 +291,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableIFrame", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "get_EnableIFrame", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "get_EnableIFrame", typeof(bool));
                 }
             }
 
@@ -300,7 +300,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IFrameName", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "get_IFrameName", typeof(string));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "get_IFrameName", typeof(string));
                 }
             }
 
@@ -309,7 +309,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IFrameUrl", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "get_IFrameUrl", typeof(string));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "get_IFrameUrl", typeof(string));
                 }
             }
 
@@ -324,7 +324,7 @@ namespace VallaVan.Fakes
                 {
                     // The member is not public, so the NonPublic variant is required. The public
                     // variant would not find it.
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "ISDvHDPweFpJmNEKbjaFIyLwTEgHA", typeof(string));
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.Accordion), null, "ISDvHDPweFpJmNEKbjaFIyLwTEgHA", typeof(string));
                 }
             }
 
@@ -333,7 +333,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Items", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "get_Items", typeof(global::VallaVan.ControlBaseCollection));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "get_Items", typeof(global::VallaVan.ControlBaseCollection));
                 }
             }
 
@@ -342,7 +342,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Layout", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "get_Layout", typeof(global::VallaVan.LayoutType));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "get_Layout", typeof(global::VallaVan.LayoutType));
                 }
             }
 
@@ -356,7 +356,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoadPostData", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "LoadPostData", typeof(bool), typeof(string), typeof(global::System.Collections.Specialized.NameValueCollection));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "LoadPostData", typeof(bool), typeof(string), typeof(global::System.Collections.Specialized.NameValueCollection));
                 }
             }
 
@@ -369,7 +369,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnAjaxPreRender", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "OnAjaxPreRender", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.Accordion), null, "OnAjaxPreRender", typeof(void));
                 }
             }
 
@@ -378,7 +378,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnFirstPreRender", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "OnFirstPreRender", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.Accordion), null, "OnFirstPreRender", typeof(void));
                 }
             }
 
@@ -392,7 +392,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaneIndexChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "OnPaneIndexChanged", typeof(void), typeof(global::System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.Accordion), null, "OnPaneIndexChanged", typeof(void), typeof(global::System.EventArgs));
                 }
             }
 
@@ -405,7 +405,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_PaneIndexChanged", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "add_PaneIndexChanged", typeof(void), typeof(global::System.EventHandler));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "add_PaneIndexChanged", typeof(void), typeof(global::System.EventHandler));
                 }
             }
 
@@ -418,7 +418,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_PaneIndexChanged", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "remove_PaneIndexChanged", typeof(void), typeof(global::System.EventHandler));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "remove_PaneIndexChanged", typeof(void), typeof(global::System.EventHandler));
                 }
             }
 
@@ -427,7 +427,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Panes", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "get_Panes", typeof(global::VallaVan.AccordionPaneCollection));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "get_Panes", typeof(global::VallaVan.AccordionPaneCollection));
                 }
             }
 
@@ -440,7 +440,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RaisePostBackEvent", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "RaisePostBackEvent", typeof(void), typeof(string));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "RaisePostBackEvent", typeof(void), typeof(string));
                 }
             }
 
@@ -449,7 +449,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowCollapseTool", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "get_ShowCollapseTool", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "get_ShowCollapseTool", typeof(bool));
                 }
             }
 
@@ -458,7 +458,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowCollapseTool", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, "set_ShowCollapseTool", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, "set_ShowCollapseTool", typeof(void), typeof(bool));
                 }
             }
         }
@@ -475,7 +475,7 @@ namespace VallaVan.Fakes
             {
                 // With only typeof(void) in the list and no parameter types, this selects the
                 // parameterless constructor.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Accordion), null, ".ctor", typeof(void));
             }
         }
 
@@ -488,7 +488,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Content", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::System.Web.UI.ITemplate>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "get_Content", typeof(global::System.Web.UI.ITemplate));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::System.Web.UI.ITemplate>(value)), typeof(global::VallaVan.Accordion), Instance, "get_Content", typeof(global::System.Web.UI.ITemplate));
             }
         }
 
@@ -497,7 +497,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableActiveOnTop", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "get_EnableActiveOnTop", typeof(bool));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value)), typeof(global::VallaVan.Accordion), Instance, "get_EnableActiveOnTop", typeof(bool));
             }
         }
 
@@ -506,7 +506,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableActiveOnTop", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "set_EnableActiveOnTop", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value)), typeof(global::VallaVan.Accordion), Instance, "set_EnableActiveOnTop", typeof(void), typeof(bool));
             }
         }
 
@@ -515,7 +515,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableFill", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "get_EnableFill", typeof(bool));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value)), typeof(global::VallaVan.Accordion), Instance, "get_EnableFill", typeof(bool));
             }
         }
 
@@ -524,7 +524,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableFill", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "set_EnableFill", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value)), typeof(global::VallaVan.Accordion), Instance, "set_EnableFill", typeof(void), typeof(bool));
             }
         }
 
@@ -533,7 +533,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableIFrame", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "get_EnableIFrame", typeof(bool));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value)), typeof(global::VallaVan.Accordion), Instance, "get_EnableIFrame", typeof(bool));
             }
         }
 
@@ -542,7 +542,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IFrameName", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, string>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "get_IFrameName", typeof(string));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, string>(value)), typeof(global::VallaVan.Accordion), Instance, "get_IFrameName", typeof(string));
             }
         }
 
@@ -551,7 +551,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IFrameUrl", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, string>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "get_IFrameUrl", typeof(string));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, string>(value)), typeof(global::VallaVan.Accordion), Instance, "get_IFrameUrl", typeof(string));
             }
         }
 
@@ -564,7 +564,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ISDvHDPweFpJmNEKbjaFIyLwTEgHA", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, string>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "ISDvHDPweFpJmNEKbjaFIyLwTEgHA", typeof(string));
+                ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, string>(value)), typeof(global::VallaVan.Accordion), Instance, "ISDvHDPweFpJmNEKbjaFIyLwTEgHA", typeof(string));
             }
         }
 
@@ -573,7 +573,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Items", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::VallaVan.ControlBaseCollection>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "get_Items", typeof(global::VallaVan.ControlBaseCollection));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::VallaVan.ControlBaseCollection>(value)), typeof(global::VallaVan.Accordion), Instance, "get_Items", typeof(global::VallaVan.ControlBaseCollection));
             }
         }
 
@@ -582,7 +582,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Layout", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::VallaVan.LayoutType>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "get_Layout", typeof(global::VallaVan.LayoutType));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::VallaVan.LayoutType>(value)), typeof(global::VallaVan.Accordion), Instance, "get_Layout", typeof(global::VallaVan.LayoutType));
             }
         }
 
@@ -591,7 +591,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoadPostData", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, string, global::System.Collections.Specialized.NameValueCollection, bool>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "LoadPostData", typeof(bool), typeof(string), typeof(global::System.Collections.Specialized.NameValueCollection));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, string, global::System.Collections.Specialized.NameValueCollection, bool>(value)), typeof(global::VallaVan.Accordion), Instance, "LoadPostData", typeof(bool), typeof(string), typeof(global::System.Collections.Specialized.NameValueCollection));
             }
         }
 
@@ -604,7 +604,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnAjaxPreRender", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "OnAjaxPreRender", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion>(value)), typeof(global::VallaVan.Accordion), Instance, "OnAjaxPreRender", typeof(void));
             }
         }
 
@@ -613,7 +613,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnFirstPreRender", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "OnFirstPreRender", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion>(value)), typeof(global::VallaVan.Accordion), Instance, "OnFirstPreRender", typeof(void));
             }
         }
 
@@ -626,7 +626,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaneIndexChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::System.EventArgs>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "OnPaneIndexChanged", typeof(void), typeof(global::System.EventArgs));
+                ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::System.EventArgs>(value)), typeof(global::VallaVan.Accordion), Instance, "OnPaneIndexChanged", typeof(void), typeof(global::System.EventArgs));
             }
         }
 
@@ -639,7 +639,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_PaneIndexChanged", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::System.EventHandler>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "add_PaneIndexChanged", typeof(void), typeof(global::System.EventHandler));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::System.EventHandler>(value)), typeof(global::VallaVan.Accordion), Instance, "add_PaneIndexChanged", typeof(void), typeof(global::System.EventHandler));
             }
         }
 
@@ -648,7 +648,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_PaneIndexChanged", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::System.EventHandler>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "remove_PaneIndexChanged", typeof(void), typeof(global::System.EventHandler));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::System.EventHandler>(value)), typeof(global::VallaVan.Accordion), Instance, "remove_PaneIndexChanged", typeof(void), typeof(global::System.EventHandler));
             }
         }
 
@@ -657,7 +657,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Panes", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::VallaVan.AccordionPaneCollection>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "get_Panes", typeof(global::VallaVan.AccordionPaneCollection));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, global::VallaVan.AccordionPaneCollection>(value)), typeof(global::VallaVan.Accordion), Instance, "get_Panes", typeof(global::VallaVan.AccordionPaneCollection));
             }
         }
 
@@ -666,7 +666,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RaisePostBackEvent", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, string>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "RaisePostBackEvent", typeof(void), typeof(string));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, string>(value)), typeof(global::VallaVan.Accordion), Instance, "RaisePostBackEvent", typeof(void), typeof(string));
             }
         }
 
@@ -675,7 +675,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowCollapseTool", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "get_ShowCollapseTool", typeof(bool));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value)), typeof(global::VallaVan.Accordion), Instance, "get_ShowCollapseTool", typeof(bool));
             }
         }
 
@@ -684,7 +684,7 @@ namespace VallaVan.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowCollapseTool", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value))), typeof(global::VallaVan.Accordion), ((object)(Instance)), "set_ShowCollapseTool", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Accordion, bool>(value)), typeof(global::VallaVan.Accordion), Instance, "set_ShowCollapseTool", typeof(void), typeof(bool));
             }
         }
 
@@ -698,7 +698,7 @@ namespace VallaVan.Fakes
             set
             {
                 // There is no instance argument here, unlike the instance setters above.
-                ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::VallaVan.Accordion), ".cctor", typeof(void));
+                ShimRuntime.SetShimNonPublicStatic((value), typeof(global::VallaVan.Accordion), ".cctor", typeof(void));
             }
         }
         /// <summary>

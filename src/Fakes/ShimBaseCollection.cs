@@ -184,7 +184,7 @@
                   // instance-first signature. base.Instance limits the detour to the one
                   // collection this shim was built for. Other instances keep their own behavior
                   // unless AllInstances is also set.
-                  global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.BaseCollection<T>>(((global::System.Delegate)(value))), typeof(global::VallaVan.BaseCollection<T>), ((object)(base.Instance)), "ClearItems", typeof(void), new global::System.Type[0]);
+                  global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.BaseCollection<T>>(value), typeof(global::VallaVan.BaseCollection<T>), base.Instance, "ClearItems", typeof(void), new global::System.Type[0]);
               }
           }
           
@@ -200,7 +200,7 @@
                   // built while the shim is active, even though it is a public instance member.
                   // The delegate gets the new collection first and the ControlBase argument
                   // second, in that order.
-                  global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.BaseCollection<T>), null, ".ctor", typeof(void), new global::System.Type[] {
+                  global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.BaseCollection<T>), null, ".ctor", typeof(void), new global::System.Type[] {
                               typeof(global::VallaVan.ControlBase)});
               }
           }
@@ -216,7 +216,7 @@
                   // The type array (int, T) selects the InsertItem overload by exact signature. T
                   // is the closed generic argument, so a shim for ShimBaseCollection<Button> does
                   // not affect BaseCollection<Panel>.
-                  global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.BaseCollection<T>, int, T>(((global::System.Delegate)(value))), typeof(global::VallaVan.BaseCollection<T>), ((object)(base.Instance)), "InsertItem", typeof(void), new global::System.Type[] {
+                  global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.BaseCollection<T>, int, T>(value), typeof(global::VallaVan.BaseCollection<T>), base.Instance, "InsertItem", typeof(void), new global::System.Type[] {
                               typeof(int),
                               typeof(T)});
               }
@@ -233,7 +233,7 @@
                   // Only RemoveItem(int) is replaced. A delegate that does nothing leaves the
                   // collection unchanged, so later counts and indexes in the test still see the
                   // removed item.
-                  global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.BaseCollection<T>, int>(((global::System.Delegate)(value))), typeof(global::VallaVan.BaseCollection<T>), ((object)(base.Instance)), "RemoveItem", typeof(void), new global::System.Type[] {
+                  global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.BaseCollection<T>, int>(value), typeof(global::VallaVan.BaseCollection<T>), base.Instance, "RemoveItem", typeof(void), new global::System.Type[] {
                               typeof(int)});
               }
           }
@@ -254,7 +254,7 @@
                   // parameterless instance member with that exact name that returns int. If the
                   // name or signature in VallaVan.BaseCollection<T> changes, this detour no
                   // longer matches.
-                  global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.BaseCollection<T>, int>(((global::System.Delegate)(value))), typeof(global::VallaVan.BaseCollection<T>), ((object)(base.Instance)), "lXwVJCrAsWgFVuqFXJZOZRGarcwb", typeof(int), new global::System.Type[0]);
+                  global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.BaseCollection<T>, int>(value), typeof(global::VallaVan.BaseCollection<T>), base.Instance, "lXwVJCrAsWgFVuqFXJZOZRGarcwb", typeof(int), new global::System.Type[0]);
               }
           }
           
@@ -275,7 +275,7 @@
                       // A null instance registers the detour for all BaseCollection<T> objects.
                       // For that reason the delegate takes the collection explicitly and is not
                       // uncurrified, unlike the per-instance ClearItems setter.
-                      global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.BaseCollection<T>), null, "ClearItems", typeof(void), new global::System.Type[0]);
+                      global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.BaseCollection<T>), null, "ClearItems", typeof(void), new global::System.Type[0]);
                   }
               }
               
@@ -290,7 +290,7 @@
                       // This setter uses the same (int, T) signature as the per-instance
                       // InsertItemInt32T0 but without a bound instance, so every collection of
                       // this T routes InsertItem through the delegate.
-                      global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.BaseCollection<T>), null, "InsertItem", typeof(void), new global::System.Type[] {
+                      global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.BaseCollection<T>), null, "InsertItem", typeof(void), new global::System.Type[] {
                                   typeof(int),
                                   typeof(T)});
                   }
@@ -306,7 +306,7 @@
                   {
                       // This applies to every instance of the closed type. The delegate receives
                       // the collection followed by the index passed to RemoveItem.
-                      global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.BaseCollection<T>), null, "RemoveItem", typeof(void), new global::System.Type[] {
+                      global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.BaseCollection<T>), null, "RemoveItem", typeof(void), new global::System.Type[] {
                                   typeof(int)});
                   }
               }
@@ -322,7 +322,7 @@
                       // This applies the int-returning detour to all instances. The value the
                       // delegate returns is what callers receive in place of the real member's
                       // result.
-                      global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.BaseCollection<T>), null, "lXwVJCrAsWgFVuqFXJZOZRGarcwb", typeof(int), new global::System.Type[0]);
+                      global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.BaseCollection<T>), null, "lXwVJCrAsWgFVuqFXJZOZRGarcwb", typeof(int), new global::System.Type[0]);
                   }
               }
           }

@@ -40,7 +40,7 @@ namespace VallaVan.Fakes
                 // invokes. Passing base.Instance limits the replacement to the object given to
                 // this shim's constructor, so other BoxComponent objects keep the original getter.
                 // A getter has no parameters, so only the return type follows the method name.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "get_AbsoluteX", typeof(System.Web.UI.WebControls.Unit));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "get_AbsoluteX", typeof(System.Web.UI.WebControls.Unit));
             }
         }
         
@@ -54,7 +54,7 @@ namespace VallaVan.Fakes
             {
                 // For a setter, the return type typeof(void) comes first, followed by the single
                 // parameter type Unit. Keep that order; every set_ member in this file follows it.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "set_AbsoluteX", typeof(void), typeof(System.Web.UI.WebControls.Unit));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "set_AbsoluteX", typeof(void), typeof(System.Web.UI.WebControls.Unit));
             }
         }
         
@@ -68,7 +68,7 @@ namespace VallaVan.Fakes
             {
                 // This mirrors AbsoluteX: only this instance's AbsoluteY getter is replaced, and
                 // the delegate's Unit goes back to every caller.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "get_AbsoluteY", typeof(System.Web.UI.WebControls.Unit));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "get_AbsoluteY", typeof(System.Web.UI.WebControls.Unit));
             }
         }
         
@@ -82,7 +82,7 @@ namespace VallaVan.Fakes
             {
                 // The original AbsoluteY setter does not run on this instance, so nothing is
                 // stored unless the delegate stores it.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "set_AbsoluteY", typeof(void), typeof(System.Web.UI.WebControls.Unit));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "set_AbsoluteY", typeof(void), typeof(System.Web.UI.WebControls.Unit));
             }
         }
         
@@ -96,7 +96,7 @@ namespace VallaVan.Fakes
             {
                 // Whatever the delegate returns, null included, is what callers of AnchorValue on
                 // this instance see.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "get_AnchorValue", typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "get_AnchorValue", typeof(string));
             }
         }
         
@@ -109,7 +109,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The delegate receives the assigned string as it is, null included.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "set_AnchorValue", typeof(void), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "set_AnchorValue", typeof(void), typeof(string));
             }
         }
         
@@ -265,7 +265,7 @@ namespace VallaVan.Fakes
             {
                 // The delegate's result reaches callers without the original getter's code, so
                 // zero or negative counts come through if the delegate returns them.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_BlockConfigBlockCount", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_BlockConfigBlockCount", typeof(int));
             }
         }
         
@@ -279,7 +279,7 @@ namespace VallaVan.Fakes
             {
                 // typeof(int) must agree with the Int32 suffix in the property name and with the
                 // setter's declared parameter.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_BlockConfigBlockCount", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_BlockConfigBlockCount", typeof(void), typeof(int));
             }
         }
         
@@ -292,7 +292,7 @@ namespace VallaVan.Fakes
             set
             {
                 // Unit is a value type, so this getter cannot hand a null back to callers.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "get_BlockConfigSpace", typeof(System.Web.UI.WebControls.Unit));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "get_BlockConfigSpace", typeof(System.Web.UI.WebControls.Unit));
             }
         }
         
@@ -306,7 +306,7 @@ namespace VallaVan.Fakes
             {
                 // The original BlockConfigSpace setter body does not run on this instance once
                 // this is set.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "set_BlockConfigSpace", typeof(void), typeof(System.Web.UI.WebControls.Unit));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "set_BlockConfigSpace", typeof(void), typeof(System.Web.UI.WebControls.Unit));
             }
         }
         
@@ -320,7 +320,7 @@ namespace VallaVan.Fakes
             {
                 // get_Block and set_Block are registered separately, so replacing one leaves the
                 // other on the original code.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_Block", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_Block", typeof(int));
             }
         }
         
@@ -334,7 +334,7 @@ namespace VallaVan.Fakes
             {
                 // BlockLG, BlockMD and BlockSM each have their own getter and setter entry.
                 // Replacing one size leaves the others unchanged.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_BlockLG", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_BlockLG", typeof(int));
             }
         }
         
@@ -348,7 +348,7 @@ namespace VallaVan.Fakes
             {
                 // The method name is only a string here, so a misspelt "set_BlockLG" would not be
                 // caught at compile time.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_BlockLG", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_BlockLG", typeof(void), typeof(int));
             }
         }
         
@@ -361,7 +361,7 @@ namespace VallaVan.Fakes
             set
             {
                 // This replaces the BlockMD getter for this instance only.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_BlockMD", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_BlockMD", typeof(int));
             }
         }
         
@@ -375,7 +375,7 @@ namespace VallaVan.Fakes
             {
                 // This replaces the BlockMD setter for this instance only, taking an int
                 // parameter.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_BlockMD", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_BlockMD", typeof(void), typeof(int));
             }
         }
         
@@ -388,7 +388,7 @@ namespace VallaVan.Fakes
             set
             {
                 // This replaces the BlockSM getter for this instance only.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_BlockSM", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_BlockSM", typeof(int));
             }
         }
         
@@ -402,7 +402,7 @@ namespace VallaVan.Fakes
             {
                 // This replaces the BlockSM setter; the int parameter type must stay in step with
                 // typeof(int).
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_BlockSM", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_BlockSM", typeof(void), typeof(int));
             }
         }
         
@@ -416,7 +416,7 @@ namespace VallaVan.Fakes
             {
                 // This pairs with BlockGet rather than with the SM members just above; both target
                 // the same int property.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_Block", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_Block", typeof(void), typeof(int));
             }
         }
         
@@ -430,7 +430,7 @@ namespace VallaVan.Fakes
             {
                 // The return type argument must name VallaVan.BoxLayoutAlign exactly, because the
                 // return type is part of what identifies the method.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, VallaVan.BoxLayoutAlign>(), typeof(BoxComponent), base.Instance, "get_BoxConfigAlign", typeof(VallaVan.BoxLayoutAlign));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, VallaVan.BoxLayoutAlign>(), typeof(BoxComponent), base.Instance, "get_BoxConfigAlign", typeof(VallaVan.BoxLayoutAlign));
             }
         }
         
@@ -444,7 +444,7 @@ namespace VallaVan.Fakes
             {
                 // The parameter type VallaVan.BoxLayoutAlign follows typeof(void), in the same
                 // order as every other setter.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, VallaVan.BoxLayoutAlign>(), typeof(BoxComponent), base.Instance, "set_BoxConfigAlign", typeof(void), typeof(VallaVan.BoxLayoutAlign));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, VallaVan.BoxLayoutAlign>(), typeof(BoxComponent), base.Instance, "set_BoxConfigAlign", typeof(void), typeof(VallaVan.BoxLayoutAlign));
             }
         }
         
@@ -458,7 +458,7 @@ namespace VallaVan.Fakes
             {
                 // A null returned by the delegate reaches callers of BoxConfigChildMargin
                 // unchanged.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "get_BoxConfigChildMargin", typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "get_BoxConfigChildMargin", typeof(string));
             }
         }
         
@@ -472,7 +472,7 @@ namespace VallaVan.Fakes
             {
                 // The original setter does not run on this instance, so the assigned string is
                 // only kept if the delegate keeps it.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "set_BoxConfigChildMargin", typeof(void), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "set_BoxConfigChildMargin", typeof(void), typeof(string));
             }
         }
         
@@ -486,7 +486,7 @@ namespace VallaVan.Fakes
             {
                 // The delegate's string, null included, becomes the value of BoxConfigPadding for
                 // this instance.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "get_BoxConfigPadding", typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "get_BoxConfigPadding", typeof(string));
             }
         }
         
@@ -500,7 +500,7 @@ namespace VallaVan.Fakes
             {
                 // This replaces the BoxConfigPadding setter for this instance; the string
                 // parameter type must stay typeof(string).
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "set_BoxConfigPadding", typeof(void), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "set_BoxConfigPadding", typeof(void), typeof(string));
             }
         }
         
@@ -514,7 +514,7 @@ namespace VallaVan.Fakes
             {
                 // The return type argument is VallaVan.BoxLayoutPosition and must match the
                 // property's declared type.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, VallaVan.BoxLayoutPosition>(), typeof(BoxComponent), base.Instance, "get_BoxConfigPosition", typeof(VallaVan.BoxLayoutPosition));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, VallaVan.BoxLayoutPosition>(), typeof(BoxComponent), base.Instance, "get_BoxConfigPosition", typeof(VallaVan.BoxLayoutPosition));
             }
         }
         
@@ -528,7 +528,7 @@ namespace VallaVan.Fakes
             {
                 // The setter is identified by set_BoxConfigPosition, typeof(void) and
                 // VallaVan.BoxLayoutPosition together.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, VallaVan.BoxLayoutPosition>(), typeof(BoxComponent), base.Instance, "set_BoxConfigPosition", typeof(void), typeof(VallaVan.BoxLayoutPosition));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, VallaVan.BoxLayoutPosition>(), typeof(BoxComponent), base.Instance, "set_BoxConfigPosition", typeof(void), typeof(VallaVan.BoxLayoutPosition));
             }
         }
         
@@ -542,7 +542,7 @@ namespace VallaVan.Fakes
             {
                 // Callers of BoxFlex on this instance get the delegate's int as it is, including
                 // zero or negative values.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_BoxFlex", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_BoxFlex", typeof(int));
             }
         }
         
@@ -556,7 +556,7 @@ namespace VallaVan.Fakes
             {
                 // This replaces the BoxFlex setter for this instance only; other objects still run
                 // the original.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_BoxFlex", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_BoxFlex", typeof(void), typeof(int));
             }
         }
         
@@ -569,7 +569,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The delegate's string, null included, becomes ColumnWidth for this instance.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "get_ColumnWidth", typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "get_ColumnWidth", typeof(string));
             }
         }
         
@@ -583,7 +583,7 @@ namespace VallaVan.Fakes
             {
                 // The original ColumnWidth setter does not run on this instance while this
                 // delegate is set.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "set_ColumnWidth", typeof(void), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "set_ColumnWidth", typeof(void), typeof(string));
             }
         }
         
@@ -601,7 +601,7 @@ namespace VallaVan.Fakes
                 // this shim wraps. No Uncurrify is applied, because the object under construction
                 // already arrives as the delegate's only parameter. Only typeof(void) follows the
                 // name, so constructors that take arguments are not matched.
-                ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, ".ctor", typeof(void));
             }
         }
         
@@ -620,7 +620,7 @@ namespace VallaVan.Fakes
                 // carry 36 in their ShimMethod attribute. Every other member here uses the public
                 // call and 20. Uncurrify<BoxComponent, ControlBase> puts the instance in front of
                 // the argument-less Func as its first parameter.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<BoxComponent, ControlBase>(), typeof(BoxComponent), base.Instance, "GetParentControl", typeof(VallaVan.ControlBase));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<BoxComponent, ControlBase>(), typeof(BoxComponent), base.Instance, "GetParentControl", typeof(VallaVan.ControlBase));
             }
         }
         
@@ -634,7 +634,7 @@ namespace VallaVan.Fakes
             {
                 // This replaces the Height getter for this instance only; Unit is a value type, so
                 // no null comes back.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "get_Height", typeof(System.Web.UI.WebControls.Unit));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "get_Height", typeof(System.Web.UI.WebControls.Unit));
             }
         }
         
@@ -648,7 +648,7 @@ namespace VallaVan.Fakes
             {
                 // The Height setter is replaced for this instance, and the delegate receives the
                 // Unit being assigned.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "set_Height", typeof(void), typeof(System.Web.UI.WebControls.Unit));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "set_Height", typeof(void), typeof(System.Web.UI.WebControls.Unit));
             }
         }
         
@@ -663,7 +663,7 @@ namespace VallaVan.Fakes
                 // The method takes no arguments and returns nothing. Uncurrify's single type
                 // argument therefore only adds the BoxComponent, and typeof(void) with no
                 // parameter types names the parameterless overload.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<BoxComponent>(), typeof(BoxComponent), base.Instance, "OnAjaxPreRender", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<BoxComponent>(), typeof(BoxComponent), base.Instance, "OnAjaxPreRender", typeof(void));
             }
         }
         
@@ -678,7 +678,7 @@ namespace VallaVan.Fakes
                 // OnFirstPreRender is non-public, parameterless and scoped to base.Instance, like
                 // OnAjaxPreRender. With a delegate that does nothing, the original render step
                 // does not run for this instance.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<BoxComponent>(), typeof(BoxComponent), base.Instance, "OnFirstPreRender", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<BoxComponent>(), typeof(BoxComponent), base.Instance, "OnFirstPreRender", typeof(void));
             }
         }
         
@@ -691,7 +691,7 @@ namespace VallaVan.Fakes
             set
             {
                 // A null returned by the delegate reaches callers of RegionPercent unchanged.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "get_RegionPercent", typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "get_RegionPercent", typeof(string));
             }
         }
         
@@ -704,7 +704,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The string parameter goes to the delegate as assigned, null included.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "set_RegionPercent", typeof(void), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, string>(), typeof(BoxComponent), base.Instance, "set_RegionPercent", typeof(void), typeof(string));
             }
         }
         
@@ -718,7 +718,7 @@ namespace VallaVan.Fakes
             {
                 // The return type argument is VallaVan.Position, and it must match the property's
                 // declared type.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, VallaVan.Position>(), typeof(BoxComponent), base.Instance, "get_RegionPosition", typeof(VallaVan.Position));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, VallaVan.Position>(), typeof(BoxComponent), base.Instance, "get_RegionPosition", typeof(VallaVan.Position));
             }
         }
         
@@ -731,7 +731,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The setter is identified by name, typeof(void) and VallaVan.Position together.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, VallaVan.Position>(), typeof(BoxComponent), base.Instance, "set_RegionPosition", typeof(void), typeof(VallaVan.Position));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, VallaVan.Position>(), typeof(BoxComponent), base.Instance, "set_RegionPosition", typeof(void), typeof(VallaVan.Position));
             }
         }
         
@@ -745,7 +745,7 @@ namespace VallaVan.Fakes
             {
                 // Returning a fixed bool lets a test force RegionSplitDraggable on or off for this
                 // instance alone.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "get_RegionSplitDraggable", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "get_RegionSplitDraggable", typeof(bool));
             }
         }
         
@@ -759,7 +759,7 @@ namespace VallaVan.Fakes
             {
                 // This replaces the RegionSplitDraggable setter for this instance; the original
                 // body does not run.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "set_RegionSplitDraggable", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "set_RegionSplitDraggable", typeof(void), typeof(bool));
             }
         }
         
@@ -773,7 +773,7 @@ namespace VallaVan.Fakes
             {
                 // get_RegionSplit is registered on its own; set_RegionSplit further down is a
                 // separate entry.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "get_RegionSplit", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "get_RegionSplit", typeof(bool));
             }
         }
         
@@ -786,7 +786,7 @@ namespace VallaVan.Fakes
             set
             {
                 // typeof(bool) here must match the getter's declared return type.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "get_RegionSplitHeaderClass", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "get_RegionSplitHeaderClass", typeof(bool));
             }
         }
         
@@ -799,7 +799,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The bool parameter type follows typeof(void) for this setter.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "set_RegionSplitHeaderClass", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "set_RegionSplitHeaderClass", typeof(void), typeof(bool));
             }
         }
         
@@ -812,7 +812,7 @@ namespace VallaVan.Fakes
             set
             {
                 // Returning a fixed bool forces RegionSplitIcon for this instance only.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "get_RegionSplitIcon", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "get_RegionSplitIcon", typeof(bool));
             }
         }
         
@@ -826,7 +826,7 @@ namespace VallaVan.Fakes
             {
                 // This replaces the RegionSplitIcon setter for this instance; other objects keep
                 // the original.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "set_RegionSplitIcon", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "set_RegionSplitIcon", typeof(void), typeof(bool));
             }
         }
         
@@ -839,7 +839,7 @@ namespace VallaVan.Fakes
             set
             {
                 // This pairs with RegionSplitGet above; each accessor needs its own delegate.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "set_RegionSplit", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "set_RegionSplit", typeof(void), typeof(bool));
             }
         }
         
@@ -852,7 +852,7 @@ namespace VallaVan.Fakes
             set
             {
                 // Returning a fixed bool forces RegionSplitTransparent for this instance only.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "get_RegionSplitTransparent", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "get_RegionSplitTransparent", typeof(bool));
             }
         }
         
@@ -866,7 +866,7 @@ namespace VallaVan.Fakes
             {
                 // The original RegionSplitTransparent setter does not run on this instance while
                 // this is set.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "set_RegionSplitTransparent", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, bool>(), typeof(BoxComponent), base.Instance, "set_RegionSplitTransparent", typeof(void), typeof(bool));
             }
         }
         
@@ -880,7 +880,7 @@ namespace VallaVan.Fakes
             {
                 // Unit is a value type, so RegionSplitWidth cannot come back as null from this
                 // delegate.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "get_RegionSplitWidth", typeof(System.Web.UI.WebControls.Unit));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "get_RegionSplitWidth", typeof(System.Web.UI.WebControls.Unit));
             }
         }
         
@@ -894,7 +894,7 @@ namespace VallaVan.Fakes
             {
                 // This replaces the RegionSplitWidth setter for this instance, with Unit as the
                 // single parameter type.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "set_RegionSplitWidth", typeof(void), typeof(System.Web.UI.WebControls.Unit));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "set_RegionSplitWidth", typeof(void), typeof(System.Web.UI.WebControls.Unit));
             }
         }
         
@@ -908,7 +908,7 @@ namespace VallaVan.Fakes
             {
                 // The delegate's int reaches callers of TableColspan as it is, including zero or
                 // negative values.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_TableColspan", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_TableColspan", typeof(int));
             }
         }
         
@@ -921,7 +921,7 @@ namespace VallaVan.Fakes
             set
             {
                 // This replaces the TableColspan setter for this instance only.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_TableColspan", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_TableColspan", typeof(void), typeof(int));
             }
         }
         
@@ -935,7 +935,7 @@ namespace VallaVan.Fakes
             {
                 // The delegate's int reaches callers as it is; nothing here keeps
                 // TableConfigColumns positive.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_TableConfigColumns", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_TableConfigColumns", typeof(int));
             }
         }
         
@@ -949,7 +949,7 @@ namespace VallaVan.Fakes
             {
                 // typeof(int) must agree with the Int32 suffix and the setter's declared
                 // parameter.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_TableConfigColumns", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_TableConfigColumns", typeof(void), typeof(int));
             }
         }
         
@@ -963,7 +963,7 @@ namespace VallaVan.Fakes
             {
                 // The delegate's int reaches callers of TableRowspan as it is, including zero or
                 // negative values.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_TableRowspan", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "get_TableRowspan", typeof(int));
             }
         }
         
@@ -976,7 +976,7 @@ namespace VallaVan.Fakes
             set
             {
                 // This replaces the TableRowspan setter for this instance only.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_TableRowspan", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, int>(), typeof(BoxComponent), base.Instance, "set_TableRowspan", typeof(void), typeof(int));
             }
         }
         
@@ -990,7 +990,7 @@ namespace VallaVan.Fakes
             {
                 // This replaces the Width getter for this instance only; Unit is a value type, so
                 // no null comes back.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "get_Width", typeof(System.Web.UI.WebControls.Unit));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "get_Width", typeof(System.Web.UI.WebControls.Unit));
             }
         }
         
@@ -1004,7 +1004,7 @@ namespace VallaVan.Fakes
             {
                 // The Width setter is replaced for this instance, and the delegate receives the
                 // Unit being assigned.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "set_Width", typeof(void), typeof(System.Web.UI.WebControls.Unit));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxComponent, System.Web.UI.WebControls.Unit>(), typeof(BoxComponent), base.Instance, "set_Width", typeof(void), typeof(System.Web.UI.WebControls.Unit));
             }
         }
         
@@ -1025,7 +1025,7 @@ namespace VallaVan.Fakes
                 {
                     // The delegate already takes the BoxComponent first, so it is passed without
                     // Uncurrify. The null instance is what makes it apply to every object.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_AbsoluteX", typeof(System.Web.UI.WebControls.Unit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_AbsoluteX", typeof(System.Web.UI.WebControls.Unit));
                 }
             }
             
@@ -1039,7 +1039,7 @@ namespace VallaVan.Fakes
                 {
                     // The delegate gets both the target object and the Unit being assigned, so a
                     // test can tell instances apart.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_AbsoluteX", typeof(void), typeof(System.Web.UI.WebControls.Unit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_AbsoluteX", typeof(void), typeof(System.Web.UI.WebControls.Unit));
                 }
             }
             
@@ -1052,7 +1052,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     // The first parameter identifies which BoxComponent was asked for AbsoluteY.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_AbsoluteY", typeof(System.Web.UI.WebControls.Unit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_AbsoluteY", typeof(System.Web.UI.WebControls.Unit));
                 }
             }
             
@@ -1064,7 +1064,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_AbsoluteY", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_AbsoluteY", typeof(void), typeof(System.Web.UI.WebControls.Unit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_AbsoluteY", typeof(void), typeof(System.Web.UI.WebControls.Unit));
                 }
             }
             
@@ -1078,7 +1078,7 @@ namespace VallaVan.Fakes
                 {
                     // Every BoxComponent's AnchorValue now returns what this delegate returns for
                     // it, null included.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_AnchorValue", typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_AnchorValue", typeof(string));
                 }
             }
             
@@ -1090,7 +1090,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_AnchorValue", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_AnchorValue", typeof(void), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_AnchorValue", typeof(void), typeof(string));
                 }
             }
             
@@ -1104,7 +1104,7 @@ namespace VallaVan.Fakes
                 {
                     // This applies to all instances; the delegate can compute the count from the
                     // BoxComponent it receives.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_BlockConfigBlockCount", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_BlockConfigBlockCount", typeof(int));
                 }
             }
             
@@ -1116,7 +1116,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_BlockConfigBlockCount", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_BlockConfigBlockCount", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_BlockConfigBlockCount", typeof(void), typeof(int));
                 }
             }
             
@@ -1128,7 +1128,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_BlockConfigSpace", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_BlockConfigSpace", typeof(System.Web.UI.WebControls.Unit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_BlockConfigSpace", typeof(System.Web.UI.WebControls.Unit));
                 }
             }
             
@@ -1140,7 +1140,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_BlockConfigSpace", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_BlockConfigSpace", typeof(void), typeof(System.Web.UI.WebControls.Unit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_BlockConfigSpace", typeof(void), typeof(System.Web.UI.WebControls.Unit));
                 }
             }
             
@@ -1153,7 +1153,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     // This is type-wide; set_Block has a separate entry below.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_Block", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_Block", typeof(int));
                 }
             }
             
@@ -1165,7 +1165,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_BlockLG", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_BlockLG", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_BlockLG", typeof(int));
                 }
             }
             
@@ -1177,7 +1177,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_BlockLG", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_BlockLG", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_BlockLG", typeof(void), typeof(int));
                 }
             }
             
@@ -1189,7 +1189,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_BlockMD", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_BlockMD", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_BlockMD", typeof(int));
                 }
             }
             
@@ -1201,7 +1201,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_BlockMD", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_BlockMD", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_BlockMD", typeof(void), typeof(int));
                 }
             }
             
@@ -1213,7 +1213,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_BlockSM", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_BlockSM", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_BlockSM", typeof(int));
                 }
             }
             
@@ -1225,7 +1225,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_BlockSM", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_BlockSM", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_BlockSM", typeof(void), typeof(int));
                 }
             }
             
@@ -1237,7 +1237,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_Block", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_Block", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_Block", typeof(void), typeof(int));
                 }
             }
             
@@ -1251,7 +1251,7 @@ namespace VallaVan.Fakes
                 {
                     // The return type argument must stay VallaVan.BoxLayoutAlign, just as in the
                     // instance version.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_BoxConfigAlign", typeof(VallaVan.BoxLayoutAlign));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_BoxConfigAlign", typeof(VallaVan.BoxLayoutAlign));
                 }
             }
             
@@ -1263,7 +1263,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_BoxConfigAlign", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_BoxConfigAlign", typeof(void), typeof(VallaVan.BoxLayoutAlign));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_BoxConfigAlign", typeof(void), typeof(VallaVan.BoxLayoutAlign));
                 }
             }
             
@@ -1275,7 +1275,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_BoxConfigChildMargin", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_BoxConfigChildMargin", typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_BoxConfigChildMargin", typeof(string));
                 }
             }
             
@@ -1287,7 +1287,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_BoxConfigChildMargin", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_BoxConfigChildMargin", typeof(void), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_BoxConfigChildMargin", typeof(void), typeof(string));
                 }
             }
             
@@ -1299,7 +1299,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_BoxConfigPadding", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_BoxConfigPadding", typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_BoxConfigPadding", typeof(string));
                 }
             }
             
@@ -1311,7 +1311,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_BoxConfigPadding", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_BoxConfigPadding", typeof(void), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_BoxConfigPadding", typeof(void), typeof(string));
                 }
             }
             
@@ -1323,7 +1323,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_BoxConfigPosition", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_BoxConfigPosition", typeof(VallaVan.BoxLayoutPosition));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_BoxConfigPosition", typeof(VallaVan.BoxLayoutPosition));
                 }
             }
             
@@ -1335,7 +1335,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_BoxConfigPosition", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_BoxConfigPosition", typeof(void), typeof(VallaVan.BoxLayoutPosition));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_BoxConfigPosition", typeof(void), typeof(VallaVan.BoxLayoutPosition));
                 }
             }
             
@@ -1349,7 +1349,7 @@ namespace VallaVan.Fakes
                 {
                     // This is type-wide: every BoxComponent's BoxFlex returns the delegate's int
                     // for that object.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_BoxFlex", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_BoxFlex", typeof(int));
                 }
             }
             
@@ -1361,7 +1361,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_BoxFlex", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_BoxFlex", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_BoxFlex", typeof(void), typeof(int));
                 }
             }
             
@@ -1373,7 +1373,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_ColumnWidth", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_ColumnWidth", typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_ColumnWidth", typeof(string));
                 }
             }
             
@@ -1385,7 +1385,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_ColumnWidth", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_ColumnWidth", typeof(void), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_ColumnWidth", typeof(void), typeof(string));
                 }
             }
             
@@ -1399,7 +1399,7 @@ namespace VallaVan.Fakes
                 {
                     // GetParentControl is non-public here too, so this keeps
                     // SetShimNonPublicInstance and the 36 in its attribute.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(BoxComponent), null, "GetParentControl", typeof(VallaVan.ControlBase));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BoxComponent), null, "GetParentControl", typeof(VallaVan.ControlBase));
                 }
             }
             
@@ -1413,7 +1413,7 @@ namespace VallaVan.Fakes
                 {
                     // Height is replaced for every instance; the delegate receives the object
                     // being asked.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_Height", typeof(System.Web.UI.WebControls.Unit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_Height", typeof(System.Web.UI.WebControls.Unit));
                 }
             }
             
@@ -1425,7 +1425,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_Height", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_Height", typeof(void), typeof(System.Web.UI.WebControls.Unit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_Height", typeof(void), typeof(System.Web.UI.WebControls.Unit));
                 }
             }
             
@@ -1439,7 +1439,7 @@ namespace VallaVan.Fakes
                 {
                     // This is non-public and parameterless. The delegate's only parameter is the
                     // BoxComponent whose render step is being replaced.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(BoxComponent), null, "OnAjaxPreRender", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BoxComponent), null, "OnAjaxPreRender", typeof(void));
                 }
             }
             
@@ -1452,7 +1452,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     // This follows the same pattern as OnAjaxPreRender above, applied type-wide.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(BoxComponent), null, "OnFirstPreRender", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BoxComponent), null, "OnFirstPreRender", typeof(void));
                 }
             }
             
@@ -1464,7 +1464,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_RegionPercent", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_RegionPercent", typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_RegionPercent", typeof(string));
                 }
             }
             
@@ -1476,7 +1476,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_RegionPercent", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_RegionPercent", typeof(void), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_RegionPercent", typeof(void), typeof(string));
                 }
             }
             
@@ -1490,7 +1490,7 @@ namespace VallaVan.Fakes
                 {
                     // The return type argument must stay VallaVan.Position, matching the instance
                     // version.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_RegionPosition", typeof(VallaVan.Position));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_RegionPosition", typeof(VallaVan.Position));
                 }
             }
             
@@ -1502,7 +1502,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_RegionPosition", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_RegionPosition", typeof(void), typeof(VallaVan.Position));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_RegionPosition", typeof(void), typeof(VallaVan.Position));
                 }
             }
             
@@ -1514,7 +1514,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_RegionSplitDraggable", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_RegionSplitDraggable", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_RegionSplitDraggable", typeof(bool));
                 }
             }
             
@@ -1526,7 +1526,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_RegionSplitDraggable", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_RegionSplitDraggable", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_RegionSplitDraggable", typeof(void), typeof(bool));
                 }
             }
             
@@ -1540,7 +1540,7 @@ namespace VallaVan.Fakes
                 {
                     // Returning a bool per object lets a test make RegionSplit differ between
                     // instances.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_RegionSplit", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_RegionSplit", typeof(bool));
                 }
             }
             
@@ -1552,7 +1552,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_RegionSplitHeaderClass", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_RegionSplitHeaderClass", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_RegionSplitHeaderClass", typeof(bool));
                 }
             }
             
@@ -1564,7 +1564,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_RegionSplitHeaderClass", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_RegionSplitHeaderClass", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_RegionSplitHeaderClass", typeof(void), typeof(bool));
                 }
             }
             
@@ -1576,7 +1576,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_RegionSplitIcon", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_RegionSplitIcon", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_RegionSplitIcon", typeof(bool));
                 }
             }
             
@@ -1588,7 +1588,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_RegionSplitIcon", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_RegionSplitIcon", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_RegionSplitIcon", typeof(void), typeof(bool));
                 }
             }
             
@@ -1600,7 +1600,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_RegionSplit", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_RegionSplit", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_RegionSplit", typeof(void), typeof(bool));
                 }
             }
             
@@ -1612,7 +1612,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_RegionSplitTransparent", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_RegionSplitTransparent", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_RegionSplitTransparent", typeof(bool));
                 }
             }
             
@@ -1624,7 +1624,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_RegionSplitTransparent", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_RegionSplitTransparent", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_RegionSplitTransparent", typeof(void), typeof(bool));
                 }
             }
             
@@ -1636,7 +1636,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_RegionSplitWidth", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_RegionSplitWidth", typeof(System.Web.UI.WebControls.Unit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_RegionSplitWidth", typeof(System.Web.UI.WebControls.Unit));
                 }
             }
             
@@ -1648,7 +1648,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_RegionSplitWidth", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_RegionSplitWidth", typeof(void), typeof(System.Web.UI.WebControls.Unit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_RegionSplitWidth", typeof(void), typeof(System.Web.UI.WebControls.Unit));
                 }
             }
             
@@ -1660,7 +1660,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_TableColspan", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_TableColspan", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_TableColspan", typeof(int));
                 }
             }
             
@@ -1672,7 +1672,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_TableColspan", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_TableColspan", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_TableColspan", typeof(void), typeof(int));
                 }
             }
             
@@ -1686,7 +1686,7 @@ namespace VallaVan.Fakes
                 {
                     // Every object's TableConfigColumns comes from this delegate, with no range
                     // check on the result.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_TableConfigColumns", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_TableConfigColumns", typeof(int));
                 }
             }
             
@@ -1698,7 +1698,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_TableConfigColumns", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_TableConfigColumns", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_TableConfigColumns", typeof(void), typeof(int));
                 }
             }
             
@@ -1710,7 +1710,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_TableRowspan", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_TableRowspan", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_TableRowspan", typeof(int));
                 }
             }
             
@@ -1722,7 +1722,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_TableRowspan", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_TableRowspan", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_TableRowspan", typeof(void), typeof(int));
                 }
             }
             
@@ -1736,7 +1736,7 @@ namespace VallaVan.Fakes
                 {
                     // Width is replaced for every instance; the delegate receives the object being
                     // asked.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "get_Width", typeof(System.Web.UI.WebControls.Unit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "get_Width", typeof(System.Web.UI.WebControls.Unit));
                 }
             }
             
@@ -1750,7 +1750,7 @@ namespace VallaVan.Fakes
                 {
                     // This replaces the Width setter for all instances, with the target object
                     // first and the Unit second.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(BoxComponent), null, "set_Width", typeof(void), typeof(System.Web.UI.WebControls.Unit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxComponent), null, "set_Width", typeof(void), typeof(System.Web.UI.WebControls.Unit));
                 }
             }
         }

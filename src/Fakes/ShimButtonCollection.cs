@@ -142,7 +142,7 @@ namespace VallaVan.Fakes
                 // set. The single-entry type array selects the constructor that takes a
                 // ButtonGroup. The delegate receives the new collection first and that group
                 // second.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(VallaVan.ButtonCollection), null, ".ctor", typeof (void), new System.Type[] {typeof(VallaVan.ButtonGroup)});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.ButtonCollection), null, ".ctor", typeof (void), new System.Type[] {typeof(VallaVan.ButtonGroup)});
             }
         }
         

@@ -28,7 +28,7 @@ namespace VallaVan.Fakes
                     // A null instance argument makes this delegate replace the Items getter on
                     // every ButtonGroup. The delegate receives the group being read, so one
                     // delegate can answer differently per object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(VallaVan.ButtonGroup), null, "get_Items", typeof(VallaVan.ButtonCollection), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.ButtonGroup), null, "get_Items", typeof(VallaVan.ButtonCollection), new System.Type[0]);
                 }
             }
             
@@ -39,7 +39,7 @@ namespace VallaVan.Fakes
                 set {
                     // The bool return type and the empty parameter array identify the getter
                     // rather than set_AllowMultiPress.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(VallaVan.ButtonGroup), null, "get_AllowMultiPress", typeof (bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.ButtonGroup), null, "get_AllowMultiPress", typeof (bool), new System.Type[0]);
                 }
             }
             
@@ -52,7 +52,7 @@ namespace VallaVan.Fakes
                 set {
                     // typeof(void) with one bool parameter picks the setter. The delegate receives
                     // the group and the value being assigned.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(VallaVan.ButtonGroup), null, "set_AllowMultiPress", typeof(void), new System.Type[] {typeof(bool)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.ButtonGroup), null, "set_AllowMultiPress", typeof(void), new System.Type[] {typeof(bool)});
                 }
             }
             
@@ -61,7 +61,7 @@ namespace VallaVan.Fakes
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_AllowNonePress", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(VallaVan.ButtonGroup), null, "get_AllowNonePress", typeof (bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.ButtonGroup), null, "get_AllowNonePress", typeof (bool), new System.Type[0]);
                 }
             }
             
@@ -72,7 +72,7 @@ namespace VallaVan.Fakes
                 set {
                     // If the delegate does not store the value, a later read of AllowNonePress
                     // does not reflect the assignment unless the getter is shimmed too.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(VallaVan.ButtonGroup), null, "set_AllowNonePress", typeof(void), new System.Type[] {typeof(bool)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.ButtonGroup), null, "set_AllowNonePress", typeof(void), new System.Type[] {typeof(bool)});
                 }
             }
             
@@ -85,7 +85,7 @@ namespace VallaVan.Fakes
                 set {
                     // This goes through the NonPublic registration for that reason. Once set, the
                     // real first-pre-render work of every ButtonGroup is replaced by the delegate.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(VallaVan.ButtonGroup), null, "OnFirstPreRender", typeof (void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(VallaVan.ButtonGroup), null, "OnFirstPreRender", typeof (void), new System.Type[0]);
                 }
             }
             
@@ -94,7 +94,7 @@ namespace VallaVan.Fakes
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_EnablePressGroup", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(VallaVan.ButtonGroup), null, "get_EnablePressGroup", typeof (bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.ButtonGroup), null, "get_EnablePressGroup", typeof (bool), new System.Type[0]);
                 }
             }
             
@@ -103,7 +103,7 @@ namespace VallaVan.Fakes
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_EnablePressGroup", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(VallaVan.ButtonGroup), null, "set_EnablePressGroup", typeof(void), new System.Type[] {typeof(bool)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.ButtonGroup), null, "set_EnablePressGroup", typeof(void), new System.Type[] {typeof(bool)});
                 }
             }
             
@@ -115,7 +115,7 @@ namespace VallaVan.Fakes
                 set {
                     // OnAjaxPreRender is replaced for all groups while this is set. Any real
                     // rendering work it does happens only if the delegate calls back into it.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(VallaVan.ButtonGroup), null, "OnAjaxPreRender", typeof (void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(VallaVan.ButtonGroup), null, "OnAjaxPreRender", typeof (void), new System.Type[0]);
                 }
             }
             
@@ -124,7 +124,7 @@ namespace VallaVan.Fakes
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Vertical", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(VallaVan.ButtonGroup), null, "get_Vertical", typeof (bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.ButtonGroup), null, "get_Vertical", typeof (bool), new System.Type[0]);
                 }
             }
             
@@ -135,7 +135,7 @@ namespace VallaVan.Fakes
                 set {
                     // The delegate receives the group and the new Vertical value for every
                     // assignment on any ButtonGroup.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(VallaVan.ButtonGroup), null, "set_Vertical", typeof(void), new System.Type[] {typeof(bool)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.ButtonGroup), null, "set_Vertical", typeof(void), new System.Type[] {typeof(bool)});
                 }
             }
         }
@@ -159,7 +159,7 @@ namespace VallaVan.Fakes
                 // Uncurrify adapts the receiver-less Func to the form that takes a ButtonGroup,
                 // which the runtime expects. base.Instance limits the replacement to the object
                 // this shim wraps, so other groups are not affected by this setter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, VallaVan.ButtonCollection>(value), typeof(VallaVan.ButtonGroup), base.Instance, "get_Items", typeof (VallaVan.ButtonCollection), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, VallaVan.ButtonCollection>(value), typeof(VallaVan.ButtonGroup), base.Instance, "get_Items", typeof (VallaVan.ButtonCollection), new System.Type[0]);
             }
         }
         
@@ -170,7 +170,7 @@ namespace VallaVan.Fakes
             set {
                 // Per-instance form of the AllowMultiPress getter. The delegate takes no arguments
                 // because the target object is fixed by base.Instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "get_AllowMultiPress", typeof (bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "get_AllowMultiPress", typeof (bool), new System.Type[0]);
             }
         }
         
@@ -181,7 +181,7 @@ namespace VallaVan.Fakes
             set {
                 // Per-instance setter. Uncurrify drops the receiver, so the delegate sees only the
                 // bool being assigned.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "set_AllowMultiPress", typeof(void), new System.Type[] {typeof(bool)});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "set_AllowMultiPress", typeof(void), new System.Type[] {typeof(bool)});
             }
         }
         
@@ -190,7 +190,7 @@ namespace VallaVan.Fakes
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_AllowNonePress", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "get_AllowNonePress", typeof (bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "get_AllowNonePress", typeof (bool), new System.Type[0]);
             }
         }
         
@@ -199,7 +199,7 @@ namespace VallaVan.Fakes
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_AllowNonePress", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "set_AllowNonePress", typeof(void), new System.Type[] {typeof(bool)});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "set_AllowNonePress", typeof(void), new System.Type[] {typeof(bool)});
             }
         }
         
@@ -211,7 +211,7 @@ namespace VallaVan.Fakes
             set {
                 // Only this wrapped group skips its real OnFirstPreRender. Other groups still run
                 // theirs.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup>(value), typeof(VallaVan.ButtonGroup), base.Instance, "OnFirstPreRender", typeof (void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup>(value), typeof(VallaVan.ButtonGroup), base.Instance, "OnFirstPreRender", typeof (void), new System.Type[0]);
             }
         }
         
@@ -220,7 +220,7 @@ namespace VallaVan.Fakes
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_EnablePressGroup", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "get_EnablePressGroup", typeof (bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "get_EnablePressGroup", typeof (bool), new System.Type[0]);
             }
         }
         
@@ -229,7 +229,7 @@ namespace VallaVan.Fakes
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_EnablePressGroup", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "set_EnablePressGroup", typeof(void), new System.Type[] {typeof(bool)});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "set_EnablePressGroup", typeof(void), new System.Type[] {typeof(bool)});
             }
         }
         
@@ -240,7 +240,7 @@ namespace VallaVan.Fakes
             set {
                 // The delegate takes no arguments. It cannot tell which group it runs for except
                 // through what it captures, and here that is always the wrapped instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup>(value), typeof(VallaVan.ButtonGroup), base.Instance, "OnAjaxPreRender", typeof (void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup>(value), typeof(VallaVan.ButtonGroup), base.Instance, "OnAjaxPreRender", typeof (void), new System.Type[0]);
             }
         }
         
@@ -249,7 +249,7 @@ namespace VallaVan.Fakes
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Vertical", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "get_Vertical", typeof (bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "get_Vertical", typeof (bool), new System.Type[0]);
             }
         }
         
@@ -258,7 +258,7 @@ namespace VallaVan.Fakes
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Vertical", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "set_Vertical", typeof(void), new System.Type[] {typeof(bool)});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.ButtonGroup, bool>(value), typeof(VallaVan.ButtonGroup), base.Instance, "set_Vertical", typeof(void), new System.Type[] {typeof(bool)});
             }
         }
         
@@ -386,7 +386,7 @@ namespace VallaVan.Fakes
                 // constructor for every ButtonGroup created while it is set. The delegate receives
                 // the new object, so it can wrap that object in a ShimButtonGroup to attach
                 // per-instance shims.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(VallaVan.ButtonGroup), null, ".ctor", typeof (void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(VallaVan.ButtonGroup), null, ".ctor", typeof (void), new System.Type[0]);
             }
         }
         

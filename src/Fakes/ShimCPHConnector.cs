@@ -228,7 +228,7 @@ namespace VallaVan.Fakes
                     // A null instance makes this detour apply to every CPHConnector, including
                     // ones created later. It only takes effect while a ShimsContext is open and
                     // ends when that context is disposed.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(CPHConnector), null, "GyJuTURnOjKkUpaQndiIZLMqIePF", typeof(string), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(CPHConnector), null, "GyJuTURnOjKkUpaQndiIZLMqIePF", typeof(string), new System.Type[] {
                                 typeof(string),
                                 typeof(string)});
                 }
@@ -243,7 +243,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     // An empty type array selects the overload that takes no parameters.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(CPHConnector), null, "NQcdckmTFEvqOQEhYeLsjwHdYnCmA", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(CPHConnector), null, "NQcdckmTFEvqOQEhYeLsjwHdYnCmA", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -255,7 +255,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("OnAjaxPreRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(CPHConnector), null, "OnAjaxPreRender", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(CPHConnector), null, "OnAjaxPreRender", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -267,7 +267,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("OnFirstPreRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(CPHConnector), null, "OnFirstPreRender", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(CPHConnector), null, "OnFirstPreRender", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -279,7 +279,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("arzpFutXHOjWEGfKPcTBCeRHJIqnA", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(CPHConnector), null, "arzpFutXHOjWEGfKPcTBCeRHJIqnA", typeof(string), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(CPHConnector), null, "arzpFutXHOjWEGfKPcTBCeRHJIqnA", typeof(string), new System.Type[] {
                                 typeof(System.Web.UI.ControlCollection)});
                 }
             }
@@ -292,7 +292,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("pFgFEZCDADwKYkucoZzzNRFNOfChb", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(CPHConnector), null, "pFgFEZCDADwKYkucoZzzNRFNOfChb", typeof(System.Web.UI.UserControl), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(CPHConnector), null, "pFgFEZCDADwKYkucoZzzNRFNOfChb", typeof(System.Web.UI.UserControl), new System.Type[] {
                                 typeof(System.Web.UI.ControlCollection)});
                 }
             }
@@ -311,7 +311,7 @@ namespace VallaVan.Fakes
             {
                 // There is no instance to pass, so the detour covers every CPHConnector
                 // constructed while the context is open.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(CPHConnector), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(CPHConnector), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -326,7 +326,7 @@ namespace VallaVan.Fakes
                 // Uncurrify wraps the delegate so it receives the CPHConnector as its first
                 // argument, the form the runtime expects. Passing this.Instance limits the detour
                 // to the bound object, so other CPHConnector objects keep their own behaviour.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CPHConnector, string, string, string>(value)), typeof(CPHConnector), this.Instance, "GyJuTURnOjKkUpaQndiIZLMqIePF", typeof(string), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CPHConnector, string, string, string>(value), typeof(CPHConnector), this.Instance, "GyJuTURnOjKkUpaQndiIZLMqIePF", typeof(string), new System.Type[] {
                             typeof(string),
                             typeof(string)});
             }
@@ -340,7 +340,7 @@ namespace VallaVan.Fakes
             [ShimMethod("NQcdckmTFEvqOQEhYeLsjwHdYnCmA", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CPHConnector, bool>(value)), typeof(CPHConnector), this.Instance, "NQcdckmTFEvqOQEhYeLsjwHdYnCmA", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CPHConnector, bool>(value), typeof(CPHConnector), this.Instance, "NQcdckmTFEvqOQEhYeLsjwHdYnCmA", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -354,7 +354,7 @@ namespace VallaVan.Fakes
             [ShimMethod("OnAjaxPreRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CPHConnector>(value)), typeof(CPHConnector), this.Instance, "OnAjaxPreRender", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CPHConnector>(value), typeof(CPHConnector), this.Instance, "OnAjaxPreRender", typeof(void), new System.Type[0]);
             }
         }
         
@@ -366,7 +366,7 @@ namespace VallaVan.Fakes
             [ShimMethod("OnFirstPreRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CPHConnector>(value)), typeof(CPHConnector), this.Instance, "OnFirstPreRender", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CPHConnector>(value), typeof(CPHConnector), this.Instance, "OnFirstPreRender", typeof(void), new System.Type[0]);
             }
         }
         
@@ -380,7 +380,7 @@ namespace VallaVan.Fakes
             {
                 // ControlCollection must remain the single parameter type, or the lookup no longer
                 // matches this member's signature.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CPHConnector, System.Web.UI.ControlCollection, string>(value)), typeof(CPHConnector), this.Instance, "arzpFutXHOjWEGfKPcTBCeRHJIqnA", typeof(string), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CPHConnector, System.Web.UI.ControlCollection, string>(value), typeof(CPHConnector), this.Instance, "arzpFutXHOjWEGfKPcTBCeRHJIqnA", typeof(string), new System.Type[] {
                             typeof(System.Web.UI.ControlCollection)});
             }
         }
@@ -393,7 +393,7 @@ namespace VallaVan.Fakes
             [ShimMethod("pFgFEZCDADwKYkucoZzzNRFNOfChb", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CPHConnector, System.Web.UI.ControlCollection, System.Web.UI.UserControl>(value)), typeof(CPHConnector), this.Instance, "pFgFEZCDADwKYkucoZzzNRFNOfChb", typeof(System.Web.UI.UserControl), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CPHConnector, System.Web.UI.ControlCollection, System.Web.UI.UserControl>(value), typeof(CPHConnector), this.Instance, "pFgFEZCDADwKYkucoZzzNRFNOfChb", typeof(System.Web.UI.UserControl), new System.Type[] {
                             typeof(System.Web.UI.ControlCollection)});
             }
         }

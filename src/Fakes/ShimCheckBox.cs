@@ -190,7 +190,7 @@ namespace VallaVan.Fakes {
                 // detour to the wrapped CheckBox. The return type bool and the empty parameter
                 // array pick out the getter by its exact signature, so both must match the real
                 // property.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "get_AutoPostBack", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value)), typeof(VallaVan.CheckBox), base.Instance, "get_AutoPostBack", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -203,7 +203,7 @@ namespace VallaVan.Fakes {
                 // The setter is matched as a void method taking one bool. The delegate receives
                 // the value being assigned, so the real property does not store it unless the
                 // delegate does so.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "set_AutoPostBack", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value)), typeof(VallaVan.CheckBox), base.Instance, "set_AutoPostBack", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -216,7 +216,7 @@ namespace VallaVan.Fakes {
             set {
                 // Once this is set, attaching a handler to CheckedChanged on the wrapped instance
                 // hands the handler to this delegate instead of running the real add accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, System.EventHandler<VallaVan.CheckedEventArgs>>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "add_CheckedChanged", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, System.EventHandler<VallaVan.CheckedEventArgs>>(value)), typeof(VallaVan.CheckBox), base.Instance, "add_CheckedChanged", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<VallaVan.CheckedEventArgs>)});
             }
         }
@@ -229,7 +229,7 @@ namespace VallaVan.Fakes {
             set {
                 // If add is shimmed but remove is not, removing a handler runs the real accessor,
                 // which never received the handlers given to the shimmed add.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, System.EventHandler<VallaVan.CheckedEventArgs>>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "remove_CheckedChanged", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, System.EventHandler<VallaVan.CheckedEventArgs>>(value)), typeof(VallaVan.CheckBox), base.Instance, "remove_CheckedChanged", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<VallaVan.CheckedEventArgs>)});
             }
         }
@@ -242,7 +242,7 @@ namespace VallaVan.Fakes {
             set {
                 // Replaces the Checked getter. A constant return value lets a test drive both the
                 // checked and the unchecked branches of page logic on this instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "get_Checked", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value)), typeof(VallaVan.CheckBox), base.Instance, "get_Checked", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -254,7 +254,7 @@ namespace VallaVan.Fakes {
             set {
                 // Assigning Checked on the wrapped instance calls this delegate with the new bool
                 // instead of the real setter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "set_Checked", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value)), typeof(VallaVan.CheckBox), base.Instance, "set_Checked", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -272,7 +272,7 @@ namespace VallaVan.Fakes {
                 // delegate already receives the new CheckBox, so it is stored directly without
                 // Uncurrify. The empty parameter array means only the parameterless constructor is
                 // affected.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -284,7 +284,7 @@ namespace VallaVan.Fakes {
             set {
                 // The return type is the CheckBoxDisplayType enum, and it must match exactly for
                 // the getter to be found.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, VallaVan.CheckBoxDisplayType>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "get_DisplayType", typeof(VallaVan.CheckBoxDisplayType), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, VallaVan.CheckBoxDisplayType>(value)), typeof(VallaVan.CheckBox), base.Instance, "get_DisplayType", typeof(VallaVan.CheckBoxDisplayType), new System.Type[0]);
             }
         }
         
@@ -295,7 +295,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DisplayType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The setter is matched as a void method with one CheckBoxDisplayType parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, VallaVan.CheckBoxDisplayType>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "set_DisplayType", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, VallaVan.CheckBoxDisplayType>(value)), typeof(VallaVan.CheckBox), base.Instance, "set_DisplayType", typeof(void), new System.Type[] {
                             typeof(VallaVan.CheckBoxDisplayType)});
             }
         }
@@ -312,7 +312,7 @@ namespace VallaVan.Fakes {
                 // framework whether the posted data changed the control. A true result leads to
                 // RaisePostDataChangedEvent being called later in the request, so the value this
                 // delegate returns decides whether that second step happens.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string, System.Collections.Specialized.NameValueCollection, bool>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "LoadPostData", typeof(bool), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string, System.Collections.Specialized.NameValueCollection, bool>(value)), typeof(VallaVan.CheckBox), base.Instance, "LoadPostData", typeof(bool), new System.Type[] {
                             typeof(string),
                             typeof(System.Collections.Specialized.NameValueCollection)});
             }
@@ -327,7 +327,7 @@ namespace VallaVan.Fakes {
             set {
                 // Non-public members are registered through SetShimNonPublicInstance, which pairs
                 // with the NonPublic flag in the attribute above.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "OnAjaxPreRender", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox>(value)), typeof(VallaVan.CheckBox), base.Instance, "OnAjaxPreRender", typeof(void), new System.Type[0]);
             }
         }
         
@@ -341,7 +341,7 @@ namespace VallaVan.Fakes {
             set {
                 // The signature is void with one CheckedEventArgs parameter; the delegate receives
                 // the event arguments the real method would get.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, VallaVan.CheckedEventArgs>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "OnCheckedChanged", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, VallaVan.CheckedEventArgs>(value)), typeof(VallaVan.CheckBox), base.Instance, "OnCheckedChanged", typeof(void), new System.Type[] {
                             typeof(VallaVan.CheckedEventArgs)});
             }
         }
@@ -355,7 +355,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnFirstPreRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Like OnAjaxPreRender, it goes through the non-public registration path.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "OnFirstPreRender", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox>(value)), typeof(VallaVan.CheckBox), base.Instance, "OnFirstPreRender", typeof(void), new System.Type[0]);
             }
         }
         
@@ -367,7 +367,7 @@ namespace VallaVan.Fakes {
             set {
                 // RaisePostDataChangedEvent is public and parameterless, so it uses the public
                 // registration with an empty parameter array.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "RaisePostDataChangedEvent", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox>(value)), typeof(VallaVan.CheckBox), base.Instance, "RaisePostDataChangedEvent", typeof(void), new System.Type[0]);
             }
         }
         
@@ -378,7 +378,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Required", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces the Required getter on the wrapped instance only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "get_Required", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value)), typeof(VallaVan.CheckBox), base.Instance, "get_Required", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -390,7 +390,7 @@ namespace VallaVan.Fakes {
             set {
                 // Replaces the RequiredMessage getter, matched by a string return type and no
                 // parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "get_RequiredMessage", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value)), typeof(VallaVan.CheckBox), base.Instance, "get_RequiredMessage", typeof(string), new System.Type[0]);
             }
         }
         
@@ -401,7 +401,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RequiredMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces the RequiredMessage setter, matched as void with one string parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "set_RequiredMessage", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value)), typeof(VallaVan.CheckBox), base.Instance, "set_RequiredMessage", typeof(void), new System.Type[] {
                             typeof(string)});
             }
         }
@@ -413,7 +413,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Required", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces the Required setter. The delegate receives the bool being assigned.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "set_Required", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value)), typeof(VallaVan.CheckBox), base.Instance, "set_Required", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -425,7 +425,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowSwitchText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces the ShowSwitchText getter on the wrapped instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "get_ShowSwitchText", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value)), typeof(VallaVan.CheckBox), base.Instance, "get_ShowSwitchText", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -436,7 +436,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowSwitchText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces the ShowSwitchText setter. The delegate receives the new bool.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "set_ShowSwitchText", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value)), typeof(VallaVan.CheckBox), base.Instance, "set_ShowSwitchText", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -448,7 +448,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SwitchOffText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces the SwitchOffText getter; the string it returns is what callers see.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "get_SwitchOffText", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value)), typeof(VallaVan.CheckBox), base.Instance, "get_SwitchOffText", typeof(string), new System.Type[0]);
             }
         }
         
@@ -459,7 +459,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SwitchOffText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces the SwitchOffText setter, matched as void with one string parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "set_SwitchOffText", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value)), typeof(VallaVan.CheckBox), base.Instance, "set_SwitchOffText", typeof(void), new System.Type[] {
                             typeof(string)});
             }
         }
@@ -471,7 +471,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SwitchOnText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces the SwitchOnText getter on the wrapped instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "get_SwitchOnText", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value)), typeof(VallaVan.CheckBox), base.Instance, "get_SwitchOnText", typeof(string), new System.Type[0]);
             }
         }
         
@@ -482,7 +482,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SwitchOnText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces the SwitchOnText setter, matched as void with one string parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "set_SwitchOnText", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value)), typeof(VallaVan.CheckBox), base.Instance, "set_SwitchOnText", typeof(void), new System.Type[] {
                             typeof(string)});
             }
         }
@@ -494,7 +494,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SwitchTextVisible", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces the SwitchTextVisible getter on the wrapped instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "get_SwitchTextVisible", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value)), typeof(VallaVan.CheckBox), base.Instance, "get_SwitchTextVisible", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -505,7 +505,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SwitchTextVisible", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces the SwitchTextVisible setter. The delegate receives the new bool.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "set_SwitchTextVisible", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, bool>(value)), typeof(VallaVan.CheckBox), base.Instance, "set_SwitchTextVisible", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -517,7 +517,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces the Text getter, matched by a string return type and no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "get_Text", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value)), typeof(VallaVan.CheckBox), base.Instance, "get_Text", typeof(string), new System.Type[0]);
             }
         }
         
@@ -528,7 +528,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // Replaces the Text setter. The delegate receives the string being assigned.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value))), typeof(VallaVan.CheckBox), ((object)(base.Instance)), "set_Text", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.CheckBox, string>(value)), typeof(VallaVan.CheckBox), base.Instance, "set_Text", typeof(void), new System.Type[] {
                             typeof(string)});
             }
         }
@@ -549,7 +549,7 @@ namespace VallaVan.Fakes {
                     // In AllInstances the target object is null, so the delegate applies to every
                     // CheckBox. It receives the instance as its first argument, so it is stored
                     // directly without Uncurrify.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "get_AutoPostBack", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "get_AutoPostBack", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -561,7 +561,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The delegate receives the CheckBox being changed, followed by the bool being
                     // assigned.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "set_AutoPostBack", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "set_AutoPostBack", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -574,7 +574,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Every CheckBox routes handler attachment to this delegate, with the instance
                     // as the first argument, instead of running the real add accessor.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "add_CheckedChanged", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "add_CheckedChanged", typeof(void), new System.Type[] {
                                 typeof(System.EventHandler<VallaVan.CheckedEventArgs>)});
                 }
             }
@@ -587,7 +587,7 @@ namespace VallaVan.Fakes {
                 set {
                     // If the AllInstances add is shimmed without this one, removals reach the real
                     // accessor, which never received the handlers given to the shimmed add.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "remove_CheckedChanged", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "remove_CheckedChanged", typeof(void), new System.Type[] {
                                 typeof(System.EventHandler<VallaVan.CheckedEventArgs>)});
                 }
             }
@@ -600,7 +600,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Every CheckBox reports whatever this delegate returns for Checked, with the
                     // instance passed in.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "get_Checked", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "get_Checked", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -612,7 +612,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Assignments to Checked on any CheckBox go to this delegate with the instance
                     // and the new value.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "set_Checked", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "set_Checked", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -624,7 +624,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DisplayType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Applies the DisplayType getter replacement to every CheckBox.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "get_DisplayType", typeof(VallaVan.CheckBoxDisplayType), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "get_DisplayType", typeof(VallaVan.CheckBoxDisplayType), new System.Type[0]);
                 }
             }
             
@@ -635,7 +635,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DisplayType", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Applies the DisplayType setter replacement to every CheckBox.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "set_DisplayType", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "set_DisplayType", typeof(void), new System.Type[] {
                                 typeof(VallaVan.CheckBoxDisplayType)});
                 }
             }
@@ -648,7 +648,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The same contract applies to every CheckBox. The returned bool decides
                     // whether RaisePostDataChangedEvent follows for that instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "LoadPostData", typeof(bool), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "LoadPostData", typeof(bool), new System.Type[] {
                                 typeof(string),
                                 typeof(System.Collections.Specialized.NameValueCollection)});
                 }
@@ -662,7 +662,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Non-public registration with a null target replaces OnAjaxPreRender on every
                     // CheckBox.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "OnAjaxPreRender", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(VallaVan.CheckBox), null, "OnAjaxPreRender", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -674,7 +674,7 @@ namespace VallaVan.Fakes {
                 set {
                     // For every CheckBox, the delegate receives the instance and the
                     // CheckedEventArgs in that order.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "OnCheckedChanged", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(VallaVan.CheckBox), null, "OnCheckedChanged", typeof(void), new System.Type[] {
                                 typeof(VallaVan.CheckedEventArgs)});
                 }
             }
@@ -687,7 +687,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The delegate receives only the CheckBox, because the real method takes no
                     // arguments.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "OnFirstPreRender", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(VallaVan.CheckBox), null, "OnFirstPreRender", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -699,7 +699,7 @@ namespace VallaVan.Fakes {
                 set {
                     // For every CheckBox this replaces the step that follows a LoadPostData result
                     // of true.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "RaisePostDataChangedEvent", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "RaisePostDataChangedEvent", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -710,7 +710,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Required", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Every CheckBox reports Required through this delegate.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "get_Required", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "get_Required", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -721,7 +721,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RequiredMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Every CheckBox reads RequiredMessage through this delegate.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "get_RequiredMessage", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "get_RequiredMessage", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -732,7 +732,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RequiredMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Assignments to RequiredMessage on any CheckBox go to this delegate.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "set_RequiredMessage", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "set_RequiredMessage", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -744,7 +744,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Required", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Assignments to Required on any CheckBox go to this delegate.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "set_Required", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "set_Required", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -756,7 +756,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowSwitchText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Applies the ShowSwitchText getter replacement to every CheckBox.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "get_ShowSwitchText", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "get_ShowSwitchText", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -767,7 +767,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowSwitchText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Applies the ShowSwitchText setter replacement to every CheckBox.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "set_ShowSwitchText", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "set_ShowSwitchText", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -779,7 +779,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SwitchOffText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Applies the SwitchOffText getter replacement to every CheckBox.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "get_SwitchOffText", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "get_SwitchOffText", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -790,7 +790,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SwitchOffText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Applies the SwitchOffText setter replacement to every CheckBox.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "set_SwitchOffText", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "set_SwitchOffText", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -802,7 +802,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SwitchOnText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Applies the SwitchOnText getter replacement to every CheckBox.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "get_SwitchOnText", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "get_SwitchOnText", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -813,7 +813,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SwitchOnText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Applies the SwitchOnText setter replacement to every CheckBox.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "set_SwitchOnText", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "set_SwitchOnText", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -825,7 +825,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SwitchTextVisible", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Applies the SwitchTextVisible getter replacement to every CheckBox.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "get_SwitchTextVisible", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "get_SwitchTextVisible", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -836,7 +836,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SwitchTextVisible", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Applies the SwitchTextVisible setter replacement to every CheckBox.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "set_SwitchTextVisible", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "set_SwitchTextVisible", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -848,7 +848,7 @@ namespace VallaVan.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Applies the Text getter replacement to every CheckBox.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "get_Text", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "get_Text", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -860,7 +860,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Applies the Text setter replacement to every CheckBox. The delegate receives
                     // the instance and the new string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.CheckBox), ((object)(null)), "set_Text", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.CheckBox), null, "set_Text", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }

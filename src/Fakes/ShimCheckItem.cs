@@ -66,7 +66,7 @@ namespace VallaVan.Fakes {
             // in place of the real constructor body.
             [ShimMethod(".ctor", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItem), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(CheckItem), null, ".ctor", typeof(void), new Type[0]);
             }
         }
     
@@ -79,7 +79,7 @@ namespace VallaVan.Fakes {
                 // The Type array picks the overload, so it must list the parameters in declaration
                 // order. This one selects the (string, string) constructor, which is distinct from
                 // the parameterless and the (string, string, bool) ones.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItem), null, ".ctor", typeof(void), new Type[] { typeof(string), typeof(string) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(CheckItem), null, ".ctor", typeof(void), new Type[] { typeof(string), typeof(string) });
             }
         }
     
@@ -89,7 +89,7 @@ namespace VallaVan.Fakes {
         public static FakesDelegates.Action<CheckItem, string, string, bool> ConstructorStringStringBoolean {
             [ShimMethod(".ctor", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItem), null, ".ctor", typeof(void), new Type[] { typeof(string), typeof(string), typeof(bool) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(CheckItem), null, ".ctor", typeof(void), new Type[] { typeof(string), typeof(string), typeof(bool) });
             }
         }
     
@@ -102,7 +102,7 @@ namespace VallaVan.Fakes {
                 // The test's delegate takes no receiver, so Uncurrify adapts it to the
                 // receiver-first shape the runtime expects. Passing base.Instance limits the
                 // detour to this one object.
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, bool>(value), typeof(CheckItem), base.Instance, "get_Enabled", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, bool>(value), typeof(CheckItem), base.Instance, "get_Enabled", typeof(bool), new Type[0]);
             }
         }
     
@@ -114,7 +114,7 @@ namespace VallaVan.Fakes {
             set {
                 // Setters are matched by a void return type and a single bool parameter, which
                 // together identify set_Enabled.
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, bool>(value), typeof(CheckItem), base.Instance, "set_Enabled", typeof(void), new Type[] { typeof(bool) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, bool>(value), typeof(CheckItem), base.Instance, "set_Enabled", typeof(void), new Type[] { typeof(bool) });
             }
         }
     
@@ -124,7 +124,7 @@ namespace VallaVan.Fakes {
         public FakesDelegates.Func<bool> SelectedGet {
             [ShimMethod("get_Selected", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, bool>(value), typeof(CheckItem), base.Instance, "get_Selected", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, bool>(value), typeof(CheckItem), base.Instance, "get_Selected", typeof(bool), new Type[0]);
             }
         }
     
@@ -134,7 +134,7 @@ namespace VallaVan.Fakes {
         public FakesDelegates.Action<bool> SelectedSetBoolean {
             [ShimMethod("set_Selected", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, bool>(value), typeof(CheckItem), base.Instance, "set_Selected", typeof(void), new Type[] { typeof(bool) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, bool>(value), typeof(CheckItem), base.Instance, "set_Selected", typeof(void), new Type[] { typeof(bool) });
             }
         }
     
@@ -146,7 +146,7 @@ namespace VallaVan.Fakes {
             set {
                 // This follows the EnabledGet pattern: only base.Instance is detoured, and other
                 // CheckItem objects keep their normal Text.
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, string>(value), typeof(CheckItem), base.Instance, "get_Text", typeof(string), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, string>(value), typeof(CheckItem), base.Instance, "get_Text", typeof(string), new Type[0]);
             }
         }
     
@@ -156,7 +156,7 @@ namespace VallaVan.Fakes {
         public FakesDelegates.Action<string> TextSetString {
             [ShimMethod("set_Text", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, string>(value), typeof(CheckItem), base.Instance, "set_Text", typeof(void), new Type[] { typeof(string) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, string>(value), typeof(CheckItem), base.Instance, "set_Text", typeof(void), new Type[] { typeof(string) });
             }
         }
     
@@ -166,7 +166,7 @@ namespace VallaVan.Fakes {
         public FakesDelegates.Func<string> ValueGet {
             [ShimMethod("get_Value", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, string>(value), typeof(CheckItem), base.Instance, "get_Value", typeof(string), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, string>(value), typeof(CheckItem), base.Instance, "get_Value", typeof(string), new Type[0]);
             }
         }
     
@@ -176,7 +176,7 @@ namespace VallaVan.Fakes {
         public FakesDelegates.Action<string> ValueSetString {
             [ShimMethod("set_Value", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, string>(value), typeof(CheckItem), base.Instance, "set_Value", typeof(void), new Type[] { typeof(string) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItem, string>(value), typeof(CheckItem), base.Instance, "set_Value", typeof(void), new Type[] { typeof(string) });
             }
         }
     
@@ -194,7 +194,7 @@ namespace VallaVan.Fakes {
                     // There is no Uncurrify here because these delegates already take the
                     // CheckItem as their first parameter. The null instance makes the detour apply
                     // to every CheckItem.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItem), null, "get_Enabled", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CheckItem), null, "get_Enabled", typeof(bool), new Type[0]);
                 }
             }
         
@@ -204,7 +204,7 @@ namespace VallaVan.Fakes {
             public static FakesDelegates.Action<CheckItem, bool> EnabledSetBoolean {
                 [ShimMethod("set_Enabled", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItem), null, "set_Enabled", typeof(void), new Type[] { typeof(bool) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CheckItem), null, "set_Enabled", typeof(void), new Type[] { typeof(bool) });
                 }
             }
         
@@ -214,7 +214,7 @@ namespace VallaVan.Fakes {
             public static FakesDelegates.Func<CheckItem, bool> SelectedGet {
                 [ShimMethod("get_Selected", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItem), null, "get_Selected", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CheckItem), null, "get_Selected", typeof(bool), new Type[0]);
                 }
             }
         
@@ -224,7 +224,7 @@ namespace VallaVan.Fakes {
             public static FakesDelegates.Action<CheckItem, bool> SelectedSetBoolean {
                 [ShimMethod("set_Selected", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItem), null, "set_Selected", typeof(void), new Type[] { typeof(bool) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CheckItem), null, "set_Selected", typeof(void), new Type[] { typeof(bool) });
                 }
             }
         
@@ -234,7 +234,7 @@ namespace VallaVan.Fakes {
             public static FakesDelegates.Func<CheckItem, string> TextGet {
                 [ShimMethod("get_Text", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItem), null, "get_Text", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CheckItem), null, "get_Text", typeof(string), new Type[0]);
                 }
             }
         
@@ -244,7 +244,7 @@ namespace VallaVan.Fakes {
             public static FakesDelegates.Action<CheckItem, string> TextSetString {
                 [ShimMethod("set_Text", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItem), null, "set_Text", typeof(void), new Type[] { typeof(string) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CheckItem), null, "set_Text", typeof(void), new Type[] { typeof(string) });
                 }
             }
         
@@ -254,7 +254,7 @@ namespace VallaVan.Fakes {
             public static FakesDelegates.Func<CheckItem, string> ValueGet {
                 [ShimMethod("get_Value", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItem), null, "get_Value", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CheckItem), null, "get_Value", typeof(string), new Type[0]);
                 }
             }
         
@@ -264,7 +264,7 @@ namespace VallaVan.Fakes {
             public static FakesDelegates.Action<CheckItem, string> ValueSetString {
                 [ShimMethod("set_Value", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItem), null, "set_Value", typeof(void), new Type[] { typeof(string) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CheckItem), null, "set_Value", typeof(void), new Type[] { typeof(string) });
                 }
             }
         }

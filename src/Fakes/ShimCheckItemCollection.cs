@@ -39,7 +39,7 @@ namespace VallaVan.Fakes {
                 // Add is matched by its name, the (string, string) parameters and an int return.
                 // Uncurrify hides the receiver from the test's delegate, and base.Instance
                 // confines the detour to this collection.
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItemCollection, string, string, int>(value), typeof(CheckItemCollection), base.Instance, "Add", typeof(int), new Type[] { typeof(string), typeof(string) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItemCollection, string, string, int>(value), typeof(CheckItemCollection), base.Instance, "Add", typeof(int), new Type[] { typeof(string), typeof(string) });
             }
         }
     
@@ -191,7 +191,7 @@ namespace VallaVan.Fakes {
             set {
                 // This class exposes only a parameterless constructor shim. The delegate receives
                 // the new instance and runs in place of the real constructor body.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItemCollection), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(CheckItemCollection), null, ".ctor", typeof(void), new Type[0]);
             }
         }
     
@@ -203,7 +203,7 @@ namespace VallaVan.Fakes {
             set {
                 // FindByText has two overloads under one name. The single-string Type array keeps
                 // this detour off the (string, bool) overload.
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItemCollection, string, CheckItem>(value), typeof(CheckItemCollection), base.Instance, "FindByText", typeof(CheckItem), new Type[] { typeof(string) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItemCollection, string, CheckItem>(value), typeof(CheckItemCollection), base.Instance, "FindByText", typeof(CheckItem), new Type[] { typeof(string) });
             }
         }
     
@@ -215,7 +215,7 @@ namespace VallaVan.Fakes {
             set {
                 // This selects FindByText(string, bool), so a shim set through FindByTextString
                 // does not intercept calls to this overload.
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItemCollection, string, bool, CheckItem>(value), typeof(CheckItemCollection), base.Instance, "FindByText", typeof(CheckItem), new Type[] { typeof(string), typeof(bool) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItemCollection, string, bool, CheckItem>(value), typeof(CheckItemCollection), base.Instance, "FindByText", typeof(CheckItem), new Type[] { typeof(string), typeof(bool) });
             }
         }
     
@@ -227,7 +227,7 @@ namespace VallaVan.Fakes {
             set {
                 // Uncurrify's type arguments are receiver, parameter and result. For a
                 // Func<string, CheckItem> they are CheckItemCollection, string and CheckItem.
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItemCollection, string, CheckItem>(value), typeof(CheckItemCollection), base.Instance, "FindByValue", typeof(CheckItem), new Type[] { typeof(string) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckItemCollection, string, CheckItem>(value), typeof(CheckItemCollection), base.Instance, "FindByValue", typeof(CheckItem), new Type[] { typeof(string) });
             }
         }
     
@@ -244,7 +244,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The null instance applies this Add detour to every CheckItemCollection. The
                     // delegate gets the collection first, then the two strings.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItemCollection), null, "Add", typeof(int), new Type[] { typeof(string), typeof(string) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CheckItemCollection), null, "Add", typeof(int), new Type[] { typeof(string), typeof(string) });
                 }
             }
         
@@ -254,7 +254,7 @@ namespace VallaVan.Fakes {
             public static FakesDelegates.Func<CheckItemCollection, string, CheckItem> FindByTextString {
                 [ShimMethod("FindByText", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItemCollection), null, "FindByText", typeof(CheckItem), new Type[] { typeof(string) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CheckItemCollection), null, "FindByText", typeof(CheckItem), new Type[] { typeof(string) });
                 }
             }
         
@@ -266,7 +266,7 @@ namespace VallaVan.Fakes {
                 set {
                     // As with the per-instance shims, the bool in the Type array separates this
                     // overload from FindByText(string).
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItemCollection), null, "FindByText", typeof(CheckItem), new Type[] { typeof(string), typeof(bool) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CheckItemCollection), null, "FindByText", typeof(CheckItem), new Type[] { typeof(string), typeof(bool) });
                 }
             }
         
@@ -276,7 +276,7 @@ namespace VallaVan.Fakes {
             public static FakesDelegates.Func<CheckItemCollection, string, CheckItem> FindByValueString {
                 [ShimMethod("FindByValue", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckItemCollection), null, "FindByValue", typeof(CheckItem), new Type[] { typeof(string) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CheckItemCollection), null, "FindByValue", typeof(CheckItem), new Type[] { typeof(string) });
                 }
             }
         }

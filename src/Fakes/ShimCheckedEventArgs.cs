@@ -61,7 +61,7 @@ namespace VallaVan.Fakes {
             set {
                 // Only this object's Checked getter is detoured. Uncurrify supplies the receiver
                 // slot the runtime expects.
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckedEventArgs, bool>(value), typeof(CheckedEventArgs), base.Instance, "get_Checked", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CheckedEventArgs, bool>(value), typeof(CheckedEventArgs), base.Instance, "get_Checked", typeof(bool), new Type[0]);
             }
         }
 
@@ -73,7 +73,7 @@ namespace VallaVan.Fakes {
             set {
                 // The single bool in the Type array selects the one-argument constructor. The
                 // delegate receives the new instance followed by that bool.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckedEventArgs), null, ".ctor", typeof(void), new Type[] { typeof(bool) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(CheckedEventArgs), null, ".ctor", typeof(void), new Type[] { typeof(bool) });
             }
         }
     
@@ -90,7 +90,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The null instance means every CheckedEventArgs uses this getter. The
                     // delegate receives the event args object as its only argument.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(CheckedEventArgs), null, "get_Checked", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CheckedEventArgs), null, "get_Checked", typeof(bool), new Type[0]);
                 }
             }
         }

@@ -84,7 +84,7 @@ namespace VallaVan.Fakes
                 // active the delegate runs in place of that constructor and receives the object
                 // being built. Anything the constructor body would have set up is left to the
                 // delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, ".ctor", typeof(void));
             }
         }
         
@@ -105,7 +105,7 @@ namespace VallaVan.Fakes
                 // example, () => "Loading" becomes (section) => "Loading". Passing this.Instance
                 // keys the detour to that one object, and every other ConfigSection keeps its real
                 // getter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_AjaxLoadingMaskText", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_AjaxLoadingMaskText", typeof(string));
             }
         }
         
@@ -118,7 +118,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_AjaxLoadingMaskText", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_AjaxLoadingMaskText", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_AjaxLoadingMaskText", typeof(void), typeof(string));
             }
         }
         
@@ -131,7 +131,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_AjaxLoadingText", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_AjaxLoadingText", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_AjaxLoadingText", typeof(string));
             }
         }
         
@@ -144,7 +144,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_AjaxLoadingText", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_AjaxLoadingText", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_AjaxLoadingText", typeof(void), typeof(string));
             }
         }
         
@@ -157,7 +157,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_AjaxLoadingType", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_AjaxLoadingType", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_AjaxLoadingType", typeof(string));
             }
         }
         
@@ -170,7 +170,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_AjaxLoadingType", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_AjaxLoadingType", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_AjaxLoadingType", typeof(void), typeof(string));
             }
         }
         
@@ -183,7 +183,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_AjaxTimeout", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_AjaxTimeout", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_AjaxTimeout", typeof(int));
             }
         }
         
@@ -196,7 +196,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_AjaxTimeout", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_AjaxTimeout", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_AjaxTimeout", typeof(void), typeof(int));
             }
         }
         
@@ -209,7 +209,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_ContentUTF8", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_ContentUTF8", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_ContentUTF8", typeof(bool));
             }
         }
         
@@ -222,7 +222,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_ContentUTF8", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_ContentUTF8", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_ContentUTF8", typeof(void), typeof(bool));
             }
         }
         
@@ -235,7 +235,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_CustomLanguageBasePath", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_CustomLanguageBasePath", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_CustomLanguageBasePath", typeof(string));
             }
         }
         
@@ -248,7 +248,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_CustomLanguageBasePath", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_CustomLanguageBasePath", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_CustomLanguageBasePath", typeof(void), typeof(string));
             }
         }
         
@@ -261,7 +261,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_CustomLanguage", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_CustomLanguage", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_CustomLanguage", typeof(string));
             }
         }
         
@@ -274,7 +274,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_CustomLanguage", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_CustomLanguage", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_CustomLanguage", typeof(void), typeof(string));
             }
         }
         
@@ -287,7 +287,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_CustomScrollbar", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_CustomScrollbar", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_CustomScrollbar", typeof(bool));
             }
         }
         
@@ -300,7 +300,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_CustomScrollbar", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_CustomScrollbar", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_CustomScrollbar", typeof(void), typeof(bool));
             }
         }
         
@@ -313,7 +313,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_CustomThemeBasePath", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_CustomThemeBasePath", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_CustomThemeBasePath", typeof(string));
             }
         }
         
@@ -326,7 +326,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_CustomThemeBasePath", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_CustomThemeBasePath", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_CustomThemeBasePath", typeof(void), typeof(string));
             }
         }
         
@@ -339,7 +339,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_CustomThemeEmbedLoadingImage", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_CustomThemeEmbedLoadingImage", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_CustomThemeEmbedLoadingImage", typeof(string));
             }
         }
         
@@ -352,7 +352,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_CustomThemeEmbedLoadingImage", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_CustomThemeEmbedLoadingImage", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_CustomThemeEmbedLoadingImage", typeof(void), typeof(string));
             }
         }
         
@@ -365,7 +365,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_CustomTheme", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_CustomTheme", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_CustomTheme", typeof(string));
             }
         }
         
@@ -378,7 +378,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_CustomTheme", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_CustomTheme", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_CustomTheme", typeof(void), typeof(string));
             }
         }
         
@@ -391,7 +391,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_DebugMode", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_DebugMode", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_DebugMode", typeof(bool));
             }
         }
         
@@ -404,7 +404,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_DebugMode", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_DebugMode", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_DebugMode", typeof(void), typeof(bool));
             }
         }
         
@@ -417,7 +417,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_DisplayMode", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_DisplayMode", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_DisplayMode", typeof(string));
             }
         }
         
@@ -430,7 +430,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_DisplayMode", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_DisplayMode", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_DisplayMode", typeof(void), typeof(string));
             }
         }
         
@@ -443,7 +443,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_EnableAjax", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableAjax", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableAjax", typeof(bool));
             }
         }
         
@@ -456,7 +456,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_EnableAjaxLoading", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableAjaxLoading", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableAjaxLoading", typeof(bool));
             }
         }
         
@@ -469,7 +469,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_EnableAjaxLoading", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableAjaxLoading", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableAjaxLoading", typeof(void), typeof(bool));
             }
         }
         
@@ -484,7 +484,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_EnableAjax", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableAjax", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableAjax", typeof(void), typeof(bool));
             }
         }
         
@@ -497,7 +497,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_EnableAnimation", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableAnimation", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableAnimation", typeof(bool));
             }
         }
         
@@ -510,7 +510,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_EnableAnimation", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableAnimation", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableAnimation", typeof(void), typeof(bool));
             }
         }
         
@@ -523,7 +523,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_EnableCompactMode", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableCompactMode", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableCompactMode", typeof(bool));
             }
         }
         
@@ -536,7 +536,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_EnableCompactMode", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableCompactMode", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableCompactMode", typeof(void), typeof(bool));
             }
         }
         
@@ -549,7 +549,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_EnableFStateCompress", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableFStateCompress", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableFStateCompress", typeof(bool));
             }
         }
         
@@ -562,7 +562,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_EnableFStateCompress", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableFStateCompress", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableFStateCompress", typeof(void), typeof(bool));
             }
         }
         
@@ -575,7 +575,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_EnableFStateValidation", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableFStateValidation", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableFStateValidation", typeof(bool));
             }
         }
         
@@ -588,7 +588,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_EnableFStateValidation", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableFStateValidation", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableFStateValidation", typeof(void), typeof(bool));
             }
         }
         
@@ -601,7 +601,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_EnableFormChangeConfirm", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableFormChangeConfirm", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableFormChangeConfirm", typeof(bool));
             }
         }
         
@@ -614,7 +614,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_EnableFormChangeConfirm", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableFormChangeConfirm", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableFormChangeConfirm", typeof(void), typeof(bool));
             }
         }
         
@@ -627,7 +627,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_EnableIFrameLoading", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableIFrameLoading", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableIFrameLoading", typeof(bool));
             }
         }
         
@@ -640,7 +640,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_EnableIFrameLoading", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableIFrameLoading", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableIFrameLoading", typeof(void), typeof(bool));
             }
         }
         
@@ -653,7 +653,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_EnableLargeMode", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableLargeMode", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableLargeMode", typeof(bool));
             }
         }
         
@@ -666,7 +666,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_EnableLargeMode", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableLargeMode", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableLargeMode", typeof(void), typeof(bool));
             }
         }
         
@@ -679,7 +679,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_EnableShim", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableShim", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_EnableShim", typeof(bool));
             }
         }
         
@@ -692,7 +692,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_EnableShim", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableShim", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_EnableShim", typeof(void), typeof(bool));
             }
         }
         
@@ -705,7 +705,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_FormCommaSeparator", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormCommaSeparator", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormCommaSeparator", typeof(string));
             }
         }
         
@@ -718,7 +718,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_FormCommaSeparator", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormCommaSeparator", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormCommaSeparator", typeof(void), typeof(string));
             }
         }
         
@@ -731,7 +731,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_FormDotSeparator", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormDotSeparator", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormDotSeparator", typeof(string));
             }
         }
         
@@ -744,7 +744,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_FormDotSeparator", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormDotSeparator", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormDotSeparator", typeof(void), typeof(string));
             }
         }
         
@@ -757,7 +757,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_FormLabelAlign", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormLabelAlign", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormLabelAlign", typeof(string));
             }
         }
         
@@ -770,7 +770,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_FormLabelAlign", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormLabelAlign", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormLabelAlign", typeof(void), typeof(string));
             }
         }
         
@@ -783,7 +783,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_FormLabelSeparator", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormLabelSeparator", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormLabelSeparator", typeof(string));
             }
         }
         
@@ -796,7 +796,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_FormLabelSeparator", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormLabelSeparator", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormLabelSeparator", typeof(void), typeof(string));
             }
         }
         
@@ -809,7 +809,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_FormLabelWidth", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormLabelWidth", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormLabelWidth", typeof(int));
             }
         }
         
@@ -822,7 +822,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_FormLabelWidth", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormLabelWidth", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormLabelWidth", typeof(void), typeof(int));
             }
         }
         
@@ -835,7 +835,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_FormMessageTarget", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormMessageTarget", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormMessageTarget", typeof(string));
             }
         }
         
@@ -848,7 +848,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_FormMessageTarget", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormMessageTarget", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormMessageTarget", typeof(void), typeof(string));
             }
         }
         
@@ -861,7 +861,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_FormOffsetRight", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormOffsetRight", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormOffsetRight", typeof(int));
             }
         }
         
@@ -874,7 +874,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_FormOffsetRight", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormOffsetRight", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormOffsetRight", typeof(void), typeof(int));
             }
         }
         
@@ -887,7 +887,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_FormRedStarPosition", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormRedStarPosition", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormRedStarPosition", typeof(string));
             }
         }
         
@@ -900,7 +900,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_FormRedStarPosition", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormRedStarPosition", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormRedStarPosition", typeof(void), typeof(string));
             }
         }
         
@@ -914,7 +914,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_FormRowItemSpace", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormRowItemSpace", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormRowItemSpace", typeof(int));
             }
         }
         
@@ -927,7 +927,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_FormRowItemSpace", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormRowItemSpace", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormRowItemSpace", typeof(void), typeof(int));
             }
         }
         
@@ -940,7 +940,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_FormRowItemsSpace", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormRowItemsSpace", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_FormRowItemsSpace", typeof(int));
             }
         }
         
@@ -953,7 +953,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_FormRowItemsSpace", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormRowItemsSpace", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_FormRowItemsSpace", typeof(void), typeof(int));
             }
         }
         
@@ -966,7 +966,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_IEEdge", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_IEEdge", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_IEEdge", typeof(bool));
             }
         }
         
@@ -979,7 +979,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_IEEdge", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_IEEdge", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_IEEdge", typeof(void), typeof(bool));
             }
         }
         
@@ -992,7 +992,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_IconBasePath", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_IconBasePath", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_IconBasePath", typeof(string));
             }
         }
         
@@ -1005,7 +1005,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_IconBasePath", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_IconBasePath", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_IconBasePath", typeof(void), typeof(string));
             }
         }
         
@@ -1018,7 +1018,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_JSBasePath", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_JSBasePath", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_JSBasePath", typeof(string));
             }
         }
         
@@ -1031,7 +1031,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_JSBasePath", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_JSBasePath", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_JSBasePath", typeof(void), typeof(string));
             }
         }
         
@@ -1044,7 +1044,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_JSLibrary", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_JSLibrary", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_JSLibrary", typeof(string));
             }
         }
         
@@ -1057,7 +1057,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_JSLibrary", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_JSLibrary", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_JSLibrary", typeof(void), typeof(string));
             }
         }
         
@@ -1070,7 +1070,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_Language", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_Language", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_Language", typeof(string));
             }
         }
         
@@ -1083,7 +1083,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_Language", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_Language", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_Language", typeof(void), typeof(string));
             }
         }
         
@@ -1096,7 +1096,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_LoadingImageNumber", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_LoadingImageNumber", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_LoadingImageNumber", typeof(int));
             }
         }
         
@@ -1109,7 +1109,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_LoadingImageNumber", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_LoadingImageNumber", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_LoadingImageNumber", typeof(void), typeof(int));
             }
         }
         
@@ -1122,7 +1122,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_LoadingImageUrl", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_LoadingImageUrl", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_LoadingImageUrl", typeof(string));
             }
         }
         
@@ -1135,7 +1135,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_LoadingImageUrl", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_LoadingImageUrl", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_LoadingImageUrl", typeof(void), typeof(string));
             }
         }
         
@@ -1148,7 +1148,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_MAC2", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_MAC2", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_MAC2", typeof(bool));
             }
         }
         
@@ -1161,7 +1161,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_MAC2", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_MAC2", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_MAC2", typeof(void), typeof(bool));
             }
         }
         
@@ -1174,7 +1174,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_MobileAdaption", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_MobileAdaption", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_MobileAdaption", typeof(bool));
             }
         }
         
@@ -1187,7 +1187,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_MobileAdaption", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_MobileAdaption", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_MobileAdaption", typeof(void), typeof(bool));
             }
         }
         
@@ -1200,7 +1200,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_ShowAjaxLoadingMaskText", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_ShowAjaxLoadingMaskText", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_ShowAjaxLoadingMaskText", typeof(bool));
             }
         }
         
@@ -1213,7 +1213,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_ShowAjaxLoadingMaskText", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_ShowAjaxLoadingMaskText", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_ShowAjaxLoadingMaskText", typeof(void), typeof(bool));
             }
         }
         
@@ -1226,7 +1226,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_SimpleError", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_SimpleError", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_SimpleError", typeof(bool));
             }
         }
         
@@ -1239,7 +1239,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_SimpleError", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_SimpleError", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, bool>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, bool>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_SimpleError", typeof(void), typeof(bool));
             }
         }
         
@@ -1252,7 +1252,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_TabStripTabSpace", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_TabStripTabSpace", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_TabStripTabSpace", typeof(int));
             }
         }
         
@@ -1265,7 +1265,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_TabStripTabSpace", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_TabStripTabSpace", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_TabStripTabSpace", typeof(void), typeof(int));
             }
         }
         
@@ -1278,7 +1278,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_Theme", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_Theme", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_Theme", typeof(string));
             }
         }
         
@@ -1291,7 +1291,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_Theme", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_Theme", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, string>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, string>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_Theme", typeof(void), typeof(string));
             }
         }
         
@@ -1305,7 +1305,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_ToolbarItemSpace", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_ToolbarItemSpace", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_ToolbarItemSpace", typeof(int));
             }
         }
         
@@ -1318,7 +1318,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_ToolbarItemSpace", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_ToolbarItemSpace", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_ToolbarItemSpace", typeof(void), typeof(int));
             }
         }
         
@@ -1331,7 +1331,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_ToolbarItemsSpace", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_ToolbarItemsSpace", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "get_ToolbarItemsSpace", typeof(int));
             }
         }
         
@@ -1344,7 +1344,7 @@ namespace VallaVan.Fakes
             [ShimMethod("set_ToolbarItemsSpace", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value))))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_ToolbarItemsSpace", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ConfigSection, int>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ConfigSection, int>(value)))), typeof(global::VallaVan.ConfigSection), this.Instance, "set_ToolbarItemsSpace", typeof(void), typeof(int));
             }
         }
         /// <summary>
@@ -1367,7 +1367,7 @@ namespace VallaVan.Fakes
                     // ConfigSection. The delegate is registered as it is, without Uncurrify,
                     // because its first parameter already receives the object whose getter was
                     // called.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_AjaxLoadingMaskText", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_AjaxLoadingMaskText", typeof(string));
                 }
             }
             
@@ -1380,7 +1380,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_AjaxLoadingMaskText", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_AjaxLoadingMaskText", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_AjaxLoadingMaskText", typeof(void), typeof(string));
                 }
             }
             
@@ -1393,7 +1393,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_AjaxLoadingText", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_AjaxLoadingText", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_AjaxLoadingText", typeof(string));
                 }
             }
             
@@ -1406,7 +1406,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_AjaxLoadingText", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_AjaxLoadingText", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_AjaxLoadingText", typeof(void), typeof(string));
                 }
             }
             
@@ -1419,7 +1419,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_AjaxLoadingType", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_AjaxLoadingType", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_AjaxLoadingType", typeof(string));
                 }
             }
             
@@ -1432,7 +1432,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_AjaxLoadingType", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_AjaxLoadingType", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_AjaxLoadingType", typeof(void), typeof(string));
                 }
             }
             
@@ -1445,7 +1445,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_AjaxTimeout", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_AjaxTimeout", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_AjaxTimeout", typeof(int));
                 }
             }
             
@@ -1458,7 +1458,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_AjaxTimeout", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_AjaxTimeout", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_AjaxTimeout", typeof(void), typeof(int));
                 }
             }
             
@@ -1471,7 +1471,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_ContentUTF8", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_ContentUTF8", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_ContentUTF8", typeof(bool));
                 }
             }
             
@@ -1484,7 +1484,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_ContentUTF8", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_ContentUTF8", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_ContentUTF8", typeof(void), typeof(bool));
                 }
             }
             
@@ -1497,7 +1497,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_CustomLanguageBasePath", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_CustomLanguageBasePath", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_CustomLanguageBasePath", typeof(string));
                 }
             }
             
@@ -1510,7 +1510,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_CustomLanguageBasePath", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_CustomLanguageBasePath", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_CustomLanguageBasePath", typeof(void), typeof(string));
                 }
             }
             
@@ -1523,7 +1523,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_CustomLanguage", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_CustomLanguage", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_CustomLanguage", typeof(string));
                 }
             }
             
@@ -1536,7 +1536,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_CustomLanguage", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_CustomLanguage", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_CustomLanguage", typeof(void), typeof(string));
                 }
             }
             
@@ -1549,7 +1549,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_CustomScrollbar", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_CustomScrollbar", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_CustomScrollbar", typeof(bool));
                 }
             }
             
@@ -1562,7 +1562,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_CustomScrollbar", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_CustomScrollbar", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_CustomScrollbar", typeof(void), typeof(bool));
                 }
             }
             
@@ -1575,7 +1575,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_CustomThemeBasePath", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_CustomThemeBasePath", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_CustomThemeBasePath", typeof(string));
                 }
             }
             
@@ -1588,7 +1588,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_CustomThemeBasePath", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_CustomThemeBasePath", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_CustomThemeBasePath", typeof(void), typeof(string));
                 }
             }
             
@@ -1601,7 +1601,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_CustomThemeEmbedLoadingImage", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_CustomThemeEmbedLoadingImage", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_CustomThemeEmbedLoadingImage", typeof(string));
                 }
             }
             
@@ -1614,7 +1614,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_CustomThemeEmbedLoadingImage", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_CustomThemeEmbedLoadingImage", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_CustomThemeEmbedLoadingImage", typeof(void), typeof(string));
                 }
             }
             
@@ -1627,7 +1627,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_CustomTheme", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_CustomTheme", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_CustomTheme", typeof(string));
                 }
             }
             
@@ -1640,7 +1640,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_CustomTheme", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_CustomTheme", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_CustomTheme", typeof(void), typeof(string));
                 }
             }
             
@@ -1653,7 +1653,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_DebugMode", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_DebugMode", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_DebugMode", typeof(bool));
                 }
             }
             
@@ -1666,7 +1666,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_DebugMode", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_DebugMode", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_DebugMode", typeof(void), typeof(bool));
                 }
             }
             
@@ -1679,7 +1679,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_DisplayMode", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_DisplayMode", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_DisplayMode", typeof(string));
                 }
             }
             
@@ -1692,7 +1692,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_DisplayMode", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_DisplayMode", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_DisplayMode", typeof(void), typeof(string));
                 }
             }
             
@@ -1705,7 +1705,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_EnableAjax", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_EnableAjax", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_EnableAjax", typeof(bool));
                 }
             }
             
@@ -1718,7 +1718,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_EnableAjaxLoading", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_EnableAjaxLoading", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_EnableAjaxLoading", typeof(bool));
                 }
             }
             
@@ -1731,7 +1731,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_EnableAjaxLoading", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_EnableAjaxLoading", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_EnableAjaxLoading", typeof(void), typeof(bool));
                 }
             }
             
@@ -1745,7 +1745,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_EnableAjax", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_EnableAjax", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_EnableAjax", typeof(void), typeof(bool));
                 }
             }
             
@@ -1758,7 +1758,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_EnableAnimation", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_EnableAnimation", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_EnableAnimation", typeof(bool));
                 }
             }
             
@@ -1771,7 +1771,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_EnableAnimation", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_EnableAnimation", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_EnableAnimation", typeof(void), typeof(bool));
                 }
             }
             
@@ -1784,7 +1784,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_EnableCompactMode", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_EnableCompactMode", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_EnableCompactMode", typeof(bool));
                 }
             }
             
@@ -1797,7 +1797,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_EnableCompactMode", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_EnableCompactMode", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_EnableCompactMode", typeof(void), typeof(bool));
                 }
             }
             
@@ -1810,7 +1810,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_EnableFStateCompress", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_EnableFStateCompress", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_EnableFStateCompress", typeof(bool));
                 }
             }
             
@@ -1823,7 +1823,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_EnableFStateCompress", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_EnableFStateCompress", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_EnableFStateCompress", typeof(void), typeof(bool));
                 }
             }
             
@@ -1836,7 +1836,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_EnableFStateValidation", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_EnableFStateValidation", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_EnableFStateValidation", typeof(bool));
                 }
             }
             
@@ -1849,7 +1849,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_EnableFStateValidation", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_EnableFStateValidation", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_EnableFStateValidation", typeof(void), typeof(bool));
                 }
             }
             
@@ -1862,7 +1862,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_EnableFormChangeConfirm", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_EnableFormChangeConfirm", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_EnableFormChangeConfirm", typeof(bool));
                 }
             }
             
@@ -1875,7 +1875,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_EnableFormChangeConfirm", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_EnableFormChangeConfirm", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_EnableFormChangeConfirm", typeof(void), typeof(bool));
                 }
             }
             
@@ -1888,7 +1888,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_EnableIFrameLoading", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_EnableIFrameLoading", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_EnableIFrameLoading", typeof(bool));
                 }
             }
             
@@ -1901,7 +1901,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_EnableIFrameLoading", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_EnableIFrameLoading", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_EnableIFrameLoading", typeof(void), typeof(bool));
                 }
             }
             
@@ -1914,7 +1914,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_EnableLargeMode", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_EnableLargeMode", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_EnableLargeMode", typeof(bool));
                 }
             }
             
@@ -1927,7 +1927,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_EnableLargeMode", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_EnableLargeMode", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_EnableLargeMode", typeof(void), typeof(bool));
                 }
             }
             
@@ -1940,7 +1940,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_EnableShim", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_EnableShim", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_EnableShim", typeof(bool));
                 }
             }
             
@@ -1953,7 +1953,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_EnableShim", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_EnableShim", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_EnableShim", typeof(void), typeof(bool));
                 }
             }
             
@@ -1966,7 +1966,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_FormCommaSeparator", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_FormCommaSeparator", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_FormCommaSeparator", typeof(string));
                 }
             }
             
@@ -1979,7 +1979,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_FormCommaSeparator", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_FormCommaSeparator", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_FormCommaSeparator", typeof(void), typeof(string));
                 }
             }
             
@@ -1992,7 +1992,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_FormDotSeparator", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_FormDotSeparator", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_FormDotSeparator", typeof(string));
                 }
             }
             
@@ -2005,7 +2005,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_FormDotSeparator", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_FormDotSeparator", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_FormDotSeparator", typeof(void), typeof(string));
                 }
             }
             
@@ -2018,7 +2018,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_FormLabelAlign", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_FormLabelAlign", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_FormLabelAlign", typeof(string));
                 }
             }
             
@@ -2031,7 +2031,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_FormLabelAlign", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_FormLabelAlign", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_FormLabelAlign", typeof(void), typeof(string));
                 }
             }
             
@@ -2044,7 +2044,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_FormLabelSeparator", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_FormLabelSeparator", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_FormLabelSeparator", typeof(string));
                 }
             }
             
@@ -2057,7 +2057,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_FormLabelSeparator", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_FormLabelSeparator", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_FormLabelSeparator", typeof(void), typeof(string));
                 }
             }
             
@@ -2070,7 +2070,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_FormLabelWidth", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_FormLabelWidth", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_FormLabelWidth", typeof(int));
                 }
             }
             
@@ -2083,7 +2083,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_FormLabelWidth", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_FormLabelWidth", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_FormLabelWidth", typeof(void), typeof(int));
                 }
             }
             
@@ -2096,7 +2096,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_FormMessageTarget", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_FormMessageTarget", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_FormMessageTarget", typeof(string));
                 }
             }
             
@@ -2109,7 +2109,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_FormMessageTarget", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_FormMessageTarget", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_FormMessageTarget", typeof(void), typeof(string));
                 }
             }
             
@@ -2122,7 +2122,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_FormOffsetRight", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_FormOffsetRight", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_FormOffsetRight", typeof(int));
                 }
             }
             
@@ -2135,7 +2135,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_FormOffsetRight", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_FormOffsetRight", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_FormOffsetRight", typeof(void), typeof(int));
                 }
             }
             
@@ -2148,7 +2148,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_FormRedStarPosition", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_FormRedStarPosition", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_FormRedStarPosition", typeof(string));
                 }
             }
             
@@ -2161,7 +2161,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_FormRedStarPosition", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_FormRedStarPosition", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_FormRedStarPosition", typeof(void), typeof(string));
                 }
             }
             
@@ -2174,7 +2174,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_FormRowItemSpace", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_FormRowItemSpace", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_FormRowItemSpace", typeof(int));
                 }
             }
             
@@ -2187,7 +2187,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_FormRowItemSpace", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_FormRowItemSpace", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_FormRowItemSpace", typeof(void), typeof(int));
                 }
             }
             
@@ -2200,7 +2200,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_FormRowItemsSpace", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_FormRowItemsSpace", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_FormRowItemsSpace", typeof(int));
                 }
             }
             
@@ -2213,7 +2213,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_FormRowItemsSpace", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_FormRowItemsSpace", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_FormRowItemsSpace", typeof(void), typeof(int));
                 }
             }
             
@@ -2226,7 +2226,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_IEEdge", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_IEEdge", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_IEEdge", typeof(bool));
                 }
             }
             
@@ -2239,7 +2239,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_IEEdge", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_IEEdge", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_IEEdge", typeof(void), typeof(bool));
                 }
             }
             
@@ -2252,7 +2252,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_IconBasePath", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_IconBasePath", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_IconBasePath", typeof(string));
                 }
             }
             
@@ -2265,7 +2265,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_IconBasePath", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_IconBasePath", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_IconBasePath", typeof(void), typeof(string));
                 }
             }
             
@@ -2278,7 +2278,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_JSBasePath", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_JSBasePath", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_JSBasePath", typeof(string));
                 }
             }
             
@@ -2291,7 +2291,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_JSBasePath", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_JSBasePath", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_JSBasePath", typeof(void), typeof(string));
                 }
             }
             
@@ -2304,7 +2304,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_JSLibrary", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_JSLibrary", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_JSLibrary", typeof(string));
                 }
             }
             
@@ -2317,7 +2317,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_JSLibrary", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_JSLibrary", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_JSLibrary", typeof(void), typeof(string));
                 }
             }
             
@@ -2330,7 +2330,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_Language", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_Language", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_Language", typeof(string));
                 }
             }
             
@@ -2343,7 +2343,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_Language", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_Language", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_Language", typeof(void), typeof(string));
                 }
             }
             
@@ -2356,7 +2356,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_LoadingImageNumber", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_LoadingImageNumber", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_LoadingImageNumber", typeof(int));
                 }
             }
             
@@ -2369,7 +2369,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_LoadingImageNumber", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_LoadingImageNumber", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_LoadingImageNumber", typeof(void), typeof(int));
                 }
             }
             
@@ -2382,7 +2382,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_LoadingImageUrl", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_LoadingImageUrl", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_LoadingImageUrl", typeof(string));
                 }
             }
             
@@ -2395,7 +2395,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_LoadingImageUrl", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_LoadingImageUrl", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_LoadingImageUrl", typeof(void), typeof(string));
                 }
             }
             
@@ -2408,7 +2408,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_MAC2", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_MAC2", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_MAC2", typeof(bool));
                 }
             }
             
@@ -2421,7 +2421,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_MAC2", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_MAC2", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_MAC2", typeof(void), typeof(bool));
                 }
             }
             
@@ -2434,7 +2434,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_MobileAdaption", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_MobileAdaption", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_MobileAdaption", typeof(bool));
                 }
             }
             
@@ -2447,7 +2447,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_MobileAdaption", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_MobileAdaption", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_MobileAdaption", typeof(void), typeof(bool));
                 }
             }
             
@@ -2460,7 +2460,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_ShowAjaxLoadingMaskText", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_ShowAjaxLoadingMaskText", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_ShowAjaxLoadingMaskText", typeof(bool));
                 }
             }
             
@@ -2473,7 +2473,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_ShowAjaxLoadingMaskText", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_ShowAjaxLoadingMaskText", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_ShowAjaxLoadingMaskText", typeof(void), typeof(bool));
                 }
             }
             
@@ -2486,7 +2486,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_SimpleError", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_SimpleError", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_SimpleError", typeof(bool));
                 }
             }
             
@@ -2499,7 +2499,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_SimpleError", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_SimpleError", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_SimpleError", typeof(void), typeof(bool));
                 }
             }
             
@@ -2512,7 +2512,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_TabStripTabSpace", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_TabStripTabSpace", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_TabStripTabSpace", typeof(int));
                 }
             }
             
@@ -2525,7 +2525,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_TabStripTabSpace", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_TabStripTabSpace", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_TabStripTabSpace", typeof(void), typeof(int));
                 }
             }
             
@@ -2538,7 +2538,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_Theme", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_Theme", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_Theme", typeof(string));
                 }
             }
             
@@ -2551,7 +2551,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_Theme", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_Theme", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_Theme", typeof(void), typeof(string));
                 }
             }
             
@@ -2564,7 +2564,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_ToolbarItemSpace", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_ToolbarItemSpace", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_ToolbarItemSpace", typeof(int));
                 }
             }
             
@@ -2577,7 +2577,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_ToolbarItemSpace", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_ToolbarItemSpace", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_ToolbarItemSpace", typeof(void), typeof(int));
                 }
             }
             
@@ -2590,7 +2590,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_ToolbarItemsSpace", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "get_ToolbarItemsSpace", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "get_ToolbarItemsSpace", typeof(int));
                 }
             }
             
@@ -2603,7 +2603,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_ToolbarItemsSpace", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.ConfigSection), null, "set_ToolbarItemsSpace", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.ConfigSection), null, "set_ToolbarItemsSpace", typeof(void), typeof(int));
                 }
             }
         }

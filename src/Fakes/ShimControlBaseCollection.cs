@@ -29,7 +29,7 @@ namespace VallaVan.Fakes
                 // runs, so this replaces construction for all instances. The single-entry type
                 // array selects the constructor that takes a ControlBase.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance
-                    ((global::System.Delegate)value, typeof(global::VallaVan.ControlBaseCollection), null, 
+                    (value, typeof(global::VallaVan.ControlBaseCollection), null, 
                     ".ctor", typeof(void), new global::System.Type[] {
 typeof(global::VallaVan.ControlBase)});
             }

@@ -27,7 +27,7 @@ namespace VallaVan.Fakes
                 // This replaces only the constructor that takes a System.Type, and it covers every
                 // editor created while the shim is active.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance
-                    ((global::System.Delegate)value, typeof(global::VallaVan.ControlBaseItemsEditor), null, 
+                    (value, typeof(global::VallaVan.ControlBaseItemsEditor), null, 
                     ".ctor", typeof(void), new global::System.Type[] {
 typeof(global::System.Type)});
             }
@@ -63,7 +63,7 @@ typeof(global::System.Type)});
                 // registration is needed, and the empty type array picks the overload with no
                 // parameters.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance
-                    ((global::System.Delegate)value.Uncurrify<global::VallaVan.ControlBaseItemsEditor, global::System.Type[]>(), typeof(global::VallaVan.ControlBaseItemsEditor), Instance, 
+                    (value.Uncurrify<global::VallaVan.ControlBaseItemsEditor, global::System.Type[]>(), typeof(global::VallaVan.ControlBaseItemsEditor), Instance, 
                     "CreateNewItemTypes", typeof(global::System.Type[]), new global::System.Type[0]);
             }
         }
@@ -119,7 +119,7 @@ typeof(global::System.Type)});
                     // editor as its first argument, so it is registered as it stands, without
                     // Uncurrify.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance
-                        ((global::System.Delegate)value, typeof(global::VallaVan.ControlBaseItemsEditor), null, 
+                        (value, typeof(global::VallaVan.ControlBaseItemsEditor), null, 
                         "CreateNewItemTypes", typeof(global::System.Type[]), new global::System.Type[0]);
                 }
             }

@@ -27,7 +27,7 @@ namespace VallaVan.Fakes
                 // The empty type array selects the parameterless constructor, and the delegate
                 // receives only the new object.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance
-                    ((global::System.Delegate)value, typeof(global::VallaVan.ControlUtil), null, 
+                    (value, typeof(global::VallaVan.ControlUtil), null, 
                     ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
@@ -45,7 +45,7 @@ namespace VallaVan.Fakes
                 // type and the (Control, string) parameter list must all match, or the
                 // registration finds nothing to replace.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic
-                    ((global::System.Delegate)value, typeof(global::VallaVan.ControlUtil), 
+                    (value, typeof(global::VallaVan.ControlUtil), 
                     "EaQIMSAufGASZjSQxEIuiHZXOhiz", typeof(global::System.Web.UI.Control), new global::System.Type[] {
 typeof(global::System.Web.UI.Control),
 typeof(string)});
@@ -64,7 +64,7 @@ typeof(string)});
                 // type array tells them apart. Setting this property replaces only the (Control,
                 // string) overload, and the other FindControl properties stay independent.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic
-                    ((global::System.Delegate)value, typeof(global::VallaVan.ControlUtil), 
+                    (value, typeof(global::VallaVan.ControlUtil), 
                     "FindControl", typeof(global::System.Web.UI.Control), new global::System.Type[] {
 typeof(global::System.Web.UI.Control),
 typeof(string)});
@@ -82,7 +82,7 @@ typeof(string)});
                 // This replaces only the (Control, Type) overload of FindControl. It is static, so
                 // it affects every caller while the shim is active.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic
-                    ((global::System.Delegate)value, typeof(global::VallaVan.ControlUtil), 
+                    (value, typeof(global::VallaVan.ControlUtil), 
                     "FindControl", typeof(global::System.Web.UI.Control), new global::System.Type[] {
 typeof(global::System.Web.UI.Control),
 typeof(global::System.Type)});
@@ -100,7 +100,7 @@ typeof(global::System.Type)});
                 // This replaces only the FindControl overload that takes one string. The
                 // two-argument string overload is shimmed separately.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic
-                    ((global::System.Delegate)value, typeof(global::VallaVan.ControlUtil), 
+                    (value, typeof(global::VallaVan.ControlUtil), 
                     "FindControl", typeof(global::System.Web.UI.Control), new global::System.Type[] {
 typeof(string)});
             }
@@ -117,7 +117,7 @@ typeof(string)});
                 // This replaces only the FindControl overload that takes one Type. The
                 // two-argument Type overload is shimmed separately.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic
-                    ((global::System.Delegate)value, typeof(global::VallaVan.ControlUtil), 
+                    (value, typeof(global::VallaVan.ControlUtil), 
                     "FindControl", typeof(global::System.Web.UI.Control), new global::System.Type[] {
 typeof(global::System.Type)});
             }
@@ -134,7 +134,7 @@ typeof(global::System.Type)});
                 // This replaces only the two-argument FindParentControl. Calls that pass the extra
                 // bool go to the other overload and are not affected.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic
-                    ((global::System.Delegate)value, typeof(global::VallaVan.ControlUtil), 
+                    (value, typeof(global::VallaVan.ControlUtil), 
                     "FindParentControl", typeof(global::System.Web.UI.Control), new global::System.Type[] {
 typeof(global::System.Web.UI.Control),
 typeof(global::System.Type)});
@@ -152,7 +152,7 @@ typeof(global::System.Type)});
                 // The third entry, typeof(bool), is what separates this overload from the
                 // two-argument one above.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic
-                    ((global::System.Delegate)value, typeof(global::VallaVan.ControlUtil), 
+                    (value, typeof(global::VallaVan.ControlUtil), 
                     "FindParentControl", typeof(global::System.Web.UI.Control), new global::System.Type[] {
 typeof(global::System.Web.UI.Control),
 typeof(global::System.Type),
@@ -171,7 +171,7 @@ typeof(bool)});
                 // The registered return type is UserControl, not Control, and it must match the
                 // real method's signature exactly.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic
-                    ((global::System.Delegate)value, typeof(global::VallaVan.ControlUtil), 
+                    (value, typeof(global::VallaVan.ControlUtil), 
                     "FindParentUserControl", typeof(global::System.Web.UI.UserControl), new global::System.Type[] {
 typeof(global::System.Web.UI.Control)});
             }
@@ -188,7 +188,7 @@ typeof(global::System.Web.UI.Control)});
                 // typeof(string[]) makes the second parameter an array type. This property covers
                 // only the overload that also takes a Control first.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic
-                    ((global::System.Delegate)value, typeof(global::VallaVan.ControlUtil), 
+                    (value, typeof(global::VallaVan.ControlUtil), 
                     "GetControlClientIDs", typeof(global::VallaVan.JsArrayBuilder), new global::System.Type[] {
 typeof(global::System.Web.UI.Control),
 typeof(string[])});
@@ -206,7 +206,7 @@ typeof(string[])});
                 // This covers only the GetControlClientIDs overload whose single parameter is a
                 // string array.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic
-                    ((global::System.Delegate)value, typeof(global::VallaVan.ControlUtil), 
+                    (value, typeof(global::VallaVan.ControlUtil), 
                     "GetControlClientIDs", typeof(global::VallaVan.JsArrayBuilder), new global::System.Type[] {
 typeof(string[])});
             }

@@ -27,7 +27,7 @@ namespace VallaVan.Fakes
                 // This replaces only the constructor that takes one string, for every
                 // CustomEventArgs created while the shim is active.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance
-                    ((global::System.Delegate)value, typeof(global::VallaVan.CustomEventArgs), null, 
+                    (value, typeof(global::VallaVan.CustomEventArgs), null, 
                     ".ctor", typeof(void), new global::System.Type[] {
 typeof(string)});
             }
@@ -46,7 +46,7 @@ typeof(string)});
                 // this shim's CustomEventArgs return the delegate's value, and other instances
                 // keep their own getter.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance
-                    ((global::System.Delegate)value.Uncurrify<global::VallaVan.CustomEventArgs, string>(), typeof(global::VallaVan.CustomEventArgs), Instance, 
+                    (value.Uncurrify<global::VallaVan.CustomEventArgs, string>(), typeof(global::VallaVan.CustomEventArgs), Instance, 
                     "get_EventArgument", typeof(string), new global::System.Type[0]);
             }
         }
@@ -117,7 +117,7 @@ typeof(string)});
                     // EventArgumentGet set on a shim for one object applies to that object
                     // instead.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance
-                        ((global::System.Delegate)value, typeof(global::VallaVan.CustomEventArgs), null, 
+                        (value, typeof(global::VallaVan.CustomEventArgs), null, 
                         "get_EventArgument", typeof(string), new global::System.Type[0]);
                 }
             }

@@ -31,7 +31,7 @@ namespace VallaVan.Fakes {
                     // The delegate's first parameter receives the Grid instance the call was made
                     // on; the remaining parameters mirror the original signature. The Type array
                     // must list those parameters exactly, because it selects one overload.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_CheckBoxSelectWidth", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_CheckBoxSelectWidth", typeof(void), new System.Type[] {
                                 typeof(System.Web.UI.WebControls.Unit)});
                 }
             }
@@ -46,7 +46,7 @@ namespace VallaVan.Fakes {
                     // string return. The property name NonPublicStringMethod does not derive from
                     // that name, so renaming the property is harmless, but changing the string or
                     // the return type points the detour at another member or at none.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "CkaCPDfQUUNmxUcpMBDMWVDBOfgJA", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.Grid), null, "CkaCPDfQUUNmxUcpMBDMWVDBOfgJA", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -56,7 +56,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid> ClearSelection {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ClearSelection", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "ClearSelection", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "ClearSelection", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -68,14 +68,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, bool> ClearSelectionBeforeBindingGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ClearSelectionBeforeBinding", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_ClearSelectionBeforeBinding", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_ClearSelectionBeforeBinding", typeof(bool), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> ClearSelectionBeforeBindingSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ClearSelectionBeforeBinding", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_ClearSelectionBeforeBinding", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_ClearSelectionBeforeBinding", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -83,14 +83,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, bool> ClearSelectionBeforePagingGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ClearSelectionBeforePaging", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_ClearSelectionBeforePaging", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_ClearSelectionBeforePaging", typeof(bool), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> ClearSelectionBeforePagingSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ClearSelectionBeforePaging", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_ClearSelectionBeforePaging", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_ClearSelectionBeforePaging", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -98,14 +98,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, bool> ClearSelectionBeforeSortingGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ClearSelectionBeforeSorting", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_ClearSelectionBeforeSorting", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_ClearSelectionBeforeSorting", typeof(bool), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> ClearSelectionBeforeSortingSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ClearSelectionBeforeSorting", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_ClearSelectionBeforeSorting", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_ClearSelectionBeforeSorting", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -113,21 +113,21 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid> ClearSelections {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ClearSelections", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "ClearSelections", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "ClearSelections", typeof(void), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, bool> ClickOnContextMenuGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ClickOnContextMenu", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_ClickOnContextMenu", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_ClickOnContextMenu", typeof(bool), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> ClickOnContextMenuSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ClickOnContextMenu", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_ClickOnContextMenu", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_ClickOnContextMenu", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -135,7 +135,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, int> ClicksToEditGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ClicksToEdit", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_ClicksToEdit", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_ClicksToEdit", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -146,7 +146,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, int> ClicksToEditSetInt32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ClicksToEdit", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_ClicksToEdit", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_ClicksToEdit", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -154,7 +154,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid> CollapseRowExpanders {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CollapseRowExpanders", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "CollapseRowExpanders", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "CollapseRowExpanders", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -166,21 +166,21 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, global::VallaVan.GridColumnCollection> ColumnsGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Columns", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_Columns", typeof(global::VallaVan.GridColumnCollection), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_Columns", typeof(global::VallaVan.GridColumnCollection), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid> CommitChanges {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CommitChanges", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "CommitChanges", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "CommitChanges", typeof(void), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, System.Web.UI.ITemplate> ContentGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Content", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_Content", typeof(System.Web.UI.ITemplate), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_Content", typeof(System.Web.UI.ITemplate), new System.Type[0]);
                 }
             }
             
@@ -195,14 +195,14 @@ namespace VallaVan.Fakes {
                 set {
                     // The runtime binds by name, the void return type and an empty parameter list.
                     // If the target member gains a parameter, this type array must change with it.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "DAVfNOfWpBtVGMteQkUSRoddtFtgA", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.Grid), null, "DAVfNOfWpBtVGMteQkUSRoddtFtgA", typeof(void), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid> NonPublicVoidMethodB {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DArdhcgrKIogYSXfTkjwQyrSgDrn", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "DArdhcgrKIogYSXfTkjwQyrSgDrn", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.Grid), null, "DArdhcgrKIogYSXfTkjwQyrSgDrn", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -213,14 +213,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, string[]> DataAttributeFieldsGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataAttributeFields", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_DataAttributeFields", typeof(string[]), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_DataAttributeFields", typeof(string[]), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, string[]> DataAttributeFieldsSetStringArray {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataAttributeFields", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_DataAttributeFields", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_DataAttributeFields", typeof(void), new System.Type[] {
                                 typeof(string[])});
                 }
             }
@@ -228,7 +228,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid> DataBind {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DataBind", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "DataBind", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "DataBind", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -242,7 +242,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The single typeof(bool) entry is what separates this overload from the
                     // parameterless DataBind shim with the same name.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "DataBind", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.Grid), null, "DataBind", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -250,14 +250,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, string> DataIDFieldGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataIDField", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_DataIDField", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_DataIDField", typeof(string), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, string> DataIDFieldSetString {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataIDField", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_DataIDField", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_DataIDField", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -265,14 +265,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, string[]> DataKeyNamesGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataKeyNames", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_DataKeyNames", typeof(string[]), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_DataKeyNames", typeof(string[]), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, string[]> DataKeyNamesSetStringArray {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataKeyNames", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_DataKeyNames", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_DataKeyNames", typeof(void), new System.Type[] {
                                 typeof(string[])});
                 }
             }
@@ -284,21 +284,21 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, System.Collections.Generic.List<object[]>> DataKeysGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataKeys", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_DataKeys", typeof(System.Collections.Generic.List<object[]>), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_DataKeys", typeof(System.Collections.Generic.List<object[]>), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, string> DataMethodGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataMethod", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_DataMethod", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_DataMethod", typeof(string), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, string> DataMethodSetString {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataMethod", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_DataMethod", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_DataMethod", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -306,14 +306,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, string> DataParentIDFieldGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataParentIDField", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_DataParentIDField", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_DataParentIDField", typeof(string), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, string> DataParentIDFieldSetString {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataParentIDField", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_DataParentIDField", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_DataParentIDField", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -321,14 +321,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, string> DataRowGroupFieldGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataRowGroupField", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_DataRowGroupField", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_DataRowGroupField", typeof(string), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, string> DataRowGroupFieldSetString {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataRowGroupField", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_DataRowGroupField", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_DataRowGroupField", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -340,7 +340,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, object> DataSourceGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataSource", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_DataSource", typeof(object), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_DataSource", typeof(object), new System.Type[0]);
                 }
             }
             
@@ -351,7 +351,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, object> DataSourceSetObject {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataSource", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_DataSource", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_DataSource", typeof(void), new System.Type[] {
                                 typeof(object)});
                 }
             }
@@ -359,14 +359,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, string> DataTextFieldGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataTextField", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_DataTextField", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_DataTextField", typeof(string), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, string> DataTextFieldSetString {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataTextField", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_DataTextField", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_DataTextField", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -374,14 +374,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, string> DataUrlGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataUrl", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_DataUrl", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_DataUrl", typeof(string), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, string> DataUrlSetString {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataUrl", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_DataUrl", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_DataUrl", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -393,7 +393,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, int> DeleteRowInt32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DeleteRow", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "DeleteRow", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "DeleteRow", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -403,7 +403,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Only the string overload is matched here; calls with an int still reach the
                     // real DeleteRow unless DeleteRowInt32 is also assigned.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "DeleteRow", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "DeleteRow", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -411,14 +411,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid> DeleteSelected {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DeleteSelected", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "DeleteSelected", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "DeleteSelected", typeof(void), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid> DeleteSelectedRows {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DeleteSelectedRows", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "DeleteSelectedRows", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "DeleteSelectedRows", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -429,7 +429,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> DeleteSelectedRowsBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DeleteSelectedRows", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "DeleteSelectedRows", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "DeleteSelectedRows", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -437,14 +437,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, bool> DisableUnselectableRowsGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DisableUnselectableRows", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_DisableUnselectableRows", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_DisableUnselectableRows", typeof(bool), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> DisableUnselectableRowsSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DisableUnselectableRows", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_DisableUnselectableRows", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_DisableUnselectableRows", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -456,14 +456,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, global::VallaVan.GridDisplayType> DisplayTypeGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DisplayType", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_DisplayType", typeof(global::VallaVan.GridDisplayType), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_DisplayType", typeof(global::VallaVan.GridDisplayType), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, global::VallaVan.GridDisplayType> DisplayTypeSetGridDisplayType {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DisplayType", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_DisplayType", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_DisplayType", typeof(void), new System.Type[] {
                                 typeof(global::VallaVan.GridDisplayType)});
                 }
             }
@@ -471,14 +471,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, string> EmptyTextGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EmptyText", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_EmptyText", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_EmptyText", typeof(string), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, string> EmptyTextSetString {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EmptyText", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_EmptyText", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_EmptyText", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -486,14 +486,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, bool> EnableAfterEditEventGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableAfterEditEvent", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_EnableAfterEditEvent", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_EnableAfterEditEvent", typeof(bool), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> EnableAfterEditEventSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableAfterEditEvent", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_EnableAfterEditEvent", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_EnableAfterEditEvent", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -501,14 +501,14 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, bool> EnableAlternateRowColorGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableAlternateRowColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_EnableAlternateRowColor", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_EnableAlternateRowColor", typeof(bool), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> EnableAlternateRowColorSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableAlternateRowColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_EnableAlternateRowColor", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_EnableAlternateRowColor", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -520,21 +520,21 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, bool> EnableBigDataGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableBigData", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_EnableBigData", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_EnableBigData", typeof(bool), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, bool> EnableBigDataRowTipGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableBigDataRowTip", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_EnableBigDataRowTip", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_EnableBigDataRowTip", typeof(bool), new System.Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> EnableBigDataRowTipSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableBigDataRowTip", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_EnableBigDataRowTip", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_EnableBigDataRowTip", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }

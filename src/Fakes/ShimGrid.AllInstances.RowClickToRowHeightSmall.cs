@@ -21,7 +21,7 @@ namespace VallaVan.Fakes {
                     // The lookup targets a non-public member, which is why this calls
                     // SetShimNonPublicInstance rather than the public variant used by most members
                     // here.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "RLNrcXxvIMYDKiBtSkEOdFZWbjgd", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.Grid), null, "RLNrcXxvIMYDKiBtSkEOdFZWbjgd", typeof(void), new System.Type[] {
                             typeof(int).MakeByRefType(),
                             typeof(int).MakeByRefType()});
                 }
@@ -38,7 +38,7 @@ namespace VallaVan.Fakes {
                     // The member is found by its accessor name and its exact parameter list.
                     // Changing the handler type in this array would make it match no method on
                     // Grid.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "add_RowClick", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "add_RowClick", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<global::VallaVan.GridRowClickEventArgs>)});
                 }
             }
@@ -50,7 +50,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, System.EventHandler<global::VallaVan.GridRowClickEventArgs>> RowClickRemoveEventHandlerOfGridRowClickEventArgs {
                 [ShimMethod("remove_RowClick", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "remove_RowClick", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "remove_RowClick", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<global::VallaVan.GridRowClickEventArgs>)});
                 }
             }
@@ -62,7 +62,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, System.EventHandler<global::VallaVan.GridCommandEventArgs>> RowCommandAddEventHandlerOfGridCommandEventArgs {
                 [ShimMethod("add_RowCommand", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "add_RowCommand", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "add_RowCommand", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<global::VallaVan.GridCommandEventArgs>)});
                 }
             }
@@ -74,7 +74,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, System.EventHandler<global::VallaVan.GridCommandEventArgs>> RowCommandRemoveEventHandlerOfGridCommandEventArgs {
                 [ShimMethod("remove_RowCommand", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "remove_RowCommand", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "remove_RowCommand", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<global::VallaVan.GridCommandEventArgs>)});
                 }
             }
@@ -86,7 +86,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, System.EventHandler<global::VallaVan.GridRowEventArgs>> RowDataBoundAddEventHandlerOfGridRowEventArgs {
                 [ShimMethod("add_RowDataBound", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "add_RowDataBound", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "add_RowDataBound", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<global::VallaVan.GridRowEventArgs>)});
                 }
             }
@@ -100,7 +100,7 @@ namespace VallaVan.Fakes {
                 set {
                     // A getter takes no parameters, so the signature passed is an empty type
                     // array, and the return type is string rather than void.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_RowDataBoundFunction", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_RowDataBoundFunction", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -111,7 +111,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, string> RowDataBoundFunctionSetString {
                 [ShimMethod("set_RowDataBoundFunction", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_RowDataBoundFunction", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_RowDataBoundFunction", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -122,7 +122,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, System.EventHandler<global::VallaVan.GridRowEventArgs>> RowDataBoundRemoveEventHandlerOfGridRowEventArgs {
                 [ShimMethod("remove_RowDataBound", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "remove_RowDataBound", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "remove_RowDataBound", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<global::VallaVan.GridRowEventArgs>)});
                 }
             }
@@ -134,7 +134,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, System.EventHandler<global::VallaVan.GridRowSelectEventArgs>> RowDeselectAddEventHandlerOfGridRowSelectEventArgs {
                 [ShimMethod("add_RowDeselect", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "add_RowDeselect", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "add_RowDeselect", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<global::VallaVan.GridRowSelectEventArgs>)});
                 }
             }
@@ -145,7 +145,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, System.EventHandler<global::VallaVan.GridRowSelectEventArgs>> RowDeselectRemoveEventHandlerOfGridRowSelectEventArgs {
                 [ShimMethod("remove_RowDeselect", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "remove_RowDeselect", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "remove_RowDeselect", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<global::VallaVan.GridRowSelectEventArgs>)});
                 }
             }
@@ -157,7 +157,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, System.EventHandler<global::VallaVan.GridRowClickEventArgs>> RowDoubleClickAddEventHandlerOfGridRowClickEventArgs {
                 [ShimMethod("add_RowDoubleClick", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "add_RowDoubleClick", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "add_RowDoubleClick", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<global::VallaVan.GridRowClickEventArgs>)});
                 }
             }
@@ -168,7 +168,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, System.EventHandler<global::VallaVan.GridRowClickEventArgs>> RowDoubleClickRemoveEventHandlerOfGridRowClickEventArgs {
                 [ShimMethod("remove_RowDoubleClick", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "remove_RowDoubleClick", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "remove_RowDoubleClick", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<global::VallaVan.GridRowClickEventArgs>)});
                 }
             }
@@ -180,7 +180,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, bool> RowGroupCollapsibleGet {
                 [ShimMethod("get_RowGroupCollapsible", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_RowGroupCollapsible", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_RowGroupCollapsible", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -191,7 +191,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> RowGroupCollapsibleSetBoolean {
                 [ShimMethod("set_RowGroupCollapsible", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_RowGroupCollapsible", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_RowGroupCollapsible", typeof(void), new System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -202,7 +202,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, bool> RowGroupExpandOnDblClickGet {
                 [ShimMethod("get_RowGroupExpandOnDblClick", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_RowGroupExpandOnDblClick", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_RowGroupExpandOnDblClick", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -212,7 +212,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> RowGroupExpandOnDblClickSetBoolean {
                 [ShimMethod("set_RowGroupExpandOnDblClick", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_RowGroupExpandOnDblClick", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_RowGroupExpandOnDblClick", typeof(void), new System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -224,7 +224,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, string> RowGroupRendererFunctionGet {
                 [ShimMethod("get_RowGroupRendererFunction", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_RowGroupRendererFunction", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_RowGroupRendererFunction", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -234,7 +234,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, string> RowGroupRendererFunctionSetString {
                 [ShimMethod("set_RowGroupRendererFunction", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_RowGroupRendererFunction", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_RowGroupRendererFunction", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -245,7 +245,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, bool> RowGroupSummaryGet {
                 [ShimMethod("get_RowGroupSummary", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_RowGroupSummary", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_RowGroupSummary", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -256,7 +256,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, int> RowGroupSummaryRowCountGet {
                 [ShimMethod("get_RowGroupSummaryRowCount", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_RowGroupSummaryRowCount", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_RowGroupSummaryRowCount", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -266,7 +266,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, int> RowGroupSummaryRowCountSetInt32 {
                 [ShimMethod("set_RowGroupSummaryRowCount", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_RowGroupSummaryRowCount", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_RowGroupSummaryRowCount", typeof(void), new System.Type[] {
                             typeof(int)});
                 }
             }
@@ -278,7 +278,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> RowGroupSummarySetBoolean {
                 [ShimMethod("set_RowGroupSummary", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_RowGroupSummary", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_RowGroupSummary", typeof(void), new System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -290,7 +290,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, int> PageIndexGet {
                 [ShimMethod("get_PageIndex", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_PageIndex", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_PageIndex", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -301,7 +301,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, int> PageIndexSetInt32 {
                 [ShimMethod("set_PageIndex", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_PageIndex", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_PageIndex", typeof(void), new System.Type[] {
                             typeof(int)});
                 }
             }
@@ -313,7 +313,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, global::VallaVan.ControlBaseCollection> PageItemsGet {
                 [ShimMethod("get_PageItems", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_PageItems", typeof(global::VallaVan.ControlBaseCollection), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_PageItems", typeof(global::VallaVan.ControlBaseCollection), new System.Type[0]);
                 }
             }
             
@@ -324,7 +324,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, int> PageSizeGet {
                 [ShimMethod("get_PageSize", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_PageSize", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_PageSize", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -334,7 +334,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, int> PageSizeSetInt32 {
                 [ShimMethod("set_PageSize", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_PageSize", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_PageSize", typeof(void), new System.Type[] {
                             typeof(int)});
                 }
             }
@@ -346,7 +346,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, global::VallaVan.PagingType> PagingTypeGet {
                 [ShimMethod("get_PagingType", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_PagingType", typeof(global::VallaVan.PagingType), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_PagingType", typeof(global::VallaVan.PagingType), new System.Type[0]);
                 }
             }
             
@@ -356,7 +356,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, global::VallaVan.PagingType> PagingTypeSetPagingType {
                 [ShimMethod("set_PagingType", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_PagingType", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_PagingType", typeof(void), new System.Type[] {
                             typeof(global::VallaVan.PagingType)});
                 }
             }
@@ -368,7 +368,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, System.EventHandler<System.EventArgs>> PreDataBoundAddEventHandlerOfEventArgs {
                 [ShimMethod("add_PreDataBound", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "add_PreDataBound", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "add_PreDataBound", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<System.EventArgs>)});
                 }
             }
@@ -379,7 +379,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, System.EventHandler<System.EventArgs>> PreDataBoundRemoveEventHandlerOfEventArgs {
                 [ShimMethod("remove_PreDataBound", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "remove_PreDataBound", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "remove_PreDataBound", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<System.EventArgs>)});
                 }
             }
@@ -390,7 +390,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, System.EventHandler<global::VallaVan.GridPreRowEventArgs>> PreRowDataBoundAddEventHandlerOfGridPreRowEventArgs {
                 [ShimMethod("add_PreRowDataBound", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "add_PreRowDataBound", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "add_PreRowDataBound", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<global::VallaVan.GridPreRowEventArgs>)});
                 }
             }
@@ -401,7 +401,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, System.EventHandler<global::VallaVan.GridPreRowEventArgs>> PreRowDataBoundRemoveEventHandlerOfGridPreRowEventArgs {
                 [ShimMethod("remove_PreRowDataBound", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "remove_PreRowDataBound", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "remove_PreRowDataBound", typeof(void), new System.Type[] {
                             typeof(System.EventHandler<global::VallaVan.GridPreRowEventArgs>)});
                 }
             }
@@ -412,7 +412,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, bool> QuickPagingGet {
                 [ShimMethod("get_QuickPaging", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_QuickPaging", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_QuickPaging", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -422,7 +422,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> QuickPagingSetBoolean {
                 [ShimMethod("set_QuickPaging", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_QuickPaging", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_QuickPaging", typeof(void), new System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -433,7 +433,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, bool> QuickPagingThenSelectGet {
                 [ShimMethod("get_QuickPagingThenSelect", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_QuickPagingThenSelect", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_QuickPagingThenSelect", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -443,7 +443,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, bool> QuickPagingThenSelectSetBoolean {
                 [ShimMethod("set_QuickPagingThenSelect", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_QuickPagingThenSelect", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_QuickPagingThenSelect", typeof(void), new System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -455,7 +455,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, string> RaisePostBackEventString {
                 [ShimMethod("RaisePostBackEvent", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "RaisePostBackEvent", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "RaisePostBackEvent", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -467,7 +467,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, int> RecordCountGet {
                 [ShimMethod("get_RecordCount", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_RecordCount", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_RecordCount", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -477,7 +477,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, int> RecordCountSetInt32 {
                 [ShimMethod("set_RecordCount", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_RecordCount", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_RecordCount", typeof(void), new System.Type[] {
                             typeof(int)});
                 }
             }
@@ -489,7 +489,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid> RejectChanges {
                 [ShimMethod("RejectChanges", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "RejectChanges", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "RejectChanges", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -502,7 +502,7 @@ namespace VallaVan.Fakes {
                 set {
                     // This is a non-public lookup with a single HtmlTextWriter parameter, so the
                     // type array must list exactly that type.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "RenderBeginTag", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.Grid), null, "RenderBeginTag", typeof(void), new System.Type[] {
                             typeof(global::System.Web.UI.HtmlTextWriter)});
                 }
             }
@@ -514,7 +514,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, global::System.Web.UI.HtmlTextWriter> RenderEndTagHtmlTextWriter {
                 [ShimMethod("RenderEndTag", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "RenderEndTag", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.Grid), null, "RenderEndTag", typeof(void), new System.Type[] {
                             typeof(global::System.Web.UI.HtmlTextWriter)});
                 }
             }
@@ -526,7 +526,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, global::System.Web.UI.WebControls.Unit> RowHeightCompactGet {
                 [ShimMethod("get_RowHeightCompact", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_RowHeightCompact", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_RowHeightCompact", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[0]);
                 }
             }
             
@@ -536,7 +536,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, global::System.Web.UI.WebControls.Unit> RowHeightCompactSetUnit {
                 [ShimMethod("set_RowHeightCompact", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_RowHeightCompact", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_RowHeightCompact", typeof(void), new System.Type[] {
                             typeof(global::System.Web.UI.WebControls.Unit)});
                 }
             }
@@ -547,7 +547,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, global::System.Web.UI.WebControls.Unit> RowHeightGet {
                 [ShimMethod("get_RowHeight", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_RowHeight", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_RowHeight", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[0]);
                 }
             }
             
@@ -557,7 +557,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, global::System.Web.UI.WebControls.Unit> RowHeightLargeGet {
                 [ShimMethod("get_RowHeightLarge", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_RowHeightLarge", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_RowHeightLarge", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[0]);
                 }
             }
             
@@ -567,7 +567,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, global::System.Web.UI.WebControls.Unit> RowHeightLargeSetUnit {
                 [ShimMethod("set_RowHeightLarge", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_RowHeightLarge", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_RowHeightLarge", typeof(void), new System.Type[] {
                             typeof(global::System.Web.UI.WebControls.Unit)});
                 }
             }
@@ -578,7 +578,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, global::System.Web.UI.WebControls.Unit> RowHeightLargeSpaceGet {
                 [ShimMethod("get_RowHeightLargeSpace", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_RowHeightLargeSpace", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_RowHeightLargeSpace", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[0]);
                 }
             }
             
@@ -588,7 +588,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, global::System.Web.UI.WebControls.Unit> RowHeightLargeSpaceSetUnit {
                 [ShimMethod("set_RowHeightLargeSpace", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_RowHeightLargeSpace", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_RowHeightLargeSpace", typeof(void), new System.Type[] {
                             typeof(global::System.Web.UI.WebControls.Unit)});
                 }
             }
@@ -600,7 +600,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, global::System.Web.UI.WebControls.Unit> RowHeightSetUnit {
                 [ShimMethod("set_RowHeight", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_RowHeight", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_RowHeight", typeof(void), new System.Type[] {
                             typeof(global::System.Web.UI.WebControls.Unit)});
                 }
             }
@@ -611,7 +611,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Grid, global::System.Web.UI.WebControls.Unit> RowHeightSmallGet {
                 [ShimMethod("get_RowHeightSmall", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "get_RowHeightSmall", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "get_RowHeightSmall", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[0]);
                 }
             }
             
@@ -622,7 +622,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Grid, global::System.Web.UI.WebControls.Unit> RowHeightSmallSetUnit {
                 [ShimMethod("set_RowHeightSmall", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.Grid), null, "set_RowHeightSmall", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Grid), null, "set_RowHeightSmall", typeof(void), new System.Type[] {
                             typeof(global::System.Web.UI.WebControls.Unit)});
                 }
             }

@@ -30,7 +30,7 @@ namespace VallaVan.Fakes
                     // The null instance argument registers the detour for all Grid instances at
                     // once. It applies only while a ShimsContext is open and is undone when that
                     // context is disposed.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "add_RowLazyLoad", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "add_RowLazyLoad", typeof(void), new Type[] 
                             {
                                 typeof(System.EventHandler<VallaVan.GridRowEventArgs>)});
                 }
@@ -47,7 +47,7 @@ namespace VallaVan.Fakes
                     // Shimming add_RowLazyLoad does not shim the remove accessor, and the reverse
                     // holds too. A test that replaces subscription should usually set both, or
                     // unsubscription will still reach the real event.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "remove_RowLazyLoad", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "remove_RowLazyLoad", typeof(void), new Type[] 
                             {
                                 typeof(System.EventHandler<VallaVan.GridRowEventArgs>)});
                 }
@@ -64,7 +64,7 @@ namespace VallaVan.Fakes
                     // Getters pass an empty Type array because the accessor takes no arguments.
                     // The grid itself arrives as the delegate's first parameter, not through this
                     // array.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_RowRendererFunction", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_RowRendererFunction", typeof(string), new Type[0]);
                 }
             }
             
@@ -79,7 +79,7 @@ namespace VallaVan.Fakes
                     // The delegate's first type argument is the Grid receiving the call. Only the
                     // remaining type arguments appear in the Type array, so this one lists just
                     // string.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_RowRendererFunction", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_RowRendererFunction", typeof(void), new Type[] 
                             {
                                 typeof(string)});
                 }
@@ -96,7 +96,7 @@ namespace VallaVan.Fakes
                     // Replacing add_RowSelect keeps handlers from reaching the grid's own event
                     // storage, unless the delegate forwards them. Raising the event later then
                     // does not call them.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "add_RowSelect", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "add_RowSelect", typeof(void), new Type[] 
                             {
                                 typeof(System.EventHandler<VallaVan.GridRowSelectEventArgs>)});
                 }
@@ -110,7 +110,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("remove_RowSelect", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "remove_RowSelect", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "remove_RowSelect", typeof(void), new Type[] 
                             {
                                 typeof(System.EventHandler<VallaVan.GridRowSelectEventArgs>)});
                 }
@@ -126,7 +126,7 @@ namespace VallaVan.Fakes
                 {
                     // The return type is given as VerticalAlign here so the runtime can pick the
                     // matching getter. It must match the delegate's Func result type.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_RowVerticalAlign", typeof(global::VallaVan.VerticalAlign), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_RowVerticalAlign", typeof(global::VallaVan.VerticalAlign), new Type[0]);
                 }
             }
             
@@ -140,7 +140,7 @@ namespace VallaVan.Fakes
                 {
                     // The parameter type is spelled without the global:: prefix in this array
                     // while the getter's return type uses it. Both name the same VallaVan type.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_RowVerticalAlign", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_RowVerticalAlign", typeof(void), new Type[] 
                             {
                                 typeof(VallaVan.VerticalAlign)});
                 }
@@ -156,7 +156,7 @@ namespace VallaVan.Fakes
                 {
                     // Setting this replaces the Rows collection for every grid, so code that adds
                     // rows to the real collection will not see them through this getter.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_Rows", typeof(global::VallaVan.GridRowCollection), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_Rows", typeof(global::VallaVan.GridRowCollection), new Type[0]);
                 }
             }
             
@@ -174,7 +174,7 @@ namespace VallaVan.Fakes
                     // Non-public members go through SetShimNonPublicInstance. Routing this one
                     // through the public variant would look it up with public binding and not find
                     // it.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "SYCbQVmexWtueqCgabDpWLgNfDvW", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.Grid), null, "SYCbQVmexWtueqCgabDpWLgNfDvW", typeof(string), new Type[0]);
                 }
             }
             
@@ -192,7 +192,7 @@ namespace VallaVan.Fakes
                     // Passing null as the instance makes this detour apply to every Grid, not to
                     // one object. Any control-state save during a shimmed test returns whatever
                     // this delegate gives back.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "SaveControlState", typeof(object), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.Grid), null, "SaveControlState", typeof(object), new Type[0]);
                 }
             }
             
@@ -207,7 +207,7 @@ namespace VallaVan.Fakes
                     // Shimming only the getter leaves the setter real. A test that sets
                     // ScrollTopAfterPaging and reads it back gets the delegate's value, not the
                     // stored one.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_ScrollTopAfterPaging", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_ScrollTopAfterPaging", typeof(bool), new Type[0]);
                 }
             }
             
@@ -221,7 +221,7 @@ namespace VallaVan.Fakes
                 {
                     // Assigning a new delegate overwrites any earlier one for the same member. A
                     // null value removes the detour, according to the Fakes shim runtime.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_ScrollTopAfterPaging", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_ScrollTopAfterPaging", typeof(void), new Type[] 
                             {
                                 typeof(bool)});
                 }
@@ -235,7 +235,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_ScrollTopAfterSorting", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_ScrollTopAfterSorting", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_ScrollTopAfterSorting", typeof(bool), new Type[0]);
                 }
             }
             
@@ -247,7 +247,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_ScrollTopAfterSorting", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_ScrollTopAfterSorting", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_ScrollTopAfterSorting", typeof(void), new Type[] 
                             {
                                 typeof(bool)});
                 }
@@ -263,7 +263,7 @@ namespace VallaVan.Fakes
                 {
                     // SelectAllRows takes no parameters, so the Type array is empty and the
                     // delegate is an Action over the grid only.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "SelectAllRows", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "SelectAllRows", typeof(void), new Type[0]);
                 }
             }
             
@@ -277,7 +277,7 @@ namespace VallaVan.Fakes
                 {
                     // SelectedCell is a string array on both accessors. A getter delegate that
                     // returns null hands null to callers that may index into it.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SelectedCell", typeof(string[]), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SelectedCell", typeof(string[]), new Type[0]);
                 }
             }
             
@@ -289,7 +289,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_SelectedCell", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SelectedCell", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SelectedCell", typeof(void), new Type[] 
                             {
                                 typeof(string[])});
                 }
@@ -305,7 +305,7 @@ namespace VallaVan.Fakes
                 {
                     // Only a getter is shimmed for SelectedRow; the grid shows no setter for it
                     // here. Selection in tests goes through the index or ID members.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SelectedRow", typeof(global::VallaVan.GridRow), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SelectedRow", typeof(global::VallaVan.GridRow), new Type[0]);
                 }
             }
             
@@ -320,7 +320,7 @@ namespace VallaVan.Fakes
                     // The ID array, the single ID, the index array and the single index are
                     // separate members, each shimmed on its own. Replacing one does not keep the
                     // others consistent.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SelectedRowIDArray", typeof(string[]), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SelectedRowIDArray", typeof(string[]), new Type[0]);
                 }
             }
             
@@ -332,7 +332,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_SelectedRowIDArray", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SelectedRowIDArray", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SelectedRowIDArray", typeof(void), new Type[] 
                             {
                                 typeof(string[])});
                 }
@@ -348,7 +348,7 @@ namespace VallaVan.Fakes
                 {
                     // A test that fakes SelectedRowIDArray should also fake SelectedRowID if the
                     // code under test reads both; otherwise the two disagree.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SelectedRowID", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SelectedRowID", typeof(string), new Type[0]);
                 }
             }
             
@@ -360,7 +360,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_SelectedRowID", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SelectedRowID", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SelectedRowID", typeof(void), new Type[] 
                             {
                                 typeof(string)});
                 }
@@ -376,7 +376,7 @@ namespace VallaVan.Fakes
                 {
                     // The array is typed int[], matching the delegate. An empty array and null are
                     // both possible return values, and callers handle them differently.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SelectedRowIndexArray", typeof(int[]), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SelectedRowIndexArray", typeof(int[]), new Type[0]);
                 }
             }
             
@@ -388,7 +388,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_SelectedRowIndexArray", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SelectedRowIndexArray", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SelectedRowIndexArray", typeof(void), new Type[] 
                             {
                                 typeof(int[])});
                 }
@@ -404,7 +404,7 @@ namespace VallaVan.Fakes
                 {
                     // The single-index getter returns a plain int, so the delegate must supply a
                     // value for the no-selection case itself.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SelectedRowIndex", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SelectedRowIndex", typeof(int), new Type[0]);
                 }
             }
             
@@ -418,7 +418,7 @@ namespace VallaVan.Fakes
                 {
                     // The setter's parameter is listed as typeof(int). Changing it to another
                     // numeric type would fail to resolve the accessor.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SelectedRowIndex", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SelectedRowIndex", typeof(void), new Type[] 
                             {
                                 typeof(int)});
                 }
@@ -432,7 +432,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_SeparateFilterMenu", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SeparateFilterMenu", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SeparateFilterMenu", typeof(bool), new Type[0]);
                 }
             }
             
@@ -444,7 +444,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_SeparateFilterMenu", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SeparateFilterMenu", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SeparateFilterMenu", typeof(void), new Type[] 
                             {
                                 typeof(bool)});
                 }
@@ -458,7 +458,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_ShowGridHeader", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_ShowGridHeader", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_ShowGridHeader", typeof(bool), new Type[0]);
                 }
             }
             
@@ -470,7 +470,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_ShowGridHeader", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_ShowGridHeader", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_ShowGridHeader", typeof(void), new Type[] 
                             {
                                 typeof(bool)});
                 }
@@ -484,7 +484,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_ShowPagingMessage", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_ShowPagingMessage", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_ShowPagingMessage", typeof(bool), new Type[0]);
                 }
             }
             
@@ -496,7 +496,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_ShowPagingMessage", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_ShowPagingMessage", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_ShowPagingMessage", typeof(void), new Type[] 
                             {
                                 typeof(bool)});
                 }
@@ -513,7 +513,7 @@ namespace VallaVan.Fakes
                     // typeof(bool?) is the same type as Nullable<bool> in the delegate. The grid
                     // member is three-state, so the delegate may return null as well as true or
                     // false.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_ShowSelectedCell", typeof(bool?), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_ShowSelectedCell", typeof(bool?), new Type[0]);
                 }
             }
             
@@ -527,7 +527,7 @@ namespace VallaVan.Fakes
                 {
                     // The setter receives a Nullable<bool>, and null must be accepted by any
                     // replacement that stores the value.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_ShowSelectedCell", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_ShowSelectedCell", typeof(void), new Type[] 
                             {
                                 typeof(bool?)});
                 }
@@ -541,7 +541,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_ShowSelectedRow", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_ShowSelectedRow", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_ShowSelectedRow", typeof(bool), new Type[0]);
                 }
             }
             
@@ -553,7 +553,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_ShowSelectedRow", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_ShowSelectedRow", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_ShowSelectedRow", typeof(void), new Type[] 
                             {
                                 typeof(bool)});
                 }
@@ -569,7 +569,7 @@ namespace VallaVan.Fakes
                 {
                     // add_Sort and remove_Sort are separate detours set apart in this class. Both
                     // are needed to fully intercept subscription to the Sort event.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "add_Sort", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "add_Sort", typeof(void), new Type[] 
                             {
                                 typeof(System.EventHandler<VallaVan.GridSortEventArgs>)});
                 }
@@ -585,7 +585,7 @@ namespace VallaVan.Fakes
                 {
                     // SortDirection is a string on this grid, not an enum. A fake getter should
                     // return the same text form the control's own code compares against.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SortDirection", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SortDirection", typeof(string), new Type[0]);
                 }
             }
             
@@ -597,7 +597,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_SortDirection", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SortDirection", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SortDirection", typeof(void), new Type[] 
                             {
                                 typeof(string)});
                 }
@@ -613,7 +613,7 @@ namespace VallaVan.Fakes
                 {
                     // SortFieldArray and SortField are independent members. Faking one leaves the
                     // other reading the real grid state.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SortFieldArray", typeof(string[]), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SortFieldArray", typeof(string[]), new Type[0]);
                 }
             }
             
@@ -625,7 +625,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_SortFieldArray", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SortFieldArray", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SortFieldArray", typeof(void), new Type[] 
                             {
                                 typeof(string[])});
                 }
@@ -639,7 +639,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_SortField", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SortField", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SortField", typeof(string), new Type[0]);
                 }
             }
             
@@ -651,7 +651,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_SortField", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SortField", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SortField", typeof(void), new Type[] 
                             {
                                 typeof(string)});
                 }
@@ -667,7 +667,7 @@ namespace VallaVan.Fakes
                 {
                     // The remove accessor's Type array names the same generic handler type as
                     // add_Sort. It must stay in step with it when the event type changes.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "remove_Sort", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "remove_Sort", typeof(void), new Type[] 
                             {
                                 typeof(System.EventHandler<VallaVan.GridSortEventArgs>)});
                 }
@@ -683,7 +683,7 @@ namespace VallaVan.Fakes
                 {
                     // SortingCancel, SortingMulti and SortingToolTip each have their own getter
                     // and setter detours. Setting a getter does not intercept writes.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SortingCancel", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SortingCancel", typeof(bool), new Type[0]);
                 }
             }
             
@@ -695,7 +695,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_SortingCancel", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SortingCancel", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SortingCancel", typeof(void), new Type[] 
                             {
                                 typeof(bool)});
                 }
@@ -709,7 +709,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_SortingMulti", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SortingMulti", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SortingMulti", typeof(bool), new Type[0]);
                 }
             }
             
@@ -721,7 +721,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_SortingMulti", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SortingMulti", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SortingMulti", typeof(void), new Type[] 
                             {
                                 typeof(bool)});
                 }
@@ -735,7 +735,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_SortingToolTip", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SortingToolTip", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SortingToolTip", typeof(bool), new Type[0]);
                 }
             }
             
@@ -747,7 +747,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_SortingToolTip", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SortingToolTip", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SortingToolTip", typeof(void), new Type[] 
                             {
                                 typeof(bool)});
                 }
@@ -763,7 +763,7 @@ namespace VallaVan.Fakes
                 {
                     // The return type is Newtonsoft's JArray, so the test project needs the same
                     // Newtonsoft.Json assembly the grid references, or the type will not match.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SummaryDataArray", typeof(global::Newtonsoft.Json.Linq.JArray), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SummaryDataArray", typeof(global::Newtonsoft.Json.Linq.JArray), new Type[0]);
                 }
             }
             
@@ -777,7 +777,7 @@ namespace VallaVan.Fakes
                 {
                     // The setter takes a JArray argument. A replacement that keeps it stores a
                     // reference the test may still modify.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SummaryDataArray", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SummaryDataArray", typeof(void), new Type[] 
                             {
                                 typeof(Newtonsoft.Json.Linq.JArray)});
                 }
@@ -793,7 +793,7 @@ namespace VallaVan.Fakes
                 {
                     // SummaryData is a JObject, while SummaryDataArray is a JArray. They are
                     // shimmed separately, and faking one does not derive the other.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SummaryData", typeof(global::Newtonsoft.Json.Linq.JObject), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SummaryData", typeof(global::Newtonsoft.Json.Linq.JObject), new Type[0]);
                 }
             }
             
@@ -805,7 +805,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_SummaryData", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SummaryData", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SummaryData", typeof(void), new Type[] 
                             {
                                 typeof(Newtonsoft.Json.Linq.JObject)});
                 }
@@ -821,7 +821,7 @@ namespace VallaVan.Fakes
                 {
                     // SummaryPosition is a VallaVan enum, and the return type given here must be
                     // that enum for the getter to bind.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "get_SummaryPosition", typeof(global::VallaVan.SummaryPosition), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "get_SummaryPosition", typeof(global::VallaVan.SummaryPosition), new Type[0]);
                 }
             }
             
@@ -835,7 +835,7 @@ namespace VallaVan.Fakes
                 {
                     // This is the last setter in the group. Like every other detour here, it stays
                     // active for all grids until the enclosing ShimsContext is disposed.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), ((object)(null)), "set_SummaryPosition", typeof(void), new Type[] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Grid), null, "set_SummaryPosition", typeof(void), new Type[] 
                             {
                                 typeof(VallaVan.SummaryPosition)});
                 }

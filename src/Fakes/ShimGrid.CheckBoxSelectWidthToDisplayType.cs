@@ -242,7 +242,7 @@ namespace VallaVan.Fakes
                 // applies to every Grid created while it is in force, not only the wrapped one.
                 // The delegate is cast straight to Delegate and does not go through Uncurrify,
                 // because Action<Grid> already takes the new object as its only argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(Grid), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Grid), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         

@@ -22,7 +22,7 @@ namespace VallaVan.Fakes {
                 // that also takes the Grid as its first argument, the shape an instance accessor
                 // needs. The Grid argument is ignored, so the test delegate never learns which
                 // control called it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, global::VallaVan.GridDisplayType>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_DisplayType", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, global::VallaVan.GridDisplayType>(value), typeof(global::VallaVan.Grid), this.Instance, "set_DisplayType", typeof(void), new Type[] {
                             typeof(global::VallaVan.GridDisplayType)});
             }
         }
@@ -37,7 +37,7 @@ namespace VallaVan.Fakes {
                 // The empty Type array matches get_EmptyText, which takes no arguments, and
                 // typeof(string) must equal the property type. Whatever the delegate returns,
                 // including null, is what page code reads in place of the real text.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, string>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EmptyText", typeof(string), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, string>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EmptyText", typeof(string), new Type[0]);
             }
         }
         /// <summary>
@@ -52,7 +52,7 @@ namespace VallaVan.Fakes {
                 // Grid, so nothing is stored. A later read still goes to the real getter and
                 // returns the old text unless EmptyTextGet is also shimmed. Tests that write and
                 // then read the text need both shims.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, string>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EmptyText", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, string>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EmptyText", typeof(void), new Type[] {
                             typeof(global::System.String)});
             }
         }
@@ -67,7 +67,7 @@ namespace VallaVan.Fakes {
                 // The detour is registered against this.Instance only. Every other Grid, including
                 // ones created later in the same test, keeps running the real
                 // get_EnableAfterEditEvent.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableAfterEditEvent", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableAfterEditEvent", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -79,7 +79,7 @@ namespace VallaVan.Fakes {
                 // The lookup needs the name, typeof(void) and the single Boolean parameter
                 // together to match the real setter. A change to any one of them means the call no
                 // longer names an existing accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableAfterEditEvent", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableAfterEditEvent", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -91,7 +91,7 @@ namespace VallaVan.Fakes {
             set {
                 // A Func<bool> replaces the real getter outright, so the value page logic sees
                 // comes only from the delegate and not from anything set earlier on the control.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableAlternateRowColor", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableAlternateRowColor", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -102,7 +102,7 @@ namespace VallaVan.Fakes {
             set {
                 // The setter takes one Boolean argument. The parameter array must list exactly
                 // that one type, in that order, for the real accessor to be found.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableAlternateRowColor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableAlternateRowColor", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -116,7 +116,7 @@ namespace VallaVan.Fakes {
             set {
                 // Same registration as the other getters: no parameters, bool return, scoped to
                 // the wrapped instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableBigData", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableBigData", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -127,7 +127,7 @@ namespace VallaVan.Fakes {
             set {
                 // EnableBigDataRowTip has its own accessor, separate from EnableBigData. Shimming
                 // one does not change what the other returns.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableBigDataRowTip", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableBigDataRowTip", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -138,7 +138,7 @@ namespace VallaVan.Fakes {
             set {
                 // A write to EnableBigDataRowTip on this Grid goes to the delegate, and the real
                 // setter does not run.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableBigDataRowTip", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableBigDataRowTip", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -150,7 +150,7 @@ namespace VallaVan.Fakes {
             set {
                 // The real EnableBigData setter is skipped for this Grid. Pair this with
                 // EnableBigDataGet if a test expects the written value to be read back.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableBigData", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableBigData", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -162,7 +162,7 @@ namespace VallaVan.Fakes {
             set {
                 // Selection code that reads EnableCheckBoxSelect on this Grid gets the delegate's
                 // result.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableCheckBoxSelect", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableCheckBoxSelect", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -172,7 +172,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("set_EnableCheckBoxSelect", 20)]
             set {
                 // Writes to EnableCheckBoxSelect reach the delegate with the value unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableCheckBoxSelect", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableCheckBoxSelect", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -183,7 +183,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("get_EnableColumnLines", 20)]
             set {
                 // The getter is matched by name with an empty parameter list and a bool return.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableColumnLines", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableColumnLines", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -194,7 +194,7 @@ namespace VallaVan.Fakes {
             set {
                 // The real EnableColumnLines setter does not run for this Grid while the shim is
                 // installed.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableColumnLines", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableColumnLines", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -205,7 +205,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("get_EnableColumnMove", 20)]
             set {
                 // The instance-scoped detour leaves other Grid controls on the page unaffected.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableColumnMove", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableColumnMove", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -215,7 +215,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("set_EnableColumnMove", 20)]
             set {
                 // A value written here is not stored by the control.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableColumnMove", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableColumnMove", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -226,7 +226,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("get_EnableColumnResize", 20)]
             set {
                 // The delegate alone decides the reported EnableColumnResize value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableColumnResize", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableColumnResize", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -237,7 +237,7 @@ namespace VallaVan.Fakes {
             set {
                 // The detour covers only this setter signature, one Boolean argument returning
                 // void.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableColumnResize", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableColumnResize", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -248,7 +248,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("get_EnableDelayRender", 20)]
             set {
                 // The delegate's result replaces the real EnableDelayRender value for this Grid.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableDelayRender", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableDelayRender", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -259,7 +259,7 @@ namespace VallaVan.Fakes {
             set {
                 // The real EnableDelayRender setter body is bypassed, so any work it would do on
                 // assignment does not happen.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableDelayRender", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableDelayRender", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -271,7 +271,7 @@ namespace VallaVan.Fakes {
             set {
                 // EnableHeaderMenuColumns and EnableHeaderMenu are separate accessors, and each
                 // needs its own shim.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableHeaderMenuColumns", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableHeaderMenuColumns", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -281,7 +281,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("set_EnableHeaderMenuColumns", 20)]
             set {
                 // Writes to EnableHeaderMenuColumns go to the delegate instead of the control.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableHeaderMenuColumns", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableHeaderMenuColumns", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -292,7 +292,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("get_EnableHeaderMenu", 20)]
             set {
                 // The header menu getter is detoured for the wrapped instance only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableHeaderMenu", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableHeaderMenu", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -303,7 +303,7 @@ namespace VallaVan.Fakes {
             set {
                 // The real EnableHeaderMenu setter is skipped, so the stored value stays
                 // unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableHeaderMenu", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableHeaderMenu", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -314,7 +314,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("get_EnableHeaderMenuSort", 20)]
             set {
                 // EnableHeaderMenuSort reads return the delegate's result.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableHeaderMenuSort", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableHeaderMenuSort", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -324,7 +324,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("set_EnableHeaderMenuSort", 20)]
             set {
                 // The delegate receives the Boolean page code assigns to EnableHeaderMenuSort.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableHeaderMenuSort", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableHeaderMenuSort", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -336,7 +336,7 @@ namespace VallaVan.Fakes {
             set {
                 // Only the getter of EnableIFrame is detoured here, so assignments still run the
                 // real setter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableIFrame", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableIFrame", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -346,7 +346,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("get_EnableMouseOverColor", 20)]
             set {
                 // EnableMouseOverColor reads on this Grid come from the delegate.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableMouseOverColor", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableMouseOverColor", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -356,7 +356,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("set_EnableMouseOverColor", 20)]
             set {
                 // The real EnableMouseOverColor setter does not run while this detour is active.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableMouseOverColor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableMouseOverColor", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -367,7 +367,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("get_EnableMultiSelect", 20)]
             set {
                 // Selection logic reading EnableMultiSelect sees only the delegate's value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableMultiSelect", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableMultiSelect", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -377,7 +377,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("set_EnableMultiSelect", 20)]
             set {
                 // A write to EnableMultiSelect is handed to the delegate and not stored.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableMultiSelect", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableMultiSelect", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -389,7 +389,7 @@ namespace VallaVan.Fakes {
             set {
                 // Event wiring that checks EnableRowClickEvent gets the delegate's answer for this
                 // Grid.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableRowClickEvent", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableRowClickEvent", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -399,7 +399,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("set_EnableRowClickEvent", 20)]
             set {
                 // The real EnableRowClickEvent setter is bypassed for the wrapped instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableRowClickEvent", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableRowClickEvent", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -410,7 +410,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("get_EnableRowDeselectEvent", 20)]
             set {
                 // Reads of EnableRowDeselectEvent return the delegate's result.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableRowDeselectEvent", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableRowDeselectEvent", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -420,7 +420,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("set_EnableRowDeselectEvent", 20)]
             set {
                 // Writes to EnableRowDeselectEvent reach the delegate as given.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableRowDeselectEvent", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableRowDeselectEvent", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -432,7 +432,7 @@ namespace VallaVan.Fakes {
             set {
                 // The double-click flag is read from the delegate, independent of the single-click
                 // flag.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableRowDoubleClickEvent", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableRowDoubleClickEvent", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -442,7 +442,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("set_EnableRowDoubleClickEvent", 20)]
             set {
                 // The real EnableRowDoubleClickEvent setter does not run for this Grid.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableRowDoubleClickEvent", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableRowDoubleClickEvent", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -453,7 +453,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("get_EnableRowGroup", 20)]
             set {
                 // Grouping code reading EnableRowGroup sees the delegate's value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableRowGroup", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableRowGroup", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -464,7 +464,7 @@ namespace VallaVan.Fakes {
             set {
                 // Assigning EnableRowGroup calls the delegate, and the control keeps its prior
                 // state.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableRowGroup", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableRowGroup", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -475,7 +475,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("get_EnableRowHoverState", 20)]
             set {
                 // EnableRowHoverState reads are detoured for the wrapped instance only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableRowHoverState", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableRowHoverState", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -485,7 +485,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("set_EnableRowHoverState", 20)]
             set {
                 // The delegate receives the Boolean written to EnableRowHoverState.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableRowHoverState", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableRowHoverState", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -496,7 +496,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("get_EnableRowLines", 20)]
             set {
                 // The delegate's result stands in for the real EnableRowLines value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableRowLines", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableRowLines", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -506,7 +506,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("set_EnableRowLines", 20)]
             set {
                 // The real EnableRowLines setter body is skipped.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableRowLines", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableRowLines", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -517,7 +517,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("get_EnableRowSelectEvent", 20)]
             set {
                 // Event wiring that checks EnableRowSelectEvent gets the delegate's answer.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableRowSelectEvent", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableRowSelectEvent", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -527,7 +527,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("set_EnableRowSelectEvent", 20)]
             set {
                 // Writes to EnableRowSelectEvent go to the delegate and are not stored.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableRowSelectEvent", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableRowSelectEvent", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -539,7 +539,7 @@ namespace VallaVan.Fakes {
             set {
                 // EnableSameGroupColumnMove is its own accessor and is not affected by shimming
                 // EnableColumnMove.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableSameGroupColumnMove", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableSameGroupColumnMove", typeof(bool), new Type[0]);
             }
         }
         /// <summary>
@@ -549,7 +549,7 @@ namespace VallaVan.Fakes {
             [ShimMethod("set_EnableSameGroupColumnMove", 20)]
             set {
                 // The real EnableSameGroupColumnMove setter does not run for this Grid.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "set_EnableSameGroupColumnMove", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "set_EnableSameGroupColumnMove", typeof(void), new Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -561,7 +561,7 @@ namespace VallaVan.Fakes {
             set {
                 // Only the getter of EnableSummary is detoured here. Summary code reading it gets
                 // the delegate's result, while assignments still reach the real setter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), (object)this.Instance, "get_EnableSummary", typeof(bool), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Grid, bool>(value), typeof(global::VallaVan.Grid), this.Instance, "get_EnableSummary", typeof(bool), new Type[0]);
             }
         }
     }

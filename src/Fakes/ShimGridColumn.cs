@@ -34,7 +34,7 @@ namespace VallaVan.Fakes
                 // the GridColumn first. Passing this.Instance limits the detour to that one
                 // column, and other columns keep their normal AddGridColumnScript. Like every
                 // shim, it only takes effect while a ShimsContext is open.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn>(value), typeof(global::VallaVan.GridColumn), this.Instance, "AddGridColumnScript", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn>(value), typeof(global::VallaVan.GridColumn), this.Instance, "AddGridColumnScript", typeof(void), new global::System.Type[]
                 {
                 });
             }
@@ -51,7 +51,7 @@ namespace VallaVan.Fakes
                 // This has the same target name as the parameterless overload above. Only the
                 // single string entry in the type array tells the two apart, so the array must
                 // list exactly the member's parameter types, in order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "AddGridColumnScript", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "AddGridColumnScript", typeof(void), new global::System.Type[]
                 {
                     typeof(string)});
             }
@@ -70,7 +70,7 @@ namespace VallaVan.Fakes
             {
                 // The real getter returns a Newtonsoft JObject. The delegate can return any
                 // JObject, an empty one or null, and callers get that object itself.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, Newtonsoft.Json.Linq.JObject>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_Attributes", typeof(Newtonsoft.Json.Linq.JObject), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, Newtonsoft.Json.Linq.JObject>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_Attributes", typeof(Newtonsoft.Json.Linq.JObject), new global::System.Type[]
                 {
                 });
             }
@@ -86,7 +86,7 @@ namespace VallaVan.Fakes
             {
                 // Assignments to Attributes reach the delegate in place of the real setter, so the
                 // column keeps no value unless the delegate stores it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, Newtonsoft.Json.Linq.JObject>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_Attributes", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, Newtonsoft.Json.Linq.JObject>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_Attributes", typeof(void), new global::System.Type[]
                 {
                     typeof(Newtonsoft.Json.Linq.JObject)});
             }
@@ -103,7 +103,7 @@ namespace VallaVan.Fakes
             {
                 // This targets a non-public parameterless member returning bool. Whatever the
                 // delegate returns is what the column's callers see.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "BRaSAOGRTTiQMSmlbIlqHGsdnczG", typeof(bool), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "BRaSAOGRTTiQMSmlbIlqHGsdnczG", typeof(bool), new global::System.Type[]
                 {
                 });
             }
@@ -133,7 +133,7 @@ namespace VallaVan.Fakes
                 // GridColumn built while the shim is active. The empty type array selects the
                 // parameterless constructor. The delegate receives the new object, and nothing is
                 // uncurried because that object is already its only parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, ".ctor", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, ".ctor", typeof(void), new global::System.Type[]
                 {
                 });
             }
@@ -278,7 +278,7 @@ namespace VallaVan.Fakes
             {
                 // The delegate's int becomes the BoxFlex value for this one column. Any int,
                 // including zero or a negative number, is passed through as given.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Int32>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_BoxFlex", typeof(int), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Int32>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_BoxFlex", typeof(int), new global::System.Type[]
                 {
                 });
             }
@@ -293,7 +293,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The assigned int is the delegate's only parameter once uncurried.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Int32>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_BoxFlex", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Int32>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_BoxFlex", typeof(void), new global::System.Type[]
                 {
                     typeof(int)});
             }
@@ -310,7 +310,7 @@ namespace VallaVan.Fakes
             {
                 // The delegate's string replaces ColumnID for this column only, so two columns can
                 // be made to report the same ID.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_ColumnID", typeof(string), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_ColumnID", typeof(string), new global::System.Type[]
                 {
                 });
             }
@@ -325,7 +325,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The assigned string, which may be null, is the delegate's only parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_ColumnID", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_ColumnID", typeof(void), new global::System.Type[]
                 {
                     typeof(string)});
             }
@@ -342,7 +342,7 @@ namespace VallaVan.Fakes
             {
                 // This class registers only the getter of ColumnIndex. The delegate's int is
                 // returned as given, with no range check.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Int32>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_ColumnIndex", typeof(int), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Int32>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_ColumnIndex", typeof(int), new global::System.Type[]
                 {
                 });
             }
@@ -359,7 +359,7 @@ namespace VallaVan.Fakes
             {
                 // The return type is given as Nullable<int>, not int. The registration must name
                 // the member's exact return type, and the delegate is free to return null.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Nullable<System.Int32>>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_ColumnOrder", typeof(System.Nullable<int>), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Nullable<System.Int32>>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_ColumnOrder", typeof(System.Nullable<int>), new global::System.Type[]
                 {
                 });
             }
@@ -375,7 +375,7 @@ namespace VallaVan.Fakes
             {
                 // The parameter type is Nullable<int>, so the replacement setter also receives
                 // assignments of null.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Nullable<System.Int32>>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_ColumnOrder", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Nullable<System.Int32>>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_ColumnOrder", typeof(void), new global::System.Type[]
                 {
                     typeof(System.Nullable<int>)});
             }
@@ -391,7 +391,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The delegate's bool replaces EnableColumnHide on this column only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_EnableColumnHide", typeof(bool), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_EnableColumnHide", typeof(bool), new global::System.Type[]
                 {
                 });
             }
@@ -407,7 +407,7 @@ namespace VallaVan.Fakes
             {
                 // This intercepts assignments to EnableColumnHide on this column, and the real
                 // setter does not run.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_EnableColumnHide", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_EnableColumnHide", typeof(void), new global::System.Type[]
                 {
                     typeof(bool)});
             }
@@ -423,7 +423,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The delegate's bool replaces EnableFilter on this column only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_EnableFilter", typeof(bool), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_EnableFilter", typeof(bool), new global::System.Type[]
                 {
                 });
             }
@@ -439,7 +439,7 @@ namespace VallaVan.Fakes
             {
                 // The real setter does not run. Only what the delegate does with the bool takes
                 // effect.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_EnableFilter", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_EnableFilter", typeof(void), new global::System.Type[]
                 {
                     typeof(bool)});
             }
@@ -455,7 +455,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The delegate's bool replaces EnableHeaderMenu on this column only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_EnableHeaderMenu", typeof(bool), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_EnableHeaderMenu", typeof(bool), new global::System.Type[]
                 {
                 });
             }
@@ -471,7 +471,7 @@ namespace VallaVan.Fakes
             {
                 // Assignments to EnableHeaderMenu on this column go to the delegate instead of the
                 // real setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_EnableHeaderMenu", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_EnableHeaderMenu", typeof(void), new global::System.Type[]
                 {
                     typeof(bool)});
             }
@@ -488,7 +488,7 @@ namespace VallaVan.Fakes
             {
                 // The return type is Nullable<bool>, so the delegate has three outcomes: true,
                 // false or null.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Nullable<System.Boolean>>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_EnableLock", typeof(System.Nullable<bool>), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Nullable<System.Boolean>>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_EnableLock", typeof(System.Nullable<bool>), new global::System.Type[]
                 {
                 });
             }
@@ -504,7 +504,7 @@ namespace VallaVan.Fakes
             {
                 // The parameter type is Nullable<bool>, so the replacement setter receives null as
                 // well as true or false.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Nullable<System.Boolean>>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_EnableLock", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Nullable<System.Boolean>>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_EnableLock", typeof(void), new global::System.Type[]
                 {
                     typeof(System.Nullable<bool>)});
             }
@@ -520,7 +520,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The delegate's bool replaces EnableResize on this column only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_EnableResize", typeof(bool), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_EnableResize", typeof(bool), new global::System.Type[]
                 {
                 });
             }
@@ -536,7 +536,7 @@ namespace VallaVan.Fakes
             {
                 // Assignments to EnableResize on this column go to the delegate instead of the
                 // real setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_EnableResize", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_EnableResize", typeof(void), new global::System.Type[]
                 {
                     typeof(bool)});
             }
@@ -552,7 +552,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The delegate's bool replaces ExpandUnusedSpace on this column only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_ExpandUnusedSpace", typeof(bool), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_ExpandUnusedSpace", typeof(bool), new global::System.Type[]
                 {
                 });
             }
@@ -568,7 +568,7 @@ namespace VallaVan.Fakes
             {
                 // Assignments to ExpandUnusedSpace on this column go to the delegate instead of
                 // the real setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_ExpandUnusedSpace", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_ExpandUnusedSpace", typeof(void), new global::System.Type[]
                 {
                     typeof(bool)});
             }
@@ -585,7 +585,7 @@ namespace VallaVan.Fakes
             {
                 // This class registers only the getter of Filter. The delegate may return null or
                 // any GridFilter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.GridFilter>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_Filter", typeof(VallaVan.GridFilter), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.GridFilter>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_Filter", typeof(VallaVan.GridFilter), new global::System.Type[]
                 {
                 });
             }
@@ -602,7 +602,7 @@ namespace VallaVan.Fakes
             {
                 // This targets a non-public parameterless member returning string. The delegate's
                 // string replaces its result unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "GetAttributesPropertyChangedScript", typeof(string), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "GetAttributesPropertyChangedScript", typeof(string), new global::System.Type[]
                 {
                 });
             }
@@ -619,7 +619,7 @@ namespace VallaVan.Fakes
             {
                 // This has the same shape as GetAttributesPropertyChangedScript: non-public, no
                 // parameters, returning string.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "GetEnabledPropertyChangedScript", typeof(string), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "GetEnabledPropertyChangedScript", typeof(string), new global::System.Type[]
                 {
                 });
             }
@@ -636,7 +636,7 @@ namespace VallaVan.Fakes
             {
                 // This has the same shape as the two members above: non-public, no parameters,
                 // returning string.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "GetHiddenPropertyChangedScript", typeof(string), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "GetHiddenPropertyChangedScript", typeof(string), new global::System.Type[]
                 {
                 });
             }
@@ -653,7 +653,7 @@ namespace VallaVan.Fakes
             {
                 // Only the public get_Grid accessor is registered. The non-public member
                 // vNbGcPbtjLorMFqDIfdoSMjpjQYeA, which also returns Grid, is a separate detour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.Grid>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_Grid", typeof(VallaVan.Grid), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.Grid>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_Grid", typeof(VallaVan.Grid), new global::System.Type[]
                 {
                 });
             }
@@ -670,7 +670,7 @@ namespace VallaVan.Fakes
             {
                 // This targets a non-public member taking one bool and returning nothing. The
                 // caller's bool reaches the delegate as its only parameter after uncurrying.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "HPknUPAdVearTJndXYvJLHxfwHlGA", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "HPknUPAdVearTJndXYvJLHxfwHlGA", typeof(void), new global::System.Type[]
                 {
                     typeof(bool)});
             }
@@ -687,7 +687,7 @@ namespace VallaVan.Fakes
             {
                 // TextAlign is an enum, so the delegate must return one of its values. Casting an
                 // undefined int to TextAlign is not rejected here.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.TextAlign>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_HeaderTextAlign", typeof(VallaVan.TextAlign), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.TextAlign>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_HeaderTextAlign", typeof(VallaVan.TextAlign), new global::System.Type[]
                 {
                 });
             }
@@ -702,7 +702,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The assigned TextAlign is the delegate's only parameter once uncurried.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.TextAlign>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_HeaderTextAlign", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.TextAlign>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_HeaderTextAlign", typeof(void), new global::System.Type[]
                 {
                     typeof(VallaVan.TextAlign)});
             }
@@ -719,7 +719,7 @@ namespace VallaVan.Fakes
             {
                 // The delegate's string, null or empty included, is what this column's HeaderText
                 // getter returns.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_HeaderText", typeof(string), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_HeaderText", typeof(string), new global::System.Type[]
                 {
                 });
             }
@@ -734,7 +734,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The assigned header string, which may be null, is the delegate's only parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_HeaderText", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_HeaderText", typeof(void), new global::System.Type[]
                 {
                     typeof(string)});
             }
@@ -750,7 +750,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The delegate's string replaces HeaderToolTip for this column only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_HeaderToolTip", typeof(string), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_HeaderToolTip", typeof(string), new global::System.Type[]
                 {
                 });
             }
@@ -766,7 +766,7 @@ namespace VallaVan.Fakes
             {
                 // The assigned tooltip string, which may be null, is the delegate's only
                 // parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_HeaderToolTip", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_HeaderToolTip", typeof(void), new global::System.Type[]
                 {
                     typeof(string)});
             }
@@ -783,7 +783,7 @@ namespace VallaVan.Fakes
             {
                 // The return type must be given as ToolTipPosition for the registration to find
                 // get_HeaderToolTipPosition.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.ToolTipPosition>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_HeaderToolTipPosition", typeof(VallaVan.ToolTipPosition), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.ToolTipPosition>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_HeaderToolTipPosition", typeof(VallaVan.ToolTipPosition), new global::System.Type[]
                 {
                 });
             }
@@ -798,7 +798,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The assigned ToolTipPosition is the delegate's only parameter once uncurried.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.ToolTipPosition>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_HeaderToolTipPosition", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.ToolTipPosition>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_HeaderToolTipPosition", typeof(void), new global::System.Type[]
                 {
                     typeof(VallaVan.ToolTipPosition)});
             }
@@ -815,7 +815,7 @@ namespace VallaVan.Fakes
             {
                 // The return type must be given as ToolTipType for the registration to find
                 // get_HeaderToolTipType.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.ToolTipType>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_HeaderToolTipType", typeof(VallaVan.ToolTipType), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.ToolTipType>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_HeaderToolTipType", typeof(VallaVan.ToolTipType), new global::System.Type[]
                 {
                 });
             }
@@ -830,7 +830,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The assigned ToolTipType is the delegate's only parameter once uncurried.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.ToolTipType>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_HeaderToolTipType", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.ToolTipType>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_HeaderToolTipType", typeof(void), new global::System.Type[]
                 {
                     typeof(VallaVan.ToolTipType)});
             }
@@ -846,7 +846,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The delegate's bool replaces Locked on this column only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_Locked", typeof(bool), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_Locked", typeof(bool), new global::System.Type[]
                 {
                 });
             }
@@ -862,7 +862,7 @@ namespace VallaVan.Fakes
             {
                 // Assignments to Locked on this column go to the delegate instead of the real
                 // setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_Locked", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Boolean>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_Locked", typeof(void), new global::System.Type[]
                 {
                     typeof(bool)});
             }
@@ -879,7 +879,7 @@ namespace VallaVan.Fakes
             {
                 // Unit is a struct, so the delegate cannot return null. It must return Unit.Empty
                 // or a concrete width.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_MaxWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_MaxWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[]
                 {
                 });
             }
@@ -895,7 +895,7 @@ namespace VallaVan.Fakes
             {
                 // The assigned Unit arrives by value, and Unit.Empty is passed on like any other
                 // width.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_MaxWidth", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_MaxWidth", typeof(void), new global::System.Type[]
                 {
                     typeof(System.Web.UI.WebControls.Unit)});
             }
@@ -912,7 +912,7 @@ namespace VallaVan.Fakes
             {
                 // Unit is a struct, so the delegate returns Unit.Empty or a concrete width, never
                 // null.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_MinWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_MinWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[]
                 {
                 });
             }
@@ -927,7 +927,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The assigned Unit is the delegate's only parameter once uncurried.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_MinWidth", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_MinWidth", typeof(void), new global::System.Type[]
                 {
                     typeof(System.Web.UI.WebControls.Unit)});
             }
@@ -945,7 +945,7 @@ namespace VallaVan.Fakes
                 // This targets a non-public parameterless void member. The delegate replaces the
                 // whole call, so none of the real method's work happens unless the delegate does
                 // it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn>(value), typeof(global::VallaVan.GridColumn), this.Instance, "OnAjaxPreRender", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn>(value), typeof(global::VallaVan.GridColumn), this.Instance, "OnAjaxPreRender", typeof(void), new global::System.Type[]
                 {
                 });
             }
@@ -962,7 +962,7 @@ namespace VallaVan.Fakes
             {
                 // This has the same shape as OnAjaxPreRender. The delegate runs instead of the
                 // real method body on this column.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn>(value), typeof(global::VallaVan.GridColumn), this.Instance, "OnFirstPreRender", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn>(value), typeof(global::VallaVan.GridColumn), this.Instance, "OnFirstPreRender", typeof(void), new global::System.Type[]
                 {
                 });
             }
@@ -980,7 +980,7 @@ namespace VallaVan.Fakes
                 // This replaces the non-public member of this name that takes one GridRow and
                 // returns object. The delegate receives the row, and its result goes back to the
                 // caller in place of the real one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.GridRow, object>(value), typeof(global::VallaVan.GridColumn), this.Instance, "QNufTUAXHLyXLDlMoxrhTYSrcdRKA", typeof(object), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.GridRow, object>(value), typeof(global::VallaVan.GridColumn), this.Instance, "QNufTUAXHLyXLDlMoxrhTYSrcdRKA", typeof(object), new global::System.Type[]
                 {
                     typeof(VallaVan.GridRow)});
             }
@@ -996,7 +996,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The delegate's string replaces SortField for this column only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_SortField", typeof(string), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_SortField", typeof(string), new global::System.Type[]
                 {
                 });
             }
@@ -1011,7 +1011,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The assigned string, which may be null, is the delegate's only parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_SortField", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_SortField", typeof(void), new global::System.Type[]
                 {
                     typeof(string)});
             }
@@ -1028,7 +1028,7 @@ namespace VallaVan.Fakes
             {
                 // The return type must be given as TextAlign for the registration to find
                 // get_TextAlign. This is separate from HeaderTextAlign.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.TextAlign>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_TextAlign", typeof(VallaVan.TextAlign), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.TextAlign>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_TextAlign", typeof(VallaVan.TextAlign), new global::System.Type[]
                 {
                 });
             }
@@ -1044,7 +1044,7 @@ namespace VallaVan.Fakes
             {
                 // The assigned TextAlign is the delegate's only parameter. Shimming this leaves
                 // HeaderTextAlign untouched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.TextAlign>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_TextAlign", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.TextAlign>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_TextAlign", typeof(void), new global::System.Type[]
                 {
                     typeof(VallaVan.TextAlign)});
             }
@@ -1061,7 +1061,7 @@ namespace VallaVan.Fakes
             {
                 // Unit is a struct, so the delegate returns Unit.Empty or a concrete width, never
                 // null.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_Width", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.GridColumn), this.Instance, "get_Width", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[]
                 {
                 });
             }
@@ -1076,7 +1076,7 @@ namespace VallaVan.Fakes
             set
             {
                 // The assigned Unit is the delegate's only parameter once uncurried.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_Width", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.GridColumn), this.Instance, "set_Width", typeof(void), new global::System.Type[]
                 {
                     typeof(System.Web.UI.WebControls.Unit)});
             }
@@ -1094,7 +1094,7 @@ namespace VallaVan.Fakes
                 // This has the same shape as the QNufTUAXHLyXLDlMoxrhTYSrcdRKA shim: one GridRow
                 // in, object out. Only the name string tells the two registrations apart, so a
                 // typo here would target the other member or none at all.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.GridRow, object>(value), typeof(global::VallaVan.GridColumn), this.Instance, "nizGiwaWgGOACYDsJdXipxVjqNYL", typeof(object), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.GridRow, object>(value), typeof(global::VallaVan.GridColumn), this.Instance, "nizGiwaWgGOACYDsJdXipxVjqNYL", typeof(object), new global::System.Type[]
                 {
                     typeof(VallaVan.GridRow)});
             }
@@ -1111,7 +1111,7 @@ namespace VallaVan.Fakes
             {
                 // This targets a non-public parameterless member returning string. A null or empty
                 // string from the delegate is passed on unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "ucXEKVOdSyodbaptbwHAefMYljGQ", typeof(string), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, System.String>(value), typeof(global::VallaVan.GridColumn), this.Instance, "ucXEKVOdSyodbaptbwHAefMYljGQ", typeof(string), new global::System.Type[]
                 {
                 });
             }
@@ -1129,7 +1129,7 @@ namespace VallaVan.Fakes
                 // This targets a non-public parameterless member returning Grid. It is registered
                 // separately from the public Grid getter, so shimming one leaves the other
                 // untouched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.Grid>(value), typeof(global::VallaVan.GridColumn), this.Instance, "vNbGcPbtjLorMFqDIfdoSMjpjQYeA", typeof(VallaVan.Grid), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.Grid>(value), typeof(global::VallaVan.GridColumn), this.Instance, "vNbGcPbtjLorMFqDIfdoSMjpjQYeA", typeof(VallaVan.Grid), new global::System.Type[]
                 {
                 });
             }
@@ -1147,7 +1147,7 @@ namespace VallaVan.Fakes
                 // The caller's delegate takes only the GridColumn argument. After Uncurrify, the
                 // receiver becomes the first parameter and that argument the second. Both have the
                 // same type, so mixing them up will still compile.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.GridColumn, global::VallaVan.Grid>(value), typeof(global::VallaVan.GridColumn), this.Instance, "zybYlWtPfiHjoDqLIpNVmOXHVoHE", typeof(VallaVan.Grid), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridColumn, global::VallaVan.GridColumn, global::VallaVan.Grid>(value), typeof(global::VallaVan.GridColumn), this.Instance, "zybYlWtPfiHjoDqLIpNVmOXHVoHE", typeof(VallaVan.Grid), new global::System.Type[]
                 {
                     typeof(VallaVan.GridColumn)});
             }
@@ -1213,7 +1213,7 @@ namespace VallaVan.Fakes
                     // argument is null. The delegate already takes the GridColumn as its first
                     // parameter, and the detour covers every GridColumn, including columns created
                     // inside the code under test.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "AddGridColumnScript", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "AddGridColumnScript", typeof(void), new global::System.Type[]
                     {
                     });
                 }
@@ -1230,7 +1230,7 @@ namespace VallaVan.Fakes
                     // This uses the same name as the parameterless AddGridColumnScript. The
                     // one-element type array selects the string overload, and the delegate gets
                     // the column first and the string second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "AddGridColumnScript", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "AddGridColumnScript", typeof(void), new global::System.Type[]
                     {
                         typeof(string)});
                 }
@@ -1247,7 +1247,7 @@ namespace VallaVan.Fakes
                 {
                     // For every column, the delegate receives that column and returns the JObject
                     // its callers will see.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_Attributes", typeof(Newtonsoft.Json.Linq.JObject), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_Attributes", typeof(Newtonsoft.Json.Linq.JObject), new global::System.Type[]
                     {
                     });
                 }
@@ -1263,7 +1263,7 @@ namespace VallaVan.Fakes
                 {
                     // The column comes first and the assigned JObject second. A null assignment
                     // reaches the delegate as null.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_Attributes", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_Attributes", typeof(void), new global::System.Type[]
                     {
                         typeof(Newtonsoft.Json.Linq.JObject)});
                 }
@@ -1280,7 +1280,7 @@ namespace VallaVan.Fakes
                 {
                     // The column is the delegate's only parameter, and its bool result replaces
                     // the real one for every GridColumn.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "BRaSAOGRTTiQMSmlbIlqHGsdnczG", typeof(bool), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "BRaSAOGRTTiQMSmlbIlqHGsdnczG", typeof(bool), new global::System.Type[]
                     {
                     });
                 }
@@ -1297,7 +1297,7 @@ namespace VallaVan.Fakes
                 {
                     // This applies to every column, which receives the delegate's int as its
                     // BoxFlex.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_BoxFlex", typeof(int), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_BoxFlex", typeof(int), new global::System.Type[]
                     {
                     });
                 }
@@ -1312,7 +1312,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     // The column comes first and the assigned int second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_BoxFlex", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_BoxFlex", typeof(void), new global::System.Type[]
                     {
                         typeof(int)});
                 }
@@ -1329,7 +1329,7 @@ namespace VallaVan.Fakes
                 {
                     // Every column reports whatever the delegate returns for it. Returning the
                     // same string for all of them gives duplicate IDs.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_ColumnID", typeof(string), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_ColumnID", typeof(string), new global::System.Type[]
                     {
                     });
                 }
@@ -1344,7 +1344,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     // The column comes first and the assigned string second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_ColumnID", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_ColumnID", typeof(void), new global::System.Type[]
                     {
                         typeof(string)});
                 }
@@ -1361,7 +1361,7 @@ namespace VallaVan.Fakes
                 {
                     // This applies to every column. Use the column parameter to return a different
                     // index per column.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_ColumnIndex", typeof(int), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_ColumnIndex", typeof(int), new global::System.Type[]
                     {
                     });
                 }
@@ -1378,7 +1378,7 @@ namespace VallaVan.Fakes
                 {
                     // The column is the first parameter. The result is Nullable<int>, so null is a
                     // valid return value.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_ColumnOrder", typeof(System.Nullable<int>), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_ColumnOrder", typeof(System.Nullable<int>), new global::System.Type[]
                     {
                     });
                 }
@@ -1394,7 +1394,7 @@ namespace VallaVan.Fakes
                 {
                     // The second parameter is Nullable<int>, and the type array has to say so;
                     // typeof(int) would name a different signature.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_ColumnOrder", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_ColumnOrder", typeof(void), new global::System.Type[]
                     {
                         typeof(System.Nullable<int>)});
                 }
@@ -1411,7 +1411,7 @@ namespace VallaVan.Fakes
                 {
                     // The column is the only parameter, and its bool result stands for every
                     // column.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_EnableColumnHide", typeof(bool), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_EnableColumnHide", typeof(bool), new global::System.Type[]
                     {
                     });
                 }
@@ -1426,7 +1426,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     // The column comes first and the assigned bool second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_EnableColumnHide", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_EnableColumnHide", typeof(void), new global::System.Type[]
                     {
                         typeof(bool)});
                 }
@@ -1442,7 +1442,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     // The bool returned for each column replaces its EnableFilter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_EnableFilter", typeof(bool), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_EnableFilter", typeof(bool), new global::System.Type[]
                     {
                     });
                 }
@@ -1457,7 +1457,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     // The column comes first and the assigned bool second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_EnableFilter", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_EnableFilter", typeof(void), new global::System.Type[]
                     {
                         typeof(bool)});
                 }
@@ -1472,7 +1472,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableHeaderMenu", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_EnableHeaderMenu", typeof(bool), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_EnableHeaderMenu", typeof(bool), new global::System.Type[]
                     {
                     });
                 }
@@ -1486,7 +1486,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableHeaderMenu", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_EnableHeaderMenu", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_EnableHeaderMenu", typeof(void), new global::System.Type[]
                     {
                         typeof(bool)});
                 }
@@ -1502,7 +1502,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     // The result is Nullable<bool>, so returning null is allowed on every column.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_EnableLock", typeof(System.Nullable<bool>), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_EnableLock", typeof(System.Nullable<bool>), new global::System.Type[]
                     {
                     });
                 }
@@ -1518,7 +1518,7 @@ namespace VallaVan.Fakes
                 {
                     // The assigned Nullable<bool>, including null, arrives as the second
                     // parameter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_EnableLock", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_EnableLock", typeof(void), new global::System.Type[]
                     {
                         typeof(System.Nullable<bool>)});
                 }
@@ -1533,7 +1533,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableResize", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_EnableResize", typeof(bool), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_EnableResize", typeof(bool), new global::System.Type[]
                     {
                     });
                 }
@@ -1547,7 +1547,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableResize", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_EnableResize", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_EnableResize", typeof(void), new global::System.Type[]
                     {
                         typeof(bool)});
                 }
@@ -1562,7 +1562,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ExpandUnusedSpace", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_ExpandUnusedSpace", typeof(bool), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_ExpandUnusedSpace", typeof(bool), new global::System.Type[]
                     {
                     });
                 }
@@ -1576,7 +1576,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ExpandUnusedSpace", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_ExpandUnusedSpace", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_ExpandUnusedSpace", typeof(void), new global::System.Type[]
                     {
                         typeof(bool)});
                 }
@@ -1593,7 +1593,7 @@ namespace VallaVan.Fakes
                 {
                     // This applies to every column, and each column is passed in so a different
                     // filter can be returned per column.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_Filter", typeof(VallaVan.GridFilter), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_Filter", typeof(VallaVan.GridFilter), new global::System.Type[]
                     {
                     });
                 }
@@ -1610,7 +1610,7 @@ namespace VallaVan.Fakes
                 {
                     // The column is the only parameter, and the returned string replaces the real
                     // result on every column.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "GetAttributesPropertyChangedScript", typeof(string), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "GetAttributesPropertyChangedScript", typeof(string), new global::System.Type[]
                     {
                     });
                 }
@@ -1627,7 +1627,7 @@ namespace VallaVan.Fakes
                 {
                     // The column is the only parameter, and the returned string replaces the real
                     // result on every column.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "GetEnabledPropertyChangedScript", typeof(string), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "GetEnabledPropertyChangedScript", typeof(string), new global::System.Type[]
                     {
                     });
                 }
@@ -1644,7 +1644,7 @@ namespace VallaVan.Fakes
                 {
                     // The column is the only parameter, and the returned string replaces the real
                     // result on every column.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "GetHiddenPropertyChangedScript", typeof(string), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "GetHiddenPropertyChangedScript", typeof(string), new global::System.Type[]
                     {
                     });
                 }
@@ -1661,7 +1661,7 @@ namespace VallaVan.Fakes
                 {
                     // Every column's Grid getter returns what the delegate gives for that column,
                     // null included.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_Grid", typeof(VallaVan.Grid), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_Grid", typeof(VallaVan.Grid), new global::System.Type[]
                     {
                     });
                 }
@@ -1678,7 +1678,7 @@ namespace VallaVan.Fakes
                 {
                     // The column is passed first and the caller's bool second. The delegate
                     // returns nothing because the target is void.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "HPknUPAdVearTJndXYvJLHxfwHlGA", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "HPknUPAdVearTJndXYvJLHxfwHlGA", typeof(void), new global::System.Type[]
                     {
                         typeof(bool)});
                 }
@@ -1695,7 +1695,7 @@ namespace VallaVan.Fakes
                 {
                     // The column comes first, and the TextAlign result replaces HeaderTextAlign
                     // for it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_HeaderTextAlign", typeof(VallaVan.TextAlign), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_HeaderTextAlign", typeof(VallaVan.TextAlign), new global::System.Type[]
                     {
                     });
                 }
@@ -1710,7 +1710,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     // The column comes first and the assigned TextAlign second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_HeaderTextAlign", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_HeaderTextAlign", typeof(void), new global::System.Type[]
                     {
                         typeof(VallaVan.TextAlign)});
                 }
@@ -1725,7 +1725,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HeaderText", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_HeaderText", typeof(string), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_HeaderText", typeof(string), new global::System.Type[]
                     {
                     });
                 }
@@ -1739,7 +1739,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_HeaderText", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_HeaderText", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_HeaderText", typeof(void), new global::System.Type[]
                     {
                         typeof(string)});
                 }
@@ -1754,7 +1754,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HeaderToolTip", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_HeaderToolTip", typeof(string), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_HeaderToolTip", typeof(string), new global::System.Type[]
                     {
                     });
                 }
@@ -1768,7 +1768,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_HeaderToolTip", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_HeaderToolTip", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_HeaderToolTip", typeof(void), new global::System.Type[]
                     {
                         typeof(string)});
                 }
@@ -1783,7 +1783,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HeaderToolTipPosition", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_HeaderToolTipPosition", typeof(VallaVan.ToolTipPosition), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_HeaderToolTipPosition", typeof(VallaVan.ToolTipPosition), new global::System.Type[]
                     {
                     });
                 }
@@ -1797,7 +1797,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_HeaderToolTipPosition", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_HeaderToolTipPosition", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_HeaderToolTipPosition", typeof(void), new global::System.Type[]
                     {
                         typeof(VallaVan.ToolTipPosition)});
                 }
@@ -1812,7 +1812,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HeaderToolTipType", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_HeaderToolTipType", typeof(VallaVan.ToolTipType), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_HeaderToolTipType", typeof(VallaVan.ToolTipType), new global::System.Type[]
                     {
                     });
                 }
@@ -1826,7 +1826,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_HeaderToolTipType", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_HeaderToolTipType", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_HeaderToolTipType", typeof(void), new global::System.Type[]
                     {
                         typeof(VallaVan.ToolTipType)});
                 }
@@ -1841,7 +1841,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Locked", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_Locked", typeof(bool), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_Locked", typeof(bool), new global::System.Type[]
                     {
                     });
                 }
@@ -1855,7 +1855,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Locked", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_Locked", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_Locked", typeof(void), new global::System.Type[]
                     {
                         typeof(bool)});
                 }
@@ -1872,7 +1872,7 @@ namespace VallaVan.Fakes
                 {
                     // This applies to every column. Unit is a value type, so there is no null
                     // result to handle.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_MaxWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_MaxWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[]
                     {
                     });
                 }
@@ -1886,7 +1886,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxWidth", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_MaxWidth", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_MaxWidth", typeof(void), new global::System.Type[]
                     {
                         typeof(System.Web.UI.WebControls.Unit)});
                 }
@@ -1903,7 +1903,7 @@ namespace VallaVan.Fakes
                 {
                     // This applies to every column. Unit is a value type, so there is no null
                     // result to handle.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_MinWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_MinWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[]
                     {
                     });
                 }
@@ -1917,7 +1917,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MinWidth", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_MinWidth", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_MinWidth", typeof(void), new global::System.Type[]
                     {
                         typeof(System.Web.UI.WebControls.Unit)});
                 }
@@ -1934,7 +1934,7 @@ namespace VallaVan.Fakes
                 {
                     // This applies to every column. The delegate receives the column and replaces
                     // the real method body entirely.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "OnAjaxPreRender", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "OnAjaxPreRender", typeof(void), new global::System.Type[]
                     {
                     });
                 }
@@ -1951,7 +1951,7 @@ namespace VallaVan.Fakes
                 {
                     // This applies to every column. The delegate receives the column and replaces
                     // the real method body entirely.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "OnFirstPreRender", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "OnFirstPreRender", typeof(void), new global::System.Type[]
                     {
                     });
                 }
@@ -1968,7 +1968,7 @@ namespace VallaVan.Fakes
                 {
                     // The column comes first and the GridRow second. The returned object replaces
                     // the real member's result on every GridColumn.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "QNufTUAXHLyXLDlMoxrhTYSrcdRKA", typeof(object), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "QNufTUAXHLyXLDlMoxrhTYSrcdRKA", typeof(object), new global::System.Type[]
                     {
                         typeof(VallaVan.GridRow)});
                 }
@@ -1983,7 +1983,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SortField", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_SortField", typeof(string), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_SortField", typeof(string), new global::System.Type[]
                     {
                     });
                 }
@@ -1997,7 +1997,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SortField", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_SortField", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_SortField", typeof(void), new global::System.Type[]
                     {
                         typeof(string)});
                 }
@@ -2012,7 +2012,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TextAlign", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_TextAlign", typeof(VallaVan.TextAlign), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_TextAlign", typeof(VallaVan.TextAlign), new global::System.Type[]
                     {
                     });
                 }
@@ -2026,7 +2026,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TextAlign", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_TextAlign", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_TextAlign", typeof(void), new global::System.Type[]
                     {
                         typeof(VallaVan.TextAlign)});
                 }
@@ -2043,7 +2043,7 @@ namespace VallaVan.Fakes
                 {
                     // This applies to every column, and the column is passed first so widths can
                     // differ per column.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "get_Width", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "get_Width", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[]
                     {
                     });
                 }
@@ -2058,7 +2058,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     // The column comes first and the assigned Unit second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "set_Width", typeof(void), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "set_Width", typeof(void), new global::System.Type[]
                     {
                         typeof(System.Web.UI.WebControls.Unit)});
                 }
@@ -2076,7 +2076,7 @@ namespace VallaVan.Fakes
                     // The column comes first and the GridRow second. The signature matches the
                     // QNufTUAXHLyXLDlMoxrhTYSrcdRKA shim, so only the name decides which member is
                     // replaced.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "nizGiwaWgGOACYDsJdXipxVjqNYL", typeof(object), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "nizGiwaWgGOACYDsJdXipxVjqNYL", typeof(object), new global::System.Type[]
                     {
                         typeof(VallaVan.GridRow)});
                 }
@@ -2091,7 +2091,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ucXEKVOdSyodbaptbwHAefMYljGQ", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "ucXEKVOdSyodbaptbwHAefMYljGQ", typeof(string), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "ucXEKVOdSyodbaptbwHAefMYljGQ", typeof(string), new global::System.Type[]
                     {
                     });
                 }
@@ -2108,7 +2108,7 @@ namespace VallaVan.Fakes
                 {
                     // This applies to every column. It is separate from AllInstances.GridGet, even
                     // though both return Grid.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "vNbGcPbtjLorMFqDIfdoSMjpjQYeA", typeof(VallaVan.Grid), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "vNbGcPbtjLorMFqDIfdoSMjpjQYeA", typeof(VallaVan.Grid), new global::System.Type[]
                     {
                     });
                 }
@@ -2126,7 +2126,7 @@ namespace VallaVan.Fakes
                     // The first GridColumn parameter is the column the method is called on, and
                     // the second is the argument passed to it. Because the types match, the
                     // compiler will not catch the two being swapped.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.GridColumn), null, "zybYlWtPfiHjoDqLIpNVmOXHVoHE", typeof(VallaVan.Grid), new global::System.Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.GridColumn), null, "zybYlWtPfiHjoDqLIpNVmOXHVoHE", typeof(VallaVan.Grid), new global::System.Type[]
                     {
                         typeof(VallaVan.GridColumn)});
                 }

@@ -68,7 +68,7 @@ namespace VallaVan.Fakes {
                 // The delegate gets the object being built first and the GridColumn argument
                 // second. ".ctor", the void return type and the one-entry parameter array must
                 // match the real constructor exactly, or no member is found to detour.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilter), null, ".ctor", ((System.Type)(typeof(void))), new System.Type[1] { 
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilter), null, ".ctor", ((System.Type)(typeof(void))), new System.Type[1] { 
                             typeof(global::VallaVan.GridColumn)});
             }
         }
@@ -88,7 +88,7 @@ namespace VallaVan.Fakes {
                     // C# accessor name of the Column getter. The name, the GridColumn return type
                     // and the empty parameter array together select the member, so none of them
                     // may drift from the real signature.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilter), null, "get_Column", ((System.Type)(typeof(global::VallaVan.GridColumn))), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilter), null, "get_Column", ((System.Type)(typeof(global::VallaVan.GridColumn))), new System.Type[0]);
                 }
             }
 
@@ -101,7 +101,7 @@ namespace VallaVan.Fakes {
                 // EnableMultiFilterSetBoolean is set as well.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableMultiFilter", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilter), null, "get_EnableMultiFilter", ((System.Type)(typeof(bool))), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilter), null, "get_EnableMultiFilter", ((System.Type)(typeof(bool))), new System.Type[0]);
                 }
             }
 
@@ -114,7 +114,7 @@ namespace VallaVan.Fakes {
                     // The single typeof(bool) entry is the setter's value parameter. The detour
                     // returns nothing and receives the object followed by the value being
                     // assigned.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilter), null, "set_EnableMultiFilter", ((System.Type)(typeof(void))), new System.Type[1] { 
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilter), null, "set_EnableMultiFilter", ((System.Type)(typeof(void))), new System.Type[1] { 
                                 typeof(bool)});
                 }
             }
@@ -128,7 +128,7 @@ namespace VallaVan.Fakes {
                     // The detour can hand back a collection set up through
                     // ShimGridFilterFieldCollection, so page code reading Field never needs a real
                     // grid column.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilter), null, "get_Field", ((System.Type)(typeof(global::VallaVan.GridFilterFieldCollection))), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilter), null, "get_Field", ((System.Type)(typeof(global::VallaVan.GridFilterFieldCollection))), new System.Type[0]);
                 }
             }
 
@@ -138,7 +138,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.GridFilter, bool> FieldRequiredGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FieldRequired", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilter), null, "get_FieldRequired", ((System.Type)(typeof(bool))), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilter), null, "get_FieldRequired", ((System.Type)(typeof(bool))), new System.Type[0]);
                 }
             }
 
@@ -150,7 +150,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The setter detour receives the bool being assigned, which lets a test record
                     // what page code writes to FieldRequired.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilter), null, "set_FieldRequired", ((System.Type)(typeof(void))), new System.Type[1] { 
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilter), null, "set_FieldRequired", ((System.Type)(typeof(void))), new System.Type[1] { 
                                 typeof(bool)});
                 }
             }
@@ -163,7 +163,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Return type string must match get_MatcherDefault; changing it to another
                     // type makes the lookup miss the member.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilter), null, "get_MatcherDefault", ((System.Type)(typeof(string))), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilter), null, "get_MatcherDefault", ((System.Type)(typeof(string))), new System.Type[0]);
                 }
             }
 
@@ -175,7 +175,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The parameter array holds typeof(string) because the real setter takes one
                     // string value.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilter), null, "set_MatcherDefault", ((System.Type)(typeof(void))), new System.Type[1] { 
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilter), null, "set_MatcherDefault", ((System.Type)(typeof(void))), new System.Type[1] { 
                                 typeof(string)});
                 }
             }
@@ -188,7 +188,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The detour can return an object set up through
                     // ShimGridFilterOperatorCollection in place of the real operator collection.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilter), null, "get_Operator", ((System.Type)(typeof(global::VallaVan.GridFilterOperatorCollection))), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilter), null, "get_Operator", ((System.Type)(typeof(global::VallaVan.GridFilterOperatorCollection))), new System.Type[0]);
                 }
             }
 
@@ -198,7 +198,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.GridFilter, bool> ShowMatcherGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowMatcher", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilter), null, "get_ShowMatcher", ((System.Type)(typeof(bool))), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilter), null, "get_ShowMatcher", ((System.Type)(typeof(bool))), new System.Type[0]);
                 }
             }
 
@@ -210,7 +210,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Same shape as the other bool setters. The detour gets the object and the new
                     // ShowMatcher value and returns nothing.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilter), null, "set_ShowMatcher", ((System.Type)(typeof(void))), new System.Type[1] { 
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilter), null, "set_ShowMatcher", ((System.Type)(typeof(void))), new System.Type[1] { 
                                 typeof(bool)});
                 }
             }
@@ -227,7 +227,7 @@ namespace VallaVan.Fakes {
                 // Uncurrify wraps the receiver-less Func<GridColumn> as a Func<GridFilter,
                 // GridColumn> that ignores its first argument. This lets the runtime call it the
                 // same way as a type-wide detour.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, global::VallaVan.GridColumn>(value))), typeof(global::VallaVan.GridFilter), this.Instance, "get_Column", ((System.Type)(typeof(global::VallaVan.GridColumn))), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, global::VallaVan.GridColumn>(value)), typeof(global::VallaVan.GridFilter), this.Instance, "get_Column", ((System.Type)(typeof(global::VallaVan.GridColumn))), new System.Type[0]);
             }
         }
 
@@ -239,7 +239,7 @@ namespace VallaVan.Fakes {
             set {
                 // Same wrapping as ColumnGet with a bool result. Only the wrapped object's
                 // EnableMultiFilter reads are affected.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, bool>(value))), typeof(global::VallaVan.GridFilter), this.Instance, "get_EnableMultiFilter", ((System.Type)(typeof(bool))), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, bool>(value)), typeof(global::VallaVan.GridFilter), this.Instance, "get_EnableMultiFilter", ((System.Type)(typeof(bool))), new System.Type[0]);
             }
         }
 
@@ -251,7 +251,7 @@ namespace VallaVan.Fakes {
             set {
                 // Action<bool> becomes Action<GridFilter, bool>. The detour sees only the value
                 // being assigned and never the receiving object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, bool>(value))), typeof(global::VallaVan.GridFilter), this.Instance, "set_EnableMultiFilter", ((System.Type)(typeof(void))), new System.Type[1] { 
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, bool>(value)), typeof(global::VallaVan.GridFilter), this.Instance, "set_EnableMultiFilter", ((System.Type)(typeof(void))), new System.Type[1] { 
                             typeof(bool)});
             }
         }
@@ -264,7 +264,7 @@ namespace VallaVan.Fakes {
             set {
                 // Limits the Field getter detour to this.Instance. Other GridFilter objects keep
                 // their own behavior.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, global::VallaVan.GridFilterFieldCollection>(value))), typeof(global::VallaVan.GridFilter), this.Instance, "get_Field", ((System.Type)(typeof(global::VallaVan.GridFilterFieldCollection))), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, global::VallaVan.GridFilterFieldCollection>(value)), typeof(global::VallaVan.GridFilter), this.Instance, "get_Field", ((System.Type)(typeof(global::VallaVan.GridFilterFieldCollection))), new System.Type[0]);
             }
         }
 
@@ -276,7 +276,7 @@ namespace VallaVan.Fakes {
             set {
                 // Bool getter on this one object; the return type typeof(bool) must match
                 // get_FieldRequired.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, bool>(value))), typeof(global::VallaVan.GridFilter), this.Instance, "get_FieldRequired", ((System.Type)(typeof(bool))), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, bool>(value)), typeof(global::VallaVan.GridFilter), this.Instance, "get_FieldRequired", ((System.Type)(typeof(bool))), new System.Type[0]);
             }
         }
 
@@ -288,7 +288,7 @@ namespace VallaVan.Fakes {
             set {
                 // Setter detour for this one object. The assigned bool reaches the delegate, and
                 // the receiving object does not.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, bool>(value))), typeof(global::VallaVan.GridFilter), this.Instance, "set_FieldRequired", ((System.Type)(typeof(void))), new System.Type[1] { 
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, bool>(value)), typeof(global::VallaVan.GridFilter), this.Instance, "set_FieldRequired", ((System.Type)(typeof(void))), new System.Type[1] { 
                             typeof(bool)});
             }
         }
@@ -300,7 +300,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MatcherDefault", 20)]
             set {
                 // String getter detour limited to the wrapped object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, string>(value))), typeof(global::VallaVan.GridFilter), this.Instance, "get_MatcherDefault", ((System.Type)(typeof(string))), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, string>(value)), typeof(global::VallaVan.GridFilter), this.Instance, "get_MatcherDefault", ((System.Type)(typeof(string))), new System.Type[0]);
             }
         }
 
@@ -312,7 +312,7 @@ namespace VallaVan.Fakes {
             set {
                 // String setter detour limited to the wrapped object. The parameter array must
                 // stay typeof(string).
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, string>(value))), typeof(global::VallaVan.GridFilter), this.Instance, "set_MatcherDefault", ((System.Type)(typeof(void))), new System.Type[1] { 
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, string>(value)), typeof(global::VallaVan.GridFilter), this.Instance, "set_MatcherDefault", ((System.Type)(typeof(void))), new System.Type[1] { 
                             typeof(string)});
             }
         }
@@ -325,7 +325,7 @@ namespace VallaVan.Fakes {
             set {
                 // Operator getter detour limited to the wrapped object. It can return an object
                 // set up through ShimGridFilterOperatorCollection.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, global::VallaVan.GridFilterOperatorCollection>(value))), typeof(global::VallaVan.GridFilter), this.Instance, "get_Operator", ((System.Type)(typeof(global::VallaVan.GridFilterOperatorCollection))), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, global::VallaVan.GridFilterOperatorCollection>(value)), typeof(global::VallaVan.GridFilter), this.Instance, "get_Operator", ((System.Type)(typeof(global::VallaVan.GridFilterOperatorCollection))), new System.Type[0]);
             }
         }
 
@@ -336,7 +336,7 @@ namespace VallaVan.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowMatcher", 20)]
             set {
                 // ShowMatcher getter detour for the wrapped object only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, bool>(value))), typeof(global::VallaVan.GridFilter), this.Instance, "get_ShowMatcher", ((System.Type)(typeof(bool))), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, bool>(value)), typeof(global::VallaVan.GridFilter), this.Instance, "get_ShowMatcher", ((System.Type)(typeof(bool))), new System.Type[0]);
             }
         }
 
@@ -348,7 +348,7 @@ namespace VallaVan.Fakes {
             set {
                 // ShowMatcher setter detour for the wrapped object only. The delegate receives the
                 // new value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, bool>(value))), typeof(global::VallaVan.GridFilter), this.Instance, "set_ShowMatcher", ((System.Type)(typeof(void))), new System.Type[1] { 
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilter, bool>(value)), typeof(global::VallaVan.GridFilter), this.Instance, "set_ShowMatcher", ((System.Type)(typeof(void))), new System.Type[1] { 
                             typeof(bool)});
             }
         }

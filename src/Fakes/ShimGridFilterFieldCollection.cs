@@ -169,7 +169,7 @@ namespace VallaVan.Fakes {
             set {
                 // The null instance makes this detour apply to every construction. The delegate
                 // receives the new collection and the GridColumn passed to its constructor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilterFieldCollection), null, ".ctor", ((System.Type)(typeof(void))), new System.Type[1] { 
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilterFieldCollection), null, ".ctor", ((System.Type)(typeof(void))), new System.Type[1] { 
                             typeof(global::VallaVan.GridColumn)});
             }
         }

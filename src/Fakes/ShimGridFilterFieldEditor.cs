@@ -56,7 +56,7 @@ namespace VallaVan.Fakes {
             set {
                 // Unlike the collection shims, this constructor takes a System.Type. The parameter
                 // array must hold typeof(System.Type) to select it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilterFieldEditor), null, ".ctor", ((System.Type)(typeof(void))), new System.Type[1] { 
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilterFieldEditor), null, ".ctor", ((System.Type)(typeof(void))), new System.Type[1] { 
                             typeof(System.Type)});
             }
         }
@@ -76,7 +76,7 @@ namespace VallaVan.Fakes {
                     // CreateNewItemTypes is not public, so it is registered with
                     // SetShimNonPublicInstance. The name string is matched at run time only, so a
                     // misspelling compiles but detours nothing.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilterFieldEditor), null, "CreateNewItemTypes", ((System.Type)(typeof(System.Type[]))), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridFilterFieldEditor), null, "CreateNewItemTypes", ((System.Type)(typeof(System.Type[]))), new System.Type[0]);
                 }
             }
         }
@@ -89,7 +89,7 @@ namespace VallaVan.Fakes {
             set {
                 // Uncurrify adapts the receiver-less delegate, and this.Instance limits the detour
                 // to the wrapped editor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilterFieldEditor, System.Type[]>(value))), typeof(global::VallaVan.GridFilterFieldEditor), this.Instance, "CreateNewItemTypes", ((System.Type)(typeof(System.Type[]))), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilterFieldEditor, System.Type[]>(value)), typeof(global::VallaVan.GridFilterFieldEditor), this.Instance, "CreateNewItemTypes", ((System.Type)(typeof(System.Type[]))), new System.Type[0]);
             }
         }
     }

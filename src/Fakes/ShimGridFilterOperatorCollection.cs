@@ -165,7 +165,7 @@ namespace VallaVan.Fakes {
             set {
                 // Constructor detour for every new operator collection. It receives the collection
                 // and its GridColumn argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilterOperatorCollection), null, ".ctor", ((System.Type)(typeof(void))), new System.Type[1] { 
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilterOperatorCollection), null, ".ctor", ((System.Type)(typeof(void))), new System.Type[1] { 
                             typeof(global::VallaVan.GridColumn)});
             }
         }

@@ -56,7 +56,7 @@ namespace VallaVan.Fakes {
             set {
                 // This constructor takes a System.Type, so the parameter array must hold
                 // typeof(System.Type) to select it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilterOperatorEditor), null, ".ctor", ((System.Type)(typeof(void))), new System.Type[1] { 
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridFilterOperatorEditor), null, ".ctor", ((System.Type)(typeof(void))), new System.Type[1] { 
                             typeof(System.Type)});
             }
         }
@@ -75,7 +75,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Non-public member, hence SetShimNonPublicInstance. The name and the Type[]
                     // return type are checked only at run time.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridFilterOperatorEditor), null, "CreateNewItemTypes", ((System.Type)(typeof(System.Type[]))), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridFilterOperatorEditor), null, "CreateNewItemTypes", ((System.Type)(typeof(System.Type[]))), new System.Type[0]);
                 }
             }
         }
@@ -88,7 +88,7 @@ namespace VallaVan.Fakes {
             set {
                 // Uncurrify adapts the receiver-less delegate, and this.Instance limits the detour
                 // to the wrapped editor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilterOperatorEditor, System.Type[]>(value))), typeof(global::VallaVan.GridFilterOperatorEditor), this.Instance, "CreateNewItemTypes", ((System.Type)(typeof(System.Type[]))), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridFilterOperatorEditor, System.Type[]>(value)), typeof(global::VallaVan.GridFilterOperatorEditor), this.Instance, "CreateNewItemTypes", ((System.Type)(typeof(System.Type[]))), new System.Type[0]);
             }
         }
     }

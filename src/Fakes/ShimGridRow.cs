@@ -83,7 +83,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 // as its first argument, the shape an instance method has. Passing this.Instance
                 // limits the detour to that single row. The JObject[] return type and the empty
                 // parameter array must match the real getter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, Newtonsoft.Json.Linq.JObject[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_CellAttributes", typeof(Newtonsoft.Json.Linq.JObject).MakeArrayType(), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, Newtonsoft.Json.Linq.JObject[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_CellAttributes", typeof(Newtonsoft.Json.Linq.JObject).MakeArrayType(), new System.Type[0]);
             }
         }
         
@@ -97,7 +97,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // The parameter list holds exactly one JObject[] built with MakeArrayType. A plain
                 // typeof(JObject) would describe a different signature and not match the setter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, Newtonsoft.Json.Linq.JObject[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_CellAttributes", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, Newtonsoft.Json.Linq.JObject[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_CellAttributes", typeof(void), new System.Type[] {
                             typeof(Newtonsoft.Json.Linq.JObject).MakeArrayType()});
             }
         }
@@ -112,7 +112,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // The return type is string[] with no parameters. Both must match the real getter
                 // for the runtime to find it by name.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_CellCssClasses", typeof(System.String).MakeArrayType(), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_CellCssClasses", typeof(System.String).MakeArrayType(), new System.Type[0]);
             }
         }
         
@@ -126,7 +126,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // One string[] parameter, given through MakeArrayType. The Uncurrify type
                 // arguments list the row first and then that same array type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_CellCssClasses", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_CellCssClasses", typeof(void), new System.Type[] {
                             typeof(System.String).MakeArrayType()});
             }
         }
@@ -144,7 +144,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 // until construction runs. The delegate receives the new row in place of the real
                 // constructor body, so fields that body would set stay at their defaults unless
                 // the delegate sets them.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -159,7 +159,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 // Both constructor shims are registered under ".ctor". Only this Type array (Grid,
                 // object, int) separates this overload from the parameterless one, so its order
                 // must follow the real parameter list.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, ".ctor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(global::VallaVan.Grid),
                             typeof(System.Object),
                             typeof(int)});
@@ -176,7 +176,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // The return type is object and there are no parameters. The Uncurrify type
                 // arguments are the row type followed by that return type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_DataItem", typeof(object), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_DataItem", typeof(object), new System.Type[0]);
             }
         }
         
@@ -190,7 +190,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // One object parameter. Its type must be System.Object exactly, not the runtime
                 // type of the items a test intends to assign.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_DataItem", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_DataItem", typeof(void), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -204,7 +204,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataKeys", 20)]
             set {
                 // Returns object[] built with MakeArrayType and takes no arguments.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_DataKeys", typeof(System.Object).MakeArrayType(), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_DataKeys", typeof(System.Object).MakeArrayType(), new System.Type[0]);
             }
         }
         
@@ -220,7 +220,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 // The runtime locates this non-public member by name plus a void return and one
                 // object[] parameter. A change to any of these in GridRow leaves the shim
                 // unmatched.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "FgEZHFsDhxlHZfsFVPHiEbydgsAbA", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "FgEZHFsDhxlHZfsFVPHiEbydgsAbA", typeof(void), new System.Type[] {
                             typeof(System.Object).MakeArrayType()});
             }
         }
@@ -235,7 +235,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // Whatever the delegate returns, null included, is what callers of FindControl on
                 // this row receive. The delegate gets the string argument the caller passed.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String, System.Web.UI.Control>(value))), typeof(global::VallaVan.GridRow), this.Instance, "FindControl", typeof(System.Web.UI.Control), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String, System.Web.UI.Control>(value)), typeof(global::VallaVan.GridRow), this.Instance, "FindControl", typeof(System.Web.UI.Control), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -249,7 +249,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Grid", 20)]
             set {
                 // The return type is VallaVan.Grid with no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, VallaVan.Grid>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_Grid", typeof(global::VallaVan.Grid), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, VallaVan.Grid>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_Grid", typeof(global::VallaVan.Grid), new System.Type[0]);
             }
         }
         
@@ -263,7 +263,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // Uncurrify adds this row as the first argument ahead of the string, so the
                 // delegate the test supplies takes just the string.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "HxLoxMSApldBPgABhdvhhfmiLXah", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "HxLoxMSApldBPgABhdvhhfmiLXah", typeof(void), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -278,7 +278,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // Void and parameterless. Uncurrify takes only the row type argument here, because
                 // the delegate has no arguments of its own.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow>(value))), typeof(global::VallaVan.GridRow), this.Instance, "InitTemplateContainers", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow>(value)), typeof(global::VallaVan.GridRow), this.Instance, "InitTemplateContainers", typeof(void), new System.Type[0]);
             }
         }
         
@@ -291,7 +291,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // Registered per instance. Other rows keep the real member unless AllInstances is
                 // used.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "JUmJhKgXjDvBaJZrlPRoJoCEpwvs", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "JUmJhKgXjDvBaJZrlPRoJoCEpwvs", typeof(void), new System.Type[] {
                             typeof(System.Object).MakeArrayType()});
             }
         }
@@ -305,7 +305,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("KEeikrseqYaUWElXIhbnDPkbgUEo", 36)]
             set {
                 // Uncurrify<GridRow> alone, since there is no parameter or return value to carry.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow>(value))), typeof(global::VallaVan.GridRow), this.Instance, "KEeikrseqYaUWElXIhbnDPkbgUEo", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow>(value)), typeof(global::VallaVan.GridRow), this.Instance, "KEeikrseqYaUWElXIhbnDPkbgUEo", typeof(void), new System.Type[0]);
             }
         }
         
@@ -318,7 +318,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // Both the typeof(string) return and the single String parameter must match the
                 // real member. Uncurrify lists the row, the parameter and then the return type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "KWnrqbBYqWmJIMCPKxcxiJntRvEt", typeof(string), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "KWnrqbBYqWmJIMCPKxcxiJntRvEt", typeof(string), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -333,7 +333,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // The Type array lists Int32 before Object, matching the delegate's int, object
                 // order. Swapping either side breaks the match.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Int32, System.Object>(value))), typeof(global::VallaVan.GridRow), this.Instance, "LHLQuOwKJHeCwfieuEsJyzTaETIT", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Int32, System.Object>(value)), typeof(global::VallaVan.GridRow), this.Instance, "LHLQuOwKJHeCwfieuEsJyzTaETIT", typeof(void), new System.Type[] {
                             typeof(System.Int32),
                             typeof(System.Object)});
             }
@@ -348,7 +348,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MBHezUaxSXWTqJCkFWNDxWfDxOjI", 36)]
             set {
                 // The return type is typeof(bool) with an empty parameter array.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Boolean>(value))), typeof(global::VallaVan.GridRow), this.Instance, "MBHezUaxSXWTqJCkFWNDxWfDxOjI", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Boolean>(value)), typeof(global::VallaVan.GridRow), this.Instance, "MBHezUaxSXWTqJCkFWNDxWfDxOjI", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -362,7 +362,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // Registered under its own name, so shimming one of these bool members leaves the
                 // other real.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Boolean>(value))), typeof(global::VallaVan.GridRow), this.Instance, "MQhcBUhkmEjNInkauFbzzbamGEWb", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Boolean>(value)), typeof(global::VallaVan.GridRow), this.Instance, "MQhcBUhkmEjNInkauFbzzbamGEWb", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -374,7 +374,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("QcUJutsJFIeXPsjXpSaTeHDtjWYs", 36)]
             set {
                 // Uncurrify adds the row ahead of the object[] argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "QcUJutsJFIeXPsjXpSaTeHDtjWYs", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "QcUJutsJFIeXPsjXpSaTeHDtjWYs", typeof(void), new System.Type[] {
                             typeof(System.Object).MakeArrayType()});
             }
         }
@@ -389,7 +389,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // The return type is JObject, not JObject[]. This keeps it apart from the
                 // CellAttributes shims, which use the array type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, Newtonsoft.Json.Linq.JObject>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_RowAttributes", typeof(Newtonsoft.Json.Linq.JObject), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, Newtonsoft.Json.Linq.JObject>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_RowAttributes", typeof(Newtonsoft.Json.Linq.JObject), new System.Type[0]);
             }
         }
         
@@ -402,7 +402,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RowAttributes", 20)]
             set {
                 // One JObject parameter, with no MakeArrayType, unlike the cell-level setters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, Newtonsoft.Json.Linq.JObject>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_RowAttributes", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, Newtonsoft.Json.Linq.JObject>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_RowAttributes", typeof(void), new System.Type[] {
                             typeof(Newtonsoft.Json.Linq.JObject)});
             }
         }
@@ -415,7 +415,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowCssClass", 20)]
             set {
                 // A string return with no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_RowCssClass", typeof(System.String), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_RowCssClass", typeof(System.String), new System.Type[0]);
             }
         }
         
@@ -427,7 +427,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RowCssClass", 20)]
             set {
                 // One string parameter. Uncurrify lists the row and then string.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_RowCssClass", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_RowCssClass", typeof(void), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -441,7 +441,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowGroup", 20)]
             set {
                 // A string return with no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_RowGroup", typeof(System.String), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_RowGroup", typeof(System.String), new System.Type[0]);
             }
         }
         
@@ -454,7 +454,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowID", 20)]
             set {
                 // A string return with no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_RowID", typeof(System.String), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_RowID", typeof(System.String), new System.Type[0]);
             }
         }
         
@@ -468,7 +468,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // The return type is typeof(int) and the Uncurrify type argument is System.Int32.
                 // Both name the same type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Int32>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_RowIndex", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Int32>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_RowIndex", typeof(int), new System.Type[0]);
             }
         }
         
@@ -481,7 +481,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RowIndex", 20)]
             set {
                 // One Int32 parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Int32>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_RowIndex", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Int32>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_RowIndex", typeof(void), new System.Type[] {
                             typeof(System.Int32)});
             }
         }
@@ -494,7 +494,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowParentID", 20)]
             set {
                 // A string return with no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_RowParentID", typeof(System.String), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_RowParentID", typeof(System.String), new System.Type[0]);
             }
         }
         
@@ -506,7 +506,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowSelectable", 20)]
             set {
                 // A typeof(bool) return with an empty parameter array.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Boolean>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_RowSelectable", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Boolean>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_RowSelectable", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -518,7 +518,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RowSelectable", 20)]
             set {
                 // One Boolean parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Boolean>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_RowSelectable", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Boolean>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_RowSelectable", typeof(void), new System.Type[] {
                             typeof(System.Boolean)});
             }
         }
@@ -531,7 +531,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowText", 20)]
             set {
                 // A string return with no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_RowText", typeof(System.String), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_RowText", typeof(System.String), new System.Type[0]);
             }
         }
         
@@ -545,7 +545,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // The return type comes from MakeArrayType on Object, and the parameter array is
                 // empty.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "SBjDtGfjnGrSScgJIWyKpRFNoTBpA", typeof(System.Object).MakeArrayType(), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "SBjDtGfjnGrSScgJIWyKpRFNoTBpA", typeof(System.Object).MakeArrayType(), new System.Type[0]);
             }
         }
         
@@ -557,7 +557,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TAWTzVVJTHGHXOtPRkVClBHGqqhT", 36)]
             set {
                 // Uncurrify puts the row ahead of the string.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "TAWTzVVJTHGHXOtPRkVClBHGqqhT", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "TAWTzVVJTHGHXOtPRkVClBHGqqhT", typeof(void), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -571,7 +571,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TemplateContainers", 20)]
             set {
                 // The return type is GridTemplateContainer[] built with MakeArrayType.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, VallaVan.GridTemplateContainer[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_TemplateContainers", typeof(global::VallaVan.GridTemplateContainer).MakeArrayType(), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, VallaVan.GridTemplateContainer[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_TemplateContainers", typeof(global::VallaVan.GridTemplateContainer).MakeArrayType(), new System.Type[0]);
             }
         }
         
@@ -584,7 +584,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TemplateContainers", 20)]
             set {
                 // One GridTemplateContainer[] parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, VallaVan.GridTemplateContainer[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_TemplateContainers", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, VallaVan.GridTemplateContainer[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_TemplateContainers", typeof(void), new System.Type[] {
                             typeof(global::VallaVan.GridTemplateContainer).MakeArrayType()});
             }
         }
@@ -599,7 +599,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // Registered with typeof(Nullable<bool>). A delegate typed to plain bool would not
                 // fit this signature.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeCheckBoxDisabled", typeof(System.Nullable<bool>), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeCheckBoxDisabled", typeof(System.Nullable<bool>), new System.Type[0]);
             }
         }
         
@@ -611,7 +611,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeCheckBoxDisabled", 20)]
             set {
                 // One Nullable<bool> parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeCheckBoxDisabled", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeCheckBoxDisabled", typeof(void), new System.Type[] {
                             typeof(System.Nullable<bool>)});
             }
         }
@@ -624,7 +624,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeCheckBox", 20)]
             set {
                 // The return type is Nullable<bool> with no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeCheckBox", typeof(System.Nullable<bool>), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeCheckBox", typeof(System.Nullable<bool>), new System.Type[0]);
             }
         }
         
@@ -637,7 +637,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeCheckBox", 20)]
             set {
                 // One Nullable<bool> parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeCheckBox", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeCheckBox", typeof(void), new System.Type[] {
                             typeof(System.Nullable<bool>)});
             }
         }
@@ -650,7 +650,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeChecked", 20)]
             set {
                 // The return type is Nullable<bool>.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeChecked", typeof(System.Nullable<bool>), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeChecked", typeof(System.Nullable<bool>), new System.Type[0]);
             }
         }
         
@@ -662,7 +662,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeChecked", 20)]
             set {
                 // One Nullable<bool> parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeChecked", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeChecked", typeof(void), new System.Type[] {
                             typeof(System.Nullable<bool>)});
             }
         }
@@ -675,7 +675,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeExpanded", 20)]
             set {
                 // The return type is Nullable<bool>.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeExpanded", typeof(System.Nullable<bool>), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeExpanded", typeof(System.Nullable<bool>), new System.Type[0]);
             }
         }
         
@@ -687,7 +687,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeExpanded", 20)]
             set {
                 // One Nullable<bool> parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeExpanded", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeExpanded", typeof(void), new System.Type[] {
                             typeof(System.Nullable<bool>)});
             }
         }
@@ -701,7 +701,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeIconFontClass", 20)]
             set {
                 // A string return with no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeIconFontClass", typeof(System.String), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeIconFontClass", typeof(System.String), new System.Type[0]);
             }
         }
         
@@ -713,7 +713,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeIconFontClass", 20)]
             set {
                 // Uncurrify lists the row and then string.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeIconFontClass", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeIconFontClass", typeof(void), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -726,7 +726,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeIconFont", 20)]
             set {
                 // The return type is typeof(VallaVan.IconFont).
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, VallaVan.IconFont>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeIconFont", typeof(global::VallaVan.IconFont), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, VallaVan.IconFont>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeIconFont", typeof(global::VallaVan.IconFont), new System.Type[0]);
             }
         }
         
@@ -738,7 +738,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeIconFont", 20)]
             set {
                 // One IconFont parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, VallaVan.IconFont>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeIconFont", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, VallaVan.IconFont>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeIconFont", typeof(void), new System.Type[] {
                             typeof(global::VallaVan.IconFont)});
             }
         }
@@ -751,7 +751,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeIcon", 20)]
             set {
                 // The return type is typeof(VallaVan.Icon).
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, global::VallaVan.Icon>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeIcon", typeof(global::VallaVan.Icon), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, global::VallaVan.Icon>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeIcon", typeof(global::VallaVan.Icon), new System.Type[0]);
             }
         }
         
@@ -763,7 +763,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeIcon", 20)]
             set {
                 // One Icon parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, global::VallaVan.Icon>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeIcon", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, global::VallaVan.Icon>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeIcon", typeof(void), new System.Type[] {
                             typeof(global::VallaVan.Icon)});
             }
         }
@@ -776,7 +776,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeIconUrl", 20)]
             set {
                 // A string return with no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeIconUrl", typeof(System.String), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeIconUrl", typeof(System.String), new System.Type[0]);
             }
         }
         
@@ -788,7 +788,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeIconUrl", 20)]
             set {
                 // One String parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeIconUrl", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeIconUrl", typeof(void), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -801,7 +801,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeLeaf", 20)]
             set {
                 // The return type is Nullable<bool>.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeLeaf", typeof(System.Nullable<bool>), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_TreeNodeLeaf", typeof(System.Nullable<bool>), new System.Type[0]);
             }
         }
         
@@ -813,7 +813,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeLeaf", 20)]
             set {
                 // One Nullable<bool> parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeLeaf", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Nullable<bool>>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_TreeNodeLeaf", typeof(void), new System.Type[] {
                             typeof(System.Nullable<bool>)});
             }
         }
@@ -827,7 +827,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Values", 20)]
             set {
                 // The return type is object[] via MakeArrayType, with no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "get_Values", typeof(System.Object).MakeArrayType(), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "get_Values", typeof(System.Object).MakeArrayType(), new System.Type[0]);
             }
         }
         
@@ -839,7 +839,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Values", 20)]
             set {
                 // One object[] parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "set_Values", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "set_Values", typeof(void), new System.Type[] {
                             typeof(System.Object).MakeArrayType()});
             }
         }
@@ -852,7 +852,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WTpAyOvftlDJMyVXebKbORmfDTVq", 36)]
             set {
                 // Uncurrify adds the row ahead of the object[] argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "WTpAyOvftlDJMyVXebKbORmfDTVq", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Object[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "WTpAyOvftlDJMyVXebKbORmfDTVq", typeof(void), new System.Type[] {
                             typeof(System.Object).MakeArrayType()});
             }
         }
@@ -867,7 +867,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             set {
                 // A typeof(object) return and one String parameter. Uncurrify lists the row, then
                 // string, then object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String, System.Object>(value))), typeof(global::VallaVan.GridRow), this.Instance, "XzIIMZSZdJVqWEcGddAiaZcBOETw", typeof(object), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String, System.Object>(value)), typeof(global::VallaVan.GridRow), this.Instance, "XzIIMZSZdJVqWEcGddAiaZcBOETw", typeof(object), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -880,7 +880,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ibXbjzepAGGQQTCFEbfrHHGOCNgX", 36)]
             set {
                 // Registered for this row only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "ibXbjzepAGGQQTCFEbfrHHGOCNgX", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "ibXbjzepAGGQQTCFEbfrHHGOCNgX", typeof(void), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -894,7 +894,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("lteaBFhxlNDBOMOlXJBxjCjILvEf", 36)]
             set {
                 // Registered for this row only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "lteaBFhxlNDBOMOlXJBxjCjILvEf", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "lteaBFhxlNDBOMOlXJBxjCjILvEf", typeof(void), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -907,7 +907,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("nNyGPlrjMlAorEIyOyBVmzwvaDWB", 36)]
             set {
                 // Uncurrify<GridRow> alone, since there is no argument or result.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow>(value))), typeof(global::VallaVan.GridRow), this.Instance, "nNyGPlrjMlAorEIyOyBVmzwvaDWB", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow>(value)), typeof(global::VallaVan.GridRow), this.Instance, "nNyGPlrjMlAorEIyOyBVmzwvaDWB", typeof(void), new System.Type[0]);
             }
         }
         
@@ -919,7 +919,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("qLAYPLqjNhsdQtkjIIoZDMDWsEOU", 36)]
             set {
                 // Registered for this row only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value))), typeof(global::VallaVan.GridRow), this.Instance, "qLAYPLqjNhsdQtkjIIoZDMDWsEOU", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String>(value)), typeof(global::VallaVan.GridRow), this.Instance, "qLAYPLqjNhsdQtkjIIoZDMDWsEOU", typeof(void), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -932,7 +932,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("rFcGWVOApvRuVdSDpafqSAwUJpUf", 36)]
             set {
                 // One JObject[] parameter built with MakeArrayType.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, Newtonsoft.Json.Linq.JObject[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "rFcGWVOApvRuVdSDpafqSAwUJpUf", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, Newtonsoft.Json.Linq.JObject[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "rFcGWVOApvRuVdSDpafqSAwUJpUf", typeof(void), new System.Type[] {
                             typeof(Newtonsoft.Json.Linq.JObject).MakeArrayType()});
             }
         }
@@ -945,7 +945,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("sLLMTmEhQDEQXMoEeBmRIrWHkDnx", 36)]
             set {
                 // One String[] parameter built with MakeArrayType.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String[]>(value))), typeof(global::VallaVan.GridRow), this.Instance, "sLLMTmEhQDEQXMoEeBmRIrWHkDnx", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String[]>(value)), typeof(global::VallaVan.GridRow), this.Instance, "sLLMTmEhQDEQXMoEeBmRIrWHkDnx", typeof(void), new System.Type[] {
                             typeof(System.String).MakeArrayType()});
             }
         }
@@ -958,7 +958,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("swxyjYICbCLyteqNfgcQuFkIYdiE", 36)]
             set {
                 // Registered under its own name, apart from the other bool members.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Boolean>(value))), typeof(global::VallaVan.GridRow), this.Instance, "swxyjYICbCLyteqNfgcQuFkIYdiE", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Boolean>(value)), typeof(global::VallaVan.GridRow), this.Instance, "swxyjYICbCLyteqNfgcQuFkIYdiE", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -971,7 +971,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ucZoVaJFxmFOYwiStoJJfSVJMZZg", 36)]
             set {
                 // A typeof(object) return and one String parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String, System.Object>(value))), typeof(global::VallaVan.GridRow), this.Instance, "ucZoVaJFxmFOYwiStoJJfSVJMZZg", typeof(object), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.String, System.Object>(value)), typeof(global::VallaVan.GridRow), this.Instance, "ucZoVaJFxmFOYwiStoJJfSVJMZZg", typeof(object), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -984,7 +984,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("yYOPeODfvSBdWicsmijeZXsqeQiSA", 36)]
             set {
                 // Registered for this row only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Boolean>(value))), typeof(global::VallaVan.GridRow), this.Instance, "yYOPeODfvSBdWicsmijeZXsqeQiSA", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.GridRow, System.Boolean>(value)), typeof(global::VallaVan.GridRow), this.Instance, "yYOPeODfvSBdWicsmijeZXsqeQiSA", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -1006,7 +1006,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                     // The delegate already takes the row as its first argument, so no Uncurrify is
                     // needed, and one delegate can still treat rows differently by inspecting that
                     // argument.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_CellAttributes", typeof(Newtonsoft.Json.Linq.JObject).MakeArrayType(), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_CellAttributes", typeof(Newtonsoft.Json.Linq.JObject).MakeArrayType(), new System.Type[0]);
                 }
             }
             
@@ -1018,7 +1018,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // The null instance applies this to all rows. The delegate's second argument
                     // is the JObject[] being assigned.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_CellAttributes", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_CellAttributes", typeof(void), new System.Type[] {
                                 typeof(Newtonsoft.Json.Linq.JObject).MakeArrayType()});
                 }
             }
@@ -1031,7 +1031,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // The null instance applies this to all rows. The delegate receives the row
                     // and returns its string[].
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_CellCssClasses", typeof(System.String).MakeArrayType(), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_CellCssClasses", typeof(System.String).MakeArrayType(), new System.Type[0]);
                 }
             }
             
@@ -1043,7 +1043,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // The null instance applies this to all rows. The delegate receives the row
                     // and the string[].
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_CellCssClasses", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_CellCssClasses", typeof(void), new System.Type[] {
                                 typeof(System.String).MakeArrayType()});
                 }
             }
@@ -1056,7 +1056,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // Applies to all rows. The row argument lets the delegate return a different
                     // item for each row.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_DataItem", typeof(object), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_DataItem", typeof(object), new System.Type[0]);
                 }
             }
             
@@ -1067,7 +1067,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataItem", 20)]
                 set {
                     // Applies to all rows. The delegate receives the row and the assigned object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_DataItem", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_DataItem", typeof(void), new System.Type[] {
                                 typeof(System.Object)});
                 }
             }
@@ -1079,7 +1079,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataKeys", 20)]
                 set {
                     // Applies to all rows. The delegate receives the row and returns its keys.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_DataKeys", typeof(System.Object).MakeArrayType(), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_DataKeys", typeof(System.Object).MakeArrayType(), new System.Type[0]);
                 }
             }
             
@@ -1091,7 +1091,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // Non-public and applied to all rows. The flag is 36 and the call is the
                     // non-public variant.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "FgEZHFsDhxlHZfsFVPHiEbydgsAbA", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "FgEZHFsDhxlHZfsFVPHiEbydgsAbA", typeof(void), new System.Type[] {
                                 typeof(System.Object).MakeArrayType()});
                 }
             }
@@ -1103,7 +1103,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindControl", 20)]
                 set {
                     // Applies to all rows. The delegate receives the row and the string argument.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "FindControl", typeof(System.Web.UI.Control), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "FindControl", typeof(System.Web.UI.Control), new System.Type[] {
                                 typeof(System.String)});
                 }
             }
@@ -1115,7 +1115,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Grid", 20)]
                 set {
                     // Applies to all rows. The delegate decides which Grid each row reports.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_Grid", typeof(global::VallaVan.Grid), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_Grid", typeof(global::VallaVan.Grid), new System.Type[0]);
                 }
             }
             
@@ -1126,7 +1126,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("HxLoxMSApldBPgABhdvhhfmiLXah", 36)]
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and a string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "HxLoxMSApldBPgABhdvhhfmiLXah", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "HxLoxMSApldBPgABhdvhhfmiLXah", typeof(void), new System.Type[] {
                                 typeof(System.String)});
                 }
             }
@@ -1138,7 +1138,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitTemplateContainers", 20)]
                 set {
                     // Applies to all rows. An empty delegate stops the real method on every row.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "InitTemplateContainers", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "InitTemplateContainers", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -1150,7 +1150,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and an
                     // object[].
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "JUmJhKgXjDvBaJZrlPRoJoCEpwvs", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "JUmJhKgXjDvBaJZrlPRoJoCEpwvs", typeof(void), new System.Type[] {
                                 typeof(System.Object).MakeArrayType()});
                 }
             }
@@ -1162,7 +1162,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("KEeikrseqYaUWElXIhbnDPkbgUEo", 36)]
                 set {
                     // Non-public and applied to all rows. The delegate takes only the row.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "KEeikrseqYaUWElXIhbnDPkbgUEo", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "KEeikrseqYaUWElXIhbnDPkbgUEo", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -1174,7 +1174,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and a string
                     // and returns a string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "KWnrqbBYqWmJIMCPKxcxiJntRvEt", typeof(string), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "KWnrqbBYqWmJIMCPKxcxiJntRvEt", typeof(string), new System.Type[] {
                                 typeof(System.String)});
                 }
             }
@@ -1187,7 +1187,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // Non-public and applied to all rows. The delegate takes the row, then an int,
                     // then an object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "LHLQuOwKJHeCwfieuEsJyzTaETIT", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "LHLQuOwKJHeCwfieuEsJyzTaETIT", typeof(void), new System.Type[] {
                                 typeof(System.Int32),
                                 typeof(System.Object)});
                 }
@@ -1201,7 +1201,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and returns
                     // bool.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "MBHezUaxSXWTqJCkFWNDxWfDxOjI", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "MBHezUaxSXWTqJCkFWNDxWfDxOjI", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -1213,7 +1213,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and returns
                     // bool.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "MQhcBUhkmEjNInkauFbzzbamGEWb", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "MQhcBUhkmEjNInkauFbzzbamGEWb", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -1225,7 +1225,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and an
                     // object[].
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "QcUJutsJFIeXPsjXpSaTeHDtjWYs", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "QcUJutsJFIeXPsjXpSaTeHDtjWYs", typeof(void), new System.Type[] {
                                 typeof(System.Object).MakeArrayType()});
                 }
             }
@@ -1237,7 +1237,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowAttributes", 20)]
                 set {
                     // Applies to all rows. The delegate returns a JObject for each row.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_RowAttributes", typeof(Newtonsoft.Json.Linq.JObject), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_RowAttributes", typeof(Newtonsoft.Json.Linq.JObject), new System.Type[0]);
                 }
             }
             
@@ -1248,7 +1248,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RowAttributes", 20)]
                 set {
                     // Applies to all rows. The delegate receives the row and the JObject.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_RowAttributes", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_RowAttributes", typeof(void), new System.Type[] {
                                 typeof(Newtonsoft.Json.Linq.JObject)});
                 }
             }
@@ -1260,7 +1260,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowCssClass", 20)]
                 set {
                     // Applies to all rows and returns a string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_RowCssClass", typeof(System.String), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_RowCssClass", typeof(System.String), new System.Type[0]);
                 }
             }
             
@@ -1271,7 +1271,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RowCssClass", 20)]
                 set {
                     // Applies to all rows. The delegate receives the row and the string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_RowCssClass", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_RowCssClass", typeof(void), new System.Type[] {
                                 typeof(System.String)});
                 }
             }
@@ -1283,7 +1283,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowGroup", 20)]
                 set {
                     // Applies to all rows and returns a string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_RowGroup", typeof(System.String), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_RowGroup", typeof(System.String), new System.Type[0]);
                 }
             }
             
@@ -1295,7 +1295,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // Applies to all rows. Returning one constant ID gives every row the same
                     // RowID.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_RowID", typeof(System.String), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_RowID", typeof(System.String), new System.Type[0]);
                 }
             }
             
@@ -1306,7 +1306,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowIndex", 20)]
                 set {
                     // Applies to all rows. Returning one constant gives every row the same index.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_RowIndex", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_RowIndex", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -1317,7 +1317,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RowIndex", 20)]
                 set {
                     // Applies to all rows. The delegate receives the row and the int.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_RowIndex", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_RowIndex", typeof(void), new System.Type[] {
                                 typeof(System.Int32)});
                 }
             }
@@ -1329,7 +1329,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowParentID", 20)]
                 set {
                     // Applies to all rows and returns a string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_RowParentID", typeof(System.String), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_RowParentID", typeof(System.String), new System.Type[0]);
                 }
             }
             
@@ -1340,7 +1340,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowSelectable", 20)]
                 set {
                     // Applies to all rows and returns bool.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_RowSelectable", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_RowSelectable", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -1351,7 +1351,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RowSelectable", 20)]
                 set {
                     // Applies to all rows. The delegate receives the row and the bool.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_RowSelectable", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_RowSelectable", typeof(void), new System.Type[] {
                                 typeof(System.Boolean)});
                 }
             }
@@ -1363,7 +1363,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowText", 20)]
                 set {
                     // Applies to all rows and returns a string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_RowText", typeof(System.String), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_RowText", typeof(System.String), new System.Type[0]);
                 }
             }
             
@@ -1374,7 +1374,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SBjDtGfjnGrSScgJIWyKpRFNoTBpA", 36)]
                 set {
                     // Non-public and applied to all rows. The delegate returns an object[].
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "SBjDtGfjnGrSScgJIWyKpRFNoTBpA", typeof(System.Object).MakeArrayType(), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "SBjDtGfjnGrSScgJIWyKpRFNoTBpA", typeof(System.Object).MakeArrayType(), new System.Type[0]);
                 }
             }
             
@@ -1385,7 +1385,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TAWTzVVJTHGHXOtPRkVClBHGqqhT", 36)]
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and a string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "TAWTzVVJTHGHXOtPRkVClBHGqqhT", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "TAWTzVVJTHGHXOtPRkVClBHGqqhT", typeof(void), new System.Type[] {
                                 typeof(System.String)});
                 }
             }
@@ -1397,7 +1397,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TemplateContainers", 20)]
                 set {
                     // Applies to all rows. The delegate returns the containers for each row.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_TemplateContainers", typeof(global::VallaVan.GridTemplateContainer).MakeArrayType(), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_TemplateContainers", typeof(global::VallaVan.GridTemplateContainer).MakeArrayType(), new System.Type[0]);
                 }
             }
             
@@ -1408,7 +1408,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TemplateContainers", 20)]
                 set {
                     // Applies to all rows. The delegate receives the containers array.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_TemplateContainers", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_TemplateContainers", typeof(void), new System.Type[] {
                                 typeof(global::VallaVan.GridTemplateContainer).MakeArrayType()});
                 }
             }
@@ -1420,7 +1420,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeCheckBoxDisabled", 20)]
                 set {
                     // Applies to all rows. The delegate must return Nullable<bool>.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_TreeNodeCheckBoxDisabled", typeof(System.Nullable<bool>), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_TreeNodeCheckBoxDisabled", typeof(System.Nullable<bool>), new System.Type[0]);
                 }
             }
             
@@ -1431,7 +1431,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeCheckBoxDisabled", 20)]
                 set {
                     // Applies to all rows. The Nullable<bool> argument may be null.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_TreeNodeCheckBoxDisabled", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_TreeNodeCheckBoxDisabled", typeof(void), new System.Type[] {
                                 typeof(System.Nullable<bool>)});
                 }
             }
@@ -1443,7 +1443,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeCheckBox", 20)]
                 set {
                     // Applies to all rows. The delegate must return Nullable<bool>.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_TreeNodeCheckBox", typeof(System.Nullable<bool>), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_TreeNodeCheckBox", typeof(System.Nullable<bool>), new System.Type[0]);
                 }
             }
             
@@ -1454,7 +1454,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeCheckBox", 20)]
                 set {
                     // Applies to all rows. The argument may be null.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_TreeNodeCheckBox", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_TreeNodeCheckBox", typeof(void), new System.Type[] {
                                 typeof(System.Nullable<bool>)});
                 }
             }
@@ -1466,7 +1466,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeChecked", 20)]
                 set {
                     // Applies to all rows. The delegate must return Nullable<bool>.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_TreeNodeChecked", typeof(System.Nullable<bool>), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_TreeNodeChecked", typeof(System.Nullable<bool>), new System.Type[0]);
                 }
             }
             
@@ -1477,7 +1477,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeChecked", 20)]
                 set {
                     // Applies to all rows. The argument may be null.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_TreeNodeChecked", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_TreeNodeChecked", typeof(void), new System.Type[] {
                                 typeof(System.Nullable<bool>)});
                 }
             }
@@ -1489,7 +1489,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeExpanded", 20)]
                 set {
                     // Applies to all rows. The delegate must return Nullable<bool>.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_TreeNodeExpanded", typeof(System.Nullable<bool>), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_TreeNodeExpanded", typeof(System.Nullable<bool>), new System.Type[0]);
                 }
             }
             
@@ -1500,7 +1500,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeExpanded", 20)]
                 set {
                     // Applies to all rows. The argument may be null.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_TreeNodeExpanded", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_TreeNodeExpanded", typeof(void), new System.Type[] {
                                 typeof(System.Nullable<bool>)});
                 }
             }
@@ -1512,7 +1512,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeIconFontClass", 20)]
                 set {
                     // Applies to all rows and returns a string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_TreeNodeIconFontClass", typeof(System.String), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_TreeNodeIconFontClass", typeof(System.String), new System.Type[0]);
                 }
             }
             
@@ -1523,7 +1523,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeIconFontClass", 20)]
                 set {
                     // Applies to all rows. The delegate receives the row and the string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_TreeNodeIconFontClass", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_TreeNodeIconFontClass", typeof(void), new System.Type[] {
                                 typeof(System.String)});
                 }
             }
@@ -1535,7 +1535,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeIconFont", 20)]
                 set {
                     // Applies to all rows and returns an IconFont.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_TreeNodeIconFont", typeof(global::VallaVan.IconFont), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_TreeNodeIconFont", typeof(global::VallaVan.IconFont), new System.Type[0]);
                 }
             }
             
@@ -1546,7 +1546,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeIconFont", 20)]
                 set {
                     // Applies to all rows. The delegate receives the IconFont.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_TreeNodeIconFont", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_TreeNodeIconFont", typeof(void), new System.Type[] {
                                 typeof(global::VallaVan.IconFont)});
                 }
             }
@@ -1558,7 +1558,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeIcon", 20)]
                 set {
                     // Applies to all rows and returns an Icon.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_TreeNodeIcon", typeof(global::VallaVan.Icon), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_TreeNodeIcon", typeof(global::VallaVan.Icon), new System.Type[0]);
                 }
             }
             
@@ -1569,7 +1569,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeIcon", 20)]
                 set {
                     // Applies to all rows. The delegate receives the Icon.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_TreeNodeIcon", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_TreeNodeIcon", typeof(void), new System.Type[] {
                                 typeof(global::VallaVan.Icon)});
                 }
             }
@@ -1581,7 +1581,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeIconUrl", 20)]
                 set {
                     // Applies to all rows and returns a string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_TreeNodeIconUrl", typeof(System.String), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_TreeNodeIconUrl", typeof(System.String), new System.Type[0]);
                 }
             }
             
@@ -1592,7 +1592,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeIconUrl", 20)]
                 set {
                     // Applies to all rows. The delegate receives the string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_TreeNodeIconUrl", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_TreeNodeIconUrl", typeof(void), new System.Type[] {
                                 typeof(System.String)});
                 }
             }
@@ -1604,7 +1604,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TreeNodeLeaf", 20)]
                 set {
                     // Applies to all rows. The delegate must return Nullable<bool>.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_TreeNodeLeaf", typeof(System.Nullable<bool>), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_TreeNodeLeaf", typeof(System.Nullable<bool>), new System.Type[0]);
                 }
             }
             
@@ -1615,7 +1615,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeNodeLeaf", 20)]
                 set {
                     // Applies to all rows. The argument may be null.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_TreeNodeLeaf", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_TreeNodeLeaf", typeof(void), new System.Type[] {
                                 typeof(System.Nullable<bool>)});
                 }
             }
@@ -1627,7 +1627,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Values", 20)]
                 set {
                     // Applies to all rows. The delegate returns the values array for each row.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "get_Values", typeof(System.Object).MakeArrayType(), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "get_Values", typeof(System.Object).MakeArrayType(), new System.Type[0]);
                 }
             }
             
@@ -1638,7 +1638,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Values", 20)]
                 set {
                     // Applies to all rows. The delegate receives the object[].
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "set_Values", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.GridRow), null, "set_Values", typeof(void), new System.Type[] {
                                 typeof(System.Object).MakeArrayType()});
                 }
             }
@@ -1651,7 +1651,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and an
                     // object[].
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "WTpAyOvftlDJMyVXebKbORmfDTVq", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "WTpAyOvftlDJMyVXebKbORmfDTVq", typeof(void), new System.Type[] {
                                 typeof(System.Object).MakeArrayType()});
                 }
             }
@@ -1664,7 +1664,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and a string
                     // and returns an object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "XzIIMZSZdJVqWEcGddAiaZcBOETw", typeof(object), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "XzIIMZSZdJVqWEcGddAiaZcBOETw", typeof(object), new System.Type[] {
                                 typeof(System.String)});
                 }
             }
@@ -1676,7 +1676,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ibXbjzepAGGQQTCFEbfrHHGOCNgX", 36)]
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and a string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "ibXbjzepAGGQQTCFEbfrHHGOCNgX", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "ibXbjzepAGGQQTCFEbfrHHGOCNgX", typeof(void), new System.Type[] {
                                 typeof(System.String)});
                 }
             }
@@ -1688,7 +1688,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("lteaBFhxlNDBOMOlXJBxjCjILvEf", 36)]
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and a string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "lteaBFhxlNDBOMOlXJBxjCjILvEf", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "lteaBFhxlNDBOMOlXJBxjCjILvEf", typeof(void), new System.Type[] {
                                 typeof(System.String)});
                 }
             }
@@ -1700,7 +1700,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("nNyGPlrjMlAorEIyOyBVmzwvaDWB", 36)]
                 set {
                     // Non-public and applied to all rows. The delegate takes only the row.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "nNyGPlrjMlAorEIyOyBVmzwvaDWB", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "nNyGPlrjMlAorEIyOyBVmzwvaDWB", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -1711,7 +1711,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("qLAYPLqjNhsdQtkjIIoZDMDWsEOU", 36)]
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and a string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "qLAYPLqjNhsdQtkjIIoZDMDWsEOU", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "qLAYPLqjNhsdQtkjIIoZDMDWsEOU", typeof(void), new System.Type[] {
                                 typeof(System.String)});
                 }
             }
@@ -1724,7 +1724,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and a
                     // JObject[].
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "rFcGWVOApvRuVdSDpafqSAwUJpUf", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "rFcGWVOApvRuVdSDpafqSAwUJpUf", typeof(void), new System.Type[] {
                                 typeof(Newtonsoft.Json.Linq.JObject).MakeArrayType()});
                 }
             }
@@ -1737,7 +1737,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and a
                     // string[].
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "sLLMTmEhQDEQXMoEeBmRIrWHkDnx", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "sLLMTmEhQDEQXMoEeBmRIrWHkDnx", typeof(void), new System.Type[] {
                                 typeof(System.String).MakeArrayType()});
                 }
             }
@@ -1749,7 +1749,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("swxyjYICbCLyteqNfgcQuFkIYdiE", 36)]
                 set {
                     // Non-public and applied to all rows. The delegate returns bool.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "swxyjYICbCLyteqNfgcQuFkIYdiE", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "swxyjYICbCLyteqNfgcQuFkIYdiE", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -1761,7 +1761,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 set {
                     // Non-public and applied to all rows. The delegate takes the row and a string
                     // and returns an object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "ucZoVaJFxmFOYwiStoJJfSVJMZZg", typeof(object), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "ucZoVaJFxmFOYwiStoJJfSVJMZZg", typeof(object), new System.Type[] {
                                 typeof(System.String)});
                 }
             }
@@ -1773,7 +1773,7 @@ public class ShimGridRow : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<g
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("yYOPeODfvSBdWicsmijeZXsqeQiSA", 36)]
                 set {
                     // Non-public and applied to all rows. The delegate returns bool.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.GridRow), null, "yYOPeODfvSBdWicsmijeZXsqeQiSA", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.GridRow), null, "yYOPeODfvSBdWicsmijeZXsqeQiSA", typeof(bool), new System.Type[0]);
                 }
             }
         }

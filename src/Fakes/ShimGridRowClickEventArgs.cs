@@ -69,7 +69,7 @@ namespace VallaVan.Fakes
 // A null instance applies this detour to every construction of the type. The delegate gets the new
 // object first, then the int and string in the order of the type array. That array must match the
 // real constructor's parameters, or no constructor is found.
-global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(VallaVan.GridRowClickEventArgs), null, ".ctor", typeof(void), new System.Type[] {
+global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.GridRowClickEventArgs), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(int),
                             typeof(string)});
             }
@@ -86,7 +86,7 @@ global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInst
 // Uncurrify turns the parameterless Func into one that takes the receiver, which is the form the
 // runtime calls. Passing this.Instance limits the detour to the wrapped object and leaves other
 // instances unchanged.
-global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.GridRowClickEventArgs, string>(value))), typeof(VallaVan.GridRowClickEventArgs), this.Instance, "get_RowID", typeof(string), new System.Type[0]);
+global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.GridRowClickEventArgs, string>(value)), typeof(VallaVan.GridRowClickEventArgs), this.Instance, "get_RowID", typeof(string), new System.Type[0]);
             }
         }
         
@@ -99,7 +99,7 @@ global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInst
             set
             {
 // As with RowIDGet, only this.Instance is redirected.
-global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.GridRowClickEventArgs, int>(value))), typeof(VallaVan.GridRowClickEventArgs), this.Instance, "get_RowIndex", typeof(int), new System.Type[0]);
+global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.GridRowClickEventArgs, int>(value)), typeof(VallaVan.GridRowClickEventArgs), this.Instance, "get_RowIndex", typeof(int), new System.Type[0]);
             }
         }
         
@@ -118,7 +118,7 @@ global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInst
                 {
 // Unlike the per-instance property, this delegate receives the object as an explicit argument. The
 // null target makes it apply to every instance.
-global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(VallaVan.GridRowClickEventArgs), null, "get_RowID", typeof(string), new System.Type[0]);
+global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.GridRowClickEventArgs), null, "get_RowID", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -130,7 +130,7 @@ global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInst
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowIndex", 20)]
                 set
                 {
-global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(VallaVan.GridRowClickEventArgs), null, "get_RowIndex", typeof(int), new System.Type[0]);
+global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.GridRowClickEventArgs), null, "get_RowIndex", typeof(int), new System.Type[0]);
                 }
             }
         }

@@ -183,7 +183,7 @@ namespace VallaVan.Fakes
             {
 // The empty type array selects the parameterless constructor. The null instance makes the detour
 // run for every GridRowCollection created, with the new object as the delegate's only argument.
-global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(VallaVan.GridRowCollection), null, ".ctor", typeof(void), new System.Type[0]);
+global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.GridRowCollection), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
     }

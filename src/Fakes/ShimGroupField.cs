@@ -167,7 +167,7 @@ namespace VallaVan.Fakes
                 // Uncurrify turns the receiver-less delegate into one that takes the GroupField,
                 // because the runtime calls it with the receiver. Passing base.Instance keeps the
                 // detour on that object alone.
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupField, GridColumnCollection>(value), typeof(GroupField), base.Instance, "get_Columns", typeof(GridColumnCollection), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupField, GridColumnCollection>(value), typeof(GroupField), base.Instance, "get_Columns", typeof(GridColumnCollection), new Type[0]);
             }
         }
 
@@ -179,7 +179,7 @@ namespace VallaVan.Fakes
             {
                 // A null instance makes this detour apply to every GroupField constructed while it
                 // is in place. The delegate receives the new object.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GroupField), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(GroupField), null, ".ctor", typeof(void), new Type[0]);
             }
         }
 
@@ -191,7 +191,7 @@ namespace VallaVan.Fakes
             {
                 // The member is non-public, so it is looked up non-publicly by this exact name
                 // string. A rename on the GroupField side is not caught at compile time.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupField>(value), typeof(GroupField), base.Instance, "DAVfNOfWpBtVGMteQkUSRoddtFtgA", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupField>(value), typeof(GroupField), base.Instance, "DAVfNOfWpBtVGMteQkUSRoddtFtgA", typeof(void), new Type[0]);
             }
         }
 
@@ -203,7 +203,7 @@ namespace VallaVan.Fakes
             {
                 // The empty Type array selects the parameterless overload, and typeof(void) gives
                 // its return type.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupField>(value), typeof(GroupField), base.Instance, "OnFirstPreRender", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupField>(value), typeof(GroupField), base.Instance, "OnFirstPreRender", typeof(void), new Type[0]);
             }
         }
 
@@ -222,7 +222,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Columns", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GroupField), null, "get_Columns", typeof(GridColumnCollection), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(GroupField), null, "get_Columns", typeof(GridColumnCollection), new Type[0]);
                 }
             }
 
@@ -232,7 +232,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DAVfNOfWpBtVGMteQkUSRoddtFtgA", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(GroupField), null, "DAVfNOfWpBtVGMteQkUSRoddtFtgA", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(GroupField), null, "DAVfNOfWpBtVGMteQkUSRoddtFtgA", typeof(void), new Type[0]);
                 }
             }
 
@@ -242,7 +242,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnFirstPreRender", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(GroupField), null, "OnFirstPreRender", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(GroupField), null, "OnFirstPreRender", typeof(void), new Type[0]);
                 }
             }
         }

@@ -191,7 +191,7 @@ namespace VallaVan.Fakes
             {
                 // A null instance makes this detour apply to every GroupPanel constructed while it
                 // is in place, not just the wrapped one. The delegate receives the new object.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GroupPanel), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(GroupPanel), null, ".ctor", typeof(void), new Type[0]);
             }
         }
 
@@ -204,7 +204,7 @@ namespace VallaVan.Fakes
                 // Uncurrify adds the GroupPanel receiver the runtime passes in, and base.Instance
                 // limits the detour to this object. The getter is detoured separately from the
                 // setter, so shimming only one leaves the other real.
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupPanel, LayoutType>(value), typeof(GroupPanel), base.Instance, "get_Layout", typeof(LayoutType), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupPanel, LayoutType>(value), typeof(GroupPanel), base.Instance, "get_Layout", typeof(LayoutType), new Type[0]);
             }
         }
 
@@ -217,7 +217,7 @@ namespace VallaVan.Fakes
                 // The Type array holding LayoutType selects the one-argument setter, and
                 // typeof(void) gives its return type. Both must match the real signature for the
                 // lookup to find it.
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupPanel, LayoutType>(value), typeof(GroupPanel), base.Instance, "set_Layout", typeof(void), new Type[] { typeof(LayoutType) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupPanel, LayoutType>(value), typeof(GroupPanel), base.Instance, "set_Layout", typeof(void), new Type[] { typeof(LayoutType) });
             }
         }
 
@@ -229,7 +229,7 @@ namespace VallaVan.Fakes
             {
                 // The member is non-public, so it is found with a non-public lookup by this exact
                 // name string. A rename on the GroupPanel side is not caught at compile time.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupPanel>(value), typeof(GroupPanel), base.Instance, "OnAjaxPreRender", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupPanel>(value), typeof(GroupPanel), base.Instance, "OnAjaxPreRender", typeof(void), new Type[0]);
             }
         }
 
@@ -239,7 +239,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnFirstPreRender", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupPanel>(value), typeof(GroupPanel), base.Instance, "OnFirstPreRender", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupPanel>(value), typeof(GroupPanel), base.Instance, "OnFirstPreRender", typeof(void), new Type[0]);
             }
         }
 
@@ -251,7 +251,7 @@ namespace VallaVan.Fakes
             {
                 // The return type passed, typeof(bool), must match the getter's signature. The
                 // empty Type array selects the parameterless getter.
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupPanel, bool>(value), typeof(GroupPanel), base.Instance, "get_ShowBorder", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupPanel, bool>(value), typeof(GroupPanel), base.Instance, "get_ShowBorder", typeof(bool), new Type[0]);
             }
         }
 
@@ -261,7 +261,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowHeader", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupPanel, bool>(value), typeof(GroupPanel), base.Instance, "get_ShowHeader", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<GroupPanel, bool>(value), typeof(GroupPanel), base.Instance, "get_ShowHeader", typeof(bool), new Type[0]);
             }
         }
 
@@ -279,7 +279,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Layout", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GroupPanel), null, "get_Layout", typeof(LayoutType), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(GroupPanel), null, "get_Layout", typeof(LayoutType), new Type[0]);
                 }
             }
 
@@ -291,7 +291,7 @@ namespace VallaVan.Fakes
                 {
                     // The delegate takes the panel and the new LayoutType value, in that order,
                     // matching the receiver followed by the setter's single parameter.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GroupPanel), null, "set_Layout", typeof(void), new Type[] { typeof(LayoutType) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(GroupPanel), null, "set_Layout", typeof(void), new Type[] { typeof(LayoutType) });
                 }
             }
 
@@ -303,7 +303,7 @@ namespace VallaVan.Fakes
                 {
                     // This is non-public and type-wide. Every GroupPanel's OnAjaxPreRender call
                     // goes to the delegate while it is set.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(GroupPanel), null, "OnAjaxPreRender", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(GroupPanel), null, "OnAjaxPreRender", typeof(void), new Type[0]);
                 }
             }
 
@@ -313,7 +313,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnFirstPreRender", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(GroupPanel), null, "OnFirstPreRender", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(GroupPanel), null, "OnFirstPreRender", typeof(void), new Type[0]);
                 }
             }
 
@@ -323,7 +323,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowBorder", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GroupPanel), null, "get_ShowBorder", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(GroupPanel), null, "get_ShowBorder", typeof(bool), new Type[0]);
                 }
             }
 
@@ -333,7 +333,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowHeader", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GroupPanel), null, "get_ShowHeader", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(GroupPanel), null, "get_ShowHeader", typeof(bool), new Type[0]);
                 }
             }
         }

@@ -142,7 +142,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
 
@@ -151,7 +151,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataNavigateUrlFieldsEncode", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "get_DataNavigateUrlFieldsEncode", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value)), typeof(HyperLinkField), this.Instance, "get_DataNavigateUrlFieldsEncode", typeof(bool), new System.Type[0]);
             }
         }
 
@@ -160,7 +160,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataNavigateUrlFieldsEncode", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "set_DataNavigateUrlFieldsEncode", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value)), typeof(HyperLinkField), this.Instance, "set_DataNavigateUrlFieldsEncode", typeof(void), new System.Type[] {
                         typeof(bool)});
             }
         }
@@ -170,7 +170,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataNavigateUrlFields", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string[]>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "get_DataNavigateUrlFields", typeof(string).MakeArrayType(), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string[]>(value)), typeof(HyperLinkField), this.Instance, "get_DataNavigateUrlFields", typeof(string).MakeArrayType(), new System.Type[0]);
             }
         }
 
@@ -179,7 +179,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataNavigateUrlFields", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string[]>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "set_DataNavigateUrlFields", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string[]>(value)), typeof(HyperLinkField), this.Instance, "set_DataNavigateUrlFields", typeof(void), new System.Type[] {
                         typeof(string).MakeArrayType()});
             }
         }
@@ -189,7 +189,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataNavigateUrlFormatString", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "get_DataNavigateUrlFormatString", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value)), typeof(HyperLinkField), this.Instance, "get_DataNavigateUrlFormatString", typeof(string), new System.Type[0]);
             }
         }
 
@@ -198,7 +198,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataNavigateUrlFormatString", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "set_DataNavigateUrlFormatString", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value)), typeof(HyperLinkField), this.Instance, "set_DataNavigateUrlFormatString", typeof(void), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -208,7 +208,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataTextField", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "get_DataTextField", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value)), typeof(HyperLinkField), this.Instance, "get_DataTextField", typeof(string), new System.Type[0]);
             }
         }
 
@@ -217,7 +217,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataTextField", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "set_DataTextField", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value)), typeof(HyperLinkField), this.Instance, "set_DataTextField", typeof(void), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -227,7 +227,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataTextFormatString", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "get_DataTextFormatString", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value)), typeof(HyperLinkField), this.Instance, "get_DataTextFormatString", typeof(string), new System.Type[0]);
             }
         }
 
@@ -236,7 +236,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataTextFormatString", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "set_DataTextFormatString", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value)), typeof(HyperLinkField), this.Instance, "set_DataTextFormatString", typeof(void), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -246,7 +246,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Enabled", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "get_Enabled", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value)), typeof(HyperLinkField), this.Instance, "get_Enabled", typeof(bool), new System.Type[0]);
             }
         }
 
@@ -255,7 +255,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Enabled", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "set_Enabled", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value)), typeof(HyperLinkField), this.Instance, "set_Enabled", typeof(void), new System.Type[] {
                         typeof(bool)});
             }
         }
@@ -265,7 +265,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HtmlEncodeFormatString", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "get_HtmlEncodeFormatString", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value)), typeof(HyperLinkField), this.Instance, "get_HtmlEncodeFormatString", typeof(bool), new System.Type[0]);
             }
         }
 
@@ -274,7 +274,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_HtmlEncodeFormatString", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "set_HtmlEncodeFormatString", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value)), typeof(HyperLinkField), this.Instance, "set_HtmlEncodeFormatString", typeof(void), new System.Type[] {
                         typeof(bool)});
             }
         }
@@ -284,7 +284,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HtmlEncode", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "get_HtmlEncode", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value)), typeof(HyperLinkField), this.Instance, "get_HtmlEncode", typeof(bool), new System.Type[0]);
             }
         }
 
@@ -293,7 +293,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_HtmlEncode", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "set_HtmlEncode", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value)), typeof(HyperLinkField), this.Instance, "set_HtmlEncode", typeof(void), new System.Type[] {
                         typeof(bool)});
             }
         }
@@ -303,7 +303,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NavigateUrl", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "get_NavigateUrl", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value)), typeof(HyperLinkField), this.Instance, "get_NavigateUrl", typeof(string), new System.Type[0]);
             }
         }
 
@@ -312,7 +312,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NavigateUrl", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "set_NavigateUrl", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value)), typeof(HyperLinkField), this.Instance, "set_NavigateUrl", typeof(void), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -322,7 +322,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnFirstPreRender", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "OnFirstPreRender", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField>(value)), typeof(HyperLinkField), this.Instance, "OnFirstPreRender", typeof(void), new System.Type[0]);
             }
         }
 
@@ -331,7 +331,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Target", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "get_Target", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value)), typeof(HyperLinkField), this.Instance, "get_Target", typeof(string), new System.Type[0]);
             }
         }
 
@@ -340,7 +340,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Target", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "set_Target", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value)), typeof(HyperLinkField), this.Instance, "set_Target", typeof(void), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -350,7 +350,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "get_Text", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value)), typeof(HyperLinkField), this.Instance, "get_Text", typeof(string), new System.Type[0]);
             }
         }
 
@@ -359,7 +359,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Text", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "set_Text", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, string>(value)), typeof(HyperLinkField), this.Instance, "set_Text", typeof(void), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -369,7 +369,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UrlEncode", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "get_UrlEncode", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value)), typeof(HyperLinkField), this.Instance, "get_UrlEncode", typeof(bool), new System.Type[0]);
             }
         }
 
@@ -378,7 +378,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UrlEncode", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "set_UrlEncode", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, bool>(value)), typeof(HyperLinkField), this.Instance, "set_UrlEncode", typeof(void), new System.Type[] {
                         typeof(bool)});
             }
         }
@@ -388,7 +388,7 @@ namespace VallaVan.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("nizGiwaWgGOACYDsJdXipxVjqNYL", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, GridRow, object>(value))), typeof(HyperLinkField), ((object)(this.Instance)), "nizGiwaWgGOACYDsJdXipxVjqNYL", typeof(object), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<HyperLinkField, GridRow, object>(value)), typeof(HyperLinkField), this.Instance, "nizGiwaWgGOACYDsJdXipxVjqNYL", typeof(object), new System.Type[] {
                         typeof(GridRow)});
             }
         }
@@ -401,7 +401,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataNavigateUrlFieldsEncode", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "get_DataNavigateUrlFieldsEncode", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "get_DataNavigateUrlFieldsEncode", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -410,7 +410,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataNavigateUrlFieldsEncode", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "set_DataNavigateUrlFieldsEncode", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "set_DataNavigateUrlFieldsEncode", typeof(void), new System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -420,7 +420,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataNavigateUrlFields", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "get_DataNavigateUrlFields", typeof(string).MakeArrayType(), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "get_DataNavigateUrlFields", typeof(string).MakeArrayType(), new System.Type[0]);
                 }
             }
             
@@ -429,7 +429,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataNavigateUrlFields", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "set_DataNavigateUrlFields", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "set_DataNavigateUrlFields", typeof(void), new System.Type[] {
                             typeof(string).MakeArrayType()});
                 }
             }
@@ -439,7 +439,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataNavigateUrlFormatString", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "get_DataNavigateUrlFormatString", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "get_DataNavigateUrlFormatString", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -448,7 +448,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataNavigateUrlFormatString", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "set_DataNavigateUrlFormatString", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "set_DataNavigateUrlFormatString", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -458,7 +458,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataTextField", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "get_DataTextField", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "get_DataTextField", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -467,7 +467,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataTextField", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "set_DataTextField", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "set_DataTextField", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -477,7 +477,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataTextFormatString", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "get_DataTextFormatString", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "get_DataTextFormatString", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -486,7 +486,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataTextFormatString", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "set_DataTextFormatString", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "set_DataTextFormatString", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -496,7 +496,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Enabled", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "get_Enabled", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "get_Enabled", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -505,7 +505,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Enabled", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "set_Enabled", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "set_Enabled", typeof(void), new System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -515,7 +515,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HtmlEncodeFormatString", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "get_HtmlEncodeFormatString", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "get_HtmlEncodeFormatString", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -524,7 +524,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_HtmlEncodeFormatString", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "set_HtmlEncodeFormatString", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "set_HtmlEncodeFormatString", typeof(void), new System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -534,7 +534,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HtmlEncode", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "get_HtmlEncode", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "get_HtmlEncode", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -543,7 +543,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_HtmlEncode", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "set_HtmlEncode", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "set_HtmlEncode", typeof(void), new System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -553,7 +553,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NavigateUrl", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "get_NavigateUrl", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "get_NavigateUrl", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -562,7 +562,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NavigateUrl", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "set_NavigateUrl", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "set_NavigateUrl", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -572,7 +572,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnFirstPreRender", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "OnFirstPreRender", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(HyperLinkField), null, "OnFirstPreRender", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -581,7 +581,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Target", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "get_Target", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "get_Target", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -590,7 +590,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Target", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "set_Target", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "set_Target", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -600,7 +600,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "get_Text", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "get_Text", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -609,7 +609,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Text", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "set_Text", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "set_Text", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -619,7 +619,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UrlEncode", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "get_UrlEncode", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "get_UrlEncode", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -628,7 +628,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UrlEncode", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "set_UrlEncode", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(HyperLinkField), null, "set_UrlEncode", typeof(void), new System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -638,7 +638,7 @@ namespace VallaVan.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("nizGiwaWgGOACYDsJdXipxVjqNYL", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(HyperLinkField), ((object)(null)), "nizGiwaWgGOACYDsJdXipxVjqNYL", typeof(object), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(HyperLinkField), null, "nizGiwaWgGOACYDsJdXipxVjqNYL", typeof(object), new System.Type[] {
                             typeof(GridRow)});
                 }
             }

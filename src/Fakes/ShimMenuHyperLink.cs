@@ -67,7 +67,7 @@ namespace VallaVan.Fakes
                 // No instance exists before the constructor runs, so the target object is null.
                 // The empty type array selects the parameterless constructor only, and the
                 // delegate receives the object being built.
-                ShimRuntime.SetShimPublicInstance(value, typeof(MenuHyperLink), ((object)(null)), ".ctor", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(MenuHyperLink), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
 
@@ -163,7 +163,7 @@ namespace VallaVan.Fakes
                 // Uncurrify adapts the receiver-less delegate to the runtime's shape, whose first
                 // parameter is the MenuHyperLink. Passing Instance limits the detour to the object
                 // this shim wraps, so other MenuHyperLink objects keep their behaviour.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<MenuHyperLink, string>(), typeof(MenuHyperLink), ((object)(Instance)), "get_NavigateUrl", typeof(string), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<MenuHyperLink, string>(), typeof(MenuHyperLink), Instance, "get_NavigateUrl", typeof(string), new System.Type[0]);
             }
         }
         
@@ -173,7 +173,7 @@ namespace VallaVan.Fakes
             set {
                 // The single string parameter type and the void return type must both match
                 // set_NavigateUrl, or the member is not found.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<MenuHyperLink, string>(), typeof(MenuHyperLink), ((object)(Instance)), "set_NavigateUrl", typeof(void), new System.Type[] { typeof(string) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<MenuHyperLink, string>(), typeof(MenuHyperLink), Instance, "set_NavigateUrl", typeof(void), new System.Type[] { typeof(string) });
             }
         }
         
@@ -183,7 +183,7 @@ namespace VallaVan.Fakes
             set {
                 // The pre-render hooks are non-public, so they go through
                 // SetShimNonPublicInstance; the public variant would not match these members.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<MenuHyperLink>(), typeof(MenuHyperLink), ((object)(Instance)), "OnAjaxPreRender", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<MenuHyperLink>(), typeof(MenuHyperLink), Instance, "OnAjaxPreRender", typeof(void), new System.Type[0]);
             }
         }
         
@@ -193,7 +193,7 @@ namespace VallaVan.Fakes
             set {
                 // Applies only to the wrapped instance. OnFirstPreRender is non-public, like
                 // OnAjaxPreRender.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<MenuHyperLink>(), typeof(MenuHyperLink), ((object)(Instance)), "OnFirstPreRender", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<MenuHyperLink>(), typeof(MenuHyperLink), Instance, "OnFirstPreRender", typeof(void), new System.Type[0]);
             }
         }
 
@@ -203,7 +203,7 @@ namespace VallaVan.Fakes
             set {
                 // Applies only to the wrapped instance, so Target reads on other objects still run
                 // the real getter.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<MenuHyperLink, string>(), typeof(MenuHyperLink), ((object)(Instance)), "get_Target", typeof(string), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<MenuHyperLink, string>(), typeof(MenuHyperLink), Instance, "get_Target", typeof(string), new System.Type[0]);
             }
         }
         
@@ -213,7 +213,7 @@ namespace VallaVan.Fakes
             set {
                 // The setter is told apart from get_Target by its name, its string parameter and
                 // its void return type.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<MenuHyperLink, string>(), typeof(MenuHyperLink), ((object)(Instance)), "set_Target", typeof(void), new System.Type[] { typeof(string) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<MenuHyperLink, string>(), typeof(MenuHyperLink), Instance, "set_Target", typeof(void), new System.Type[] { typeof(string) });
             }
         }
 
@@ -226,7 +226,7 @@ namespace VallaVan.Fakes
                     // A null target object registers the delegate for every MenuHyperLink, not one
                     // instance, so each call receives the object it was invoked on as its first
                     // argument.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(MenuHyperLink), ((object)(null)), "get_NavigateUrl", typeof(string), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(MenuHyperLink), null, "get_NavigateUrl", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -236,7 +236,7 @@ namespace VallaVan.Fakes
                 set {
                     // Registered for all instances with a null target object. The delegate takes
                     // the receiving MenuHyperLink and the new value, in that order.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(MenuHyperLink), ((object)(null)), "set_NavigateUrl", typeof(void), new System.Type[] { typeof(string) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(MenuHyperLink), null, "set_NavigateUrl", typeof(void), new System.Type[] { typeof(string) });
                 }
             }
             
@@ -249,7 +249,7 @@ namespace VallaVan.Fakes
                     // Registered for all instances because the target object is null. An
                     // instance-level shim set through OnAjaxPreRender on ShimMenuHyperLink targets
                     // only its own object.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(MenuHyperLink), ((object)(null)), "OnAjaxPreRender", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(MenuHyperLink), null, "OnAjaxPreRender", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -259,7 +259,7 @@ namespace VallaVan.Fakes
             public static FakesDelegates.Action<MenuHyperLink> OnFirstPreRender {
                 [ShimMethod("OnFirstPreRender", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(MenuHyperLink), ((object)(null)), "OnFirstPreRender", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(MenuHyperLink), null, "OnFirstPreRender", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -269,7 +269,7 @@ namespace VallaVan.Fakes
                 set {
                     // Applies to every MenuHyperLink. The delegate receives the object whose
                     // Target is read.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(MenuHyperLink), ((object)(null)), "get_Target", typeof(string), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(MenuHyperLink), null, "get_Target", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -277,7 +277,7 @@ namespace VallaVan.Fakes
             public static FakesDelegates.Action<MenuHyperLink, string> TargetSetString {
                 [ShimMethod("set_Target", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(MenuHyperLink), ((object)(null)), "set_Target", typeof(void), new System.Type[] { typeof(string) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(MenuHyperLink), null, "set_Target", typeof(void), new System.Type[] { typeof(string) });
                 }
             }
         }

@@ -69,7 +69,7 @@ namespace VallaVan.Fakes
                 // takes the Notify first and ignores it, which is the shape the runtime calls. The
                 // return type and the empty Type array must match the real get_BodyPadding
                 // exactly, because together with the name they select the member to detour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_BodyPadding", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_BodyPadding", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -83,7 +83,7 @@ namespace VallaVan.Fakes
                 // Setters register void as the return type and list the single argument type in
                 // the array. Changing either names a different member. The name string must equal
                 // the one in ShimMethodAttribute just above.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_BodyPadding", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_BodyPadding", typeof(void), new global::System.Type[] {
                             typeof(string)});
             }
         }
@@ -97,7 +97,7 @@ namespace VallaVan.Fakes
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Notify> Constructor {
             [ShimMethodAttribute(".ctor", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::VallaVan.Notify), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Notify), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -107,7 +107,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> CssClassGet {
             [ShimMethodAttribute("get_CssClass", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_CssClass", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_CssClass", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -118,7 +118,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> CssClassSetString {
             [ShimMethodAttribute("set_CssClass", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_CssClass", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_CssClass", typeof(void), new global::System.Type[] {
                             typeof(string)});
             }
         }
@@ -130,7 +130,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> DisplayMillisecondsGet {
             [ShimMethodAttribute("get_DisplayMilliseconds", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, int>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_DisplayMilliseconds", typeof(int), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, int>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_DisplayMilliseconds", typeof(int), new global::System.Type[0]);
             }
         }
         
@@ -141,7 +141,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> DisplayMillisecondsSetInt32 {
             [ShimMethodAttribute("set_DisplayMilliseconds", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, int>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_DisplayMilliseconds", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, int>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_DisplayMilliseconds", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -153,7 +153,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> EnableCloseGet {
             [ShimMethodAttribute("get_EnableClose", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_EnableClose", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_EnableClose", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -164,7 +164,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnableCloseSetBoolean {
             [ShimMethodAttribute("set_EnableClose", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_EnableClose", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_EnableClose", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -176,7 +176,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> EnableDragGet {
             [ShimMethodAttribute("get_EnableDrag", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_EnableDrag", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_EnableDrag", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -186,7 +186,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnableDragSetBoolean {
             [ShimMethodAttribute("set_EnableDrag", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_EnableDrag", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_EnableDrag", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -199,7 +199,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> GetShowReference {
             [ShimMethodAttribute("GetShowReference", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "GetShowReference", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "GetShowReference", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -210,7 +210,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> HideOnMaskClickGet {
             [ShimMethodAttribute("get_HideOnMaskClick", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_HideOnMaskClick", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_HideOnMaskClick", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -221,7 +221,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> HideOnMaskClickSetBoolean {
             [ShimMethodAttribute("set_HideOnMaskClick", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_HideOnMaskClick", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_HideOnMaskClick", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -232,7 +232,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> HideScriptGet {
             [ShimMethodAttribute("get_HideScript", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_HideScript", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_HideScript", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -243,7 +243,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> HideScriptSetString {
             [ShimMethodAttribute("set_HideScript", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_HideScript", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_HideScript", typeof(void), new global::System.Type[] {
                             typeof(string)});
             }
         }
@@ -255,7 +255,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> IDGet {
             [ShimMethodAttribute("get_ID", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_ID", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_ID", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -265,7 +265,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> IDSetString {
             [ShimMethodAttribute("set_ID", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_ID", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_ID", typeof(void), new global::System.Type[] {
                             typeof(string)});
             }
         }
@@ -277,7 +277,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> IconFontClassGet {
             [ShimMethodAttribute("get_IconFontClass", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_IconFontClass", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_IconFontClass", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -287,7 +287,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> IconFontClassSetString {
             [ShimMethodAttribute("set_IconFontClass", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_IconFontClass", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_IconFontClass", typeof(void), new global::System.Type[] {
                             typeof(string)});
             }
         }
@@ -299,7 +299,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.IconFont> IconFontGet {
             [ShimMethodAttribute("get_IconFont", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.IconFont>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_IconFont", typeof(global::VallaVan.IconFont), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.IconFont>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_IconFont", typeof(global::VallaVan.IconFont), new global::System.Type[0]);
             }
         }
         
@@ -310,7 +310,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.IconFont> IconFontSetIconFont {
             [ShimMethodAttribute("set_IconFont", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.IconFont>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_IconFont", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.IconFont>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_IconFont", typeof(void), new global::System.Type[] {
                             typeof(global::VallaVan.IconFont)});
             }
         }
@@ -322,7 +322,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Icon> IconGet {
             [ShimMethodAttribute("get_Icon", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Icon>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_Icon", typeof(global::VallaVan.Icon), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Icon>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_Icon", typeof(global::VallaVan.Icon), new global::System.Type[0]);
             }
         }
         
@@ -332,7 +332,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Icon> IconSetIcon {
             [ShimMethodAttribute("set_Icon", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Icon>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_Icon", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Icon>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_Icon", typeof(void), new global::System.Type[] {
                             typeof(global::VallaVan.Icon)});
             }
         }
@@ -343,7 +343,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> IconUrlGet {
             [ShimMethodAttribute("get_IconUrl", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_IconUrl", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_IconUrl", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -353,7 +353,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> IconUrlSetString {
             [ShimMethodAttribute("set_IconUrl", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_IconUrl", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_IconUrl", typeof(void), new global::System.Type[] {
                             typeof(string)});
             }
         }
@@ -364,7 +364,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsModalGet {
             [ShimMethodAttribute("get_IsModal", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_IsModal", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_IsModal", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -374,7 +374,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> IsModalSetBoolean {
             [ShimMethodAttribute("set_IsModal", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_IsModal", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_IsModal", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -387,7 +387,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.Unit> MaxWidthGet {
             [ShimMethodAttribute("get_MaxWidth", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, System.Web.UI.WebControls.Unit>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_MaxWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_MaxWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[0]);
             }
         }
         
@@ -398,7 +398,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.Unit> MaxWidthSetUnit {
             [ShimMethodAttribute("set_MaxWidth", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, System.Web.UI.WebControls.Unit>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_MaxWidth", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_MaxWidth", typeof(void), new global::System.Type[] {
                             typeof(System.Web.UI.WebControls.Unit)});
             }
         }
@@ -410,7 +410,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TextAlign> MessageAlignGet {
             [ShimMethodAttribute("get_MessageAlign", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.TextAlign>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_MessageAlign", typeof(global::VallaVan.TextAlign), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.TextAlign>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_MessageAlign", typeof(global::VallaVan.TextAlign), new global::System.Type[0]);
             }
         }
         
@@ -420,7 +420,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TextAlign> MessageAlignSetTextAlign {
             [ShimMethodAttribute("set_MessageAlign", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.TextAlign>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_MessageAlign", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.TextAlign>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_MessageAlign", typeof(void), new global::System.Type[] {
                             typeof(global::VallaVan.TextAlign)});
             }
         }
@@ -431,7 +431,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.MessageBoxIcon> MessageBoxIconGet {
             [ShimMethodAttribute("get_MessageBoxIcon", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.MessageBoxIcon>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_MessageBoxIcon", typeof(global::VallaVan.MessageBoxIcon), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.MessageBoxIcon>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_MessageBoxIcon", typeof(global::VallaVan.MessageBoxIcon), new global::System.Type[0]);
             }
         }
         
@@ -441,7 +441,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.MessageBoxIcon> MessageBoxIconSetMessageBoxIcon {
             [ShimMethodAttribute("set_MessageBoxIcon", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.MessageBoxIcon>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_MessageBoxIcon", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.MessageBoxIcon>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_MessageBoxIcon", typeof(void), new global::System.Type[] {
                             typeof(global::VallaVan.MessageBoxIcon)});
             }
         }
@@ -452,7 +452,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> MessageGet {
             [ShimMethodAttribute("get_Message", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_Message", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_Message", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -462,7 +462,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> MessageSetString {
             [ShimMethodAttribute("set_Message", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_Message", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_Message", typeof(void), new global::System.Type[] {
                             typeof(string)});
             }
         }
@@ -473,7 +473,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.Unit> MinWidthGet {
             [ShimMethodAttribute("get_MinWidth", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, System.Web.UI.WebControls.Unit>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_MinWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_MinWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[0]);
             }
         }
         
@@ -483,7 +483,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.Unit> MinWidthSetUnit {
             [ShimMethodAttribute("set_MinWidth", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, System.Web.UI.WebControls.Unit>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_MinWidth", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_MinWidth", typeof(void), new global::System.Type[] {
                             typeof(System.Web.UI.WebControls.Unit)});
             }
         }
@@ -495,7 +495,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Position> PositionXGet {
             [ShimMethodAttribute("get_PositionX", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Position>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_PositionX", typeof(global::VallaVan.Position), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Position>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_PositionX", typeof(global::VallaVan.Position), new global::System.Type[0]);
             }
         }
         
@@ -505,7 +505,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Position> PositionXSetPosition {
             [ShimMethodAttribute("set_PositionX", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Position>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_PositionX", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Position>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_PositionX", typeof(void), new global::System.Type[] {
                             typeof(global::VallaVan.Position)});
             }
         }
@@ -516,7 +516,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Position> PositionYGet {
             [ShimMethodAttribute("get_PositionY", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Position>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_PositionY", typeof(global::VallaVan.Position), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Position>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_PositionY", typeof(global::VallaVan.Position), new global::System.Type[0]);
             }
         }
         
@@ -526,7 +526,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Position> PositionYSetPosition {
             [ShimMethodAttribute("set_PositionY", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Position>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_PositionY", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Position>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_PositionY", typeof(void), new global::System.Type[] {
                             typeof(global::VallaVan.Position)});
             }
         }
@@ -538,7 +538,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Show {
             [ShimMethodAttribute("Show", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "Show", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "Show", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -548,7 +548,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowHeaderGet {
             [ShimMethodAttribute("get_ShowHeader", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_ShowHeader", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_ShowHeader", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -558,7 +558,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShowHeaderSetBoolean {
             [ShimMethodAttribute("set_ShowHeader", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_ShowHeader", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_ShowHeader", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -569,7 +569,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowLoadingGet {
             [ShimMethodAttribute("get_ShowLoading", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_ShowLoading", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_ShowLoading", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -579,7 +579,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShowLoadingSetBoolean {
             [ShimMethodAttribute("set_ShowLoading", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_ShowLoading", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, bool>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_ShowLoading", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -594,7 +594,7 @@ namespace VallaVan.Fakes
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor {
             [ShimMethodAttribute(".cctor", 40)]
             set { 
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), ".cctor", typeof(void), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((value), typeof(global::VallaVan.Notify), ".cctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -604,7 +604,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Target> TargetGet {
             [ShimMethodAttribute("get_Target", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Target>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_Target", typeof(global::VallaVan.Target), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Target>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_Target", typeof(global::VallaVan.Target), new global::System.Type[0]);
             }
         }
         
@@ -614,7 +614,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Target> TargetSetTarget {
             [ShimMethodAttribute("set_Target", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Target>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_Target", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.Target>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_Target", typeof(void), new global::System.Type[] {
                             typeof(global::VallaVan.Target)});
             }
         }
@@ -625,7 +625,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TextAlign> TitleAlignGet {
             [ShimMethodAttribute("get_TitleAlign", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.TextAlign>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_TitleAlign", typeof(global::VallaVan.TextAlign), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.TextAlign>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_TitleAlign", typeof(global::VallaVan.TextAlign), new global::System.Type[0]);
             }
         }
         
@@ -635,7 +635,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TextAlign> TitleAlignSetTextAlign {
             [ShimMethodAttribute("set_TitleAlign", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.TextAlign>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_TitleAlign", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, global::VallaVan.TextAlign>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_TitleAlign", typeof(void), new global::System.Type[] {
                             typeof(global::VallaVan.TextAlign)});
             }
         }
@@ -646,7 +646,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TitleGet {
             [ShimMethodAttribute("get_Title", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_Title", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_Title", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -656,7 +656,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TitleSetString {
             [ShimMethodAttribute("set_Title", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_Title", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, string>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_Title", typeof(void), new global::System.Type[] {
                             typeof(string)});
             }
         }
@@ -668,7 +668,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.Unit> WidthGet {
             [ShimMethodAttribute("get_Width", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, System.Web.UI.WebControls.Unit>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_Width", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "get_Width", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[0]);
             }
         }
         
@@ -678,7 +678,7 @@ namespace VallaVan.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.Unit> WidthSetUnit {
             [ShimMethodAttribute("set_Width", 20)]
             set { 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, System.Web.UI.WebControls.Unit>(value)), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_Width", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Notify, System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Notify), ((global::VallaVan.Notify)(base.Instance)), "set_Width", typeof(void), new global::System.Type[] {
                             typeof(System.Web.UI.WebControls.Unit)});
             }
         }
@@ -696,7 +696,7 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, string> BodyPaddingGet {
                 [ShimMethodAttribute("get_BodyPadding", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_BodyPadding", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_BodyPadding", typeof(string), new global::System.Type[0]);
                 }
             }
             
@@ -707,7 +707,7 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, string> BodyPaddingSetString {
                 [ShimMethodAttribute("set_BodyPadding", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_BodyPadding", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_BodyPadding", typeof(void), new global::System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -715,14 +715,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, string> CssClassGet {
                 [ShimMethodAttribute("get_CssClass", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_CssClass", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_CssClass", typeof(string), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, string> CssClassSetString {
                 [ShimMethodAttribute("set_CssClass", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_CssClass", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_CssClass", typeof(void), new global::System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -734,7 +734,7 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, int> DisplayMillisecondsGet {
                 [ShimMethodAttribute("get_DisplayMilliseconds", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_DisplayMilliseconds", typeof(int), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_DisplayMilliseconds", typeof(int), new global::System.Type[0]);
                 }
             }
             
@@ -745,7 +745,7 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, int> DisplayMillisecondsSetInt32 {
                 [ShimMethodAttribute("set_DisplayMilliseconds", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_DisplayMilliseconds", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_DisplayMilliseconds", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -753,14 +753,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, bool> EnableCloseGet {
                 [ShimMethodAttribute("get_EnableClose", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_EnableClose", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_EnableClose", typeof(bool), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, bool> EnableCloseSetBoolean {
                 [ShimMethodAttribute("set_EnableClose", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_EnableClose", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_EnableClose", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -768,14 +768,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, bool> EnableDragGet {
                 [ShimMethodAttribute("get_EnableDrag", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_EnableDrag", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_EnableDrag", typeof(bool), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, bool> EnableDragSetBoolean {
                 [ShimMethodAttribute("set_EnableDrag", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_EnableDrag", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_EnableDrag", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -787,21 +787,21 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, string> GetShowReference {
                 [ShimMethodAttribute("GetShowReference", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "GetShowReference", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "GetShowReference", typeof(string), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, bool> HideOnMaskClickGet {
                 [ShimMethodAttribute("get_HideOnMaskClick", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_HideOnMaskClick", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_HideOnMaskClick", typeof(bool), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, bool> HideOnMaskClickSetBoolean {
                 [ShimMethodAttribute("set_HideOnMaskClick", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_HideOnMaskClick", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_HideOnMaskClick", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -809,14 +809,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, string> HideScriptGet {
                 [ShimMethodAttribute("get_HideScript", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_HideScript", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_HideScript", typeof(string), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, string> HideScriptSetString {
                 [ShimMethodAttribute("set_HideScript", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_HideScript", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_HideScript", typeof(void), new global::System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -828,14 +828,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, string> IDGet {
                 [ShimMethodAttribute("get_ID", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_ID", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_ID", typeof(string), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, string> IDSetString {
                 [ShimMethodAttribute("set_ID", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_ID", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_ID", typeof(void), new global::System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -843,14 +843,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, string> IconFontClassGet {
                 [ShimMethodAttribute("get_IconFontClass", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_IconFontClass", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_IconFontClass", typeof(string), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, string> IconFontClassSetString {
                 [ShimMethodAttribute("set_IconFontClass", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_IconFontClass", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_IconFontClass", typeof(void), new global::System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -864,7 +864,7 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, IconFont> IconFontGet {
                 [ShimMethodAttribute("get_IconFont", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_IconFont", typeof(global::VallaVan.IconFont), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_IconFont", typeof(global::VallaVan.IconFont), new global::System.Type[0]);
                 }
             }
             
@@ -875,7 +875,7 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, IconFont> IconFontSetIconFont {
                 [ShimMethodAttribute("set_IconFont", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_IconFont", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_IconFont", typeof(void), new global::System.Type[] {
                                 typeof(global::VallaVan.IconFont)});
                 }
             }
@@ -883,14 +883,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, global::VallaVan.Icon> IconGet {
                 [ShimMethodAttribute("get_Icon", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_Icon", typeof(global::VallaVan.Icon), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_Icon", typeof(global::VallaVan.Icon), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, global::VallaVan.Icon> IconSetIcon {
                 [ShimMethodAttribute("set_Icon", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_Icon", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_Icon", typeof(void), new global::System.Type[] {
                                 typeof(global::VallaVan.Icon)});
                 }
             }
@@ -898,14 +898,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, string> IconUrlGet {
                 [ShimMethodAttribute("get_IconUrl", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_IconUrl", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_IconUrl", typeof(string), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, string> IconUrlSetString {
                 [ShimMethodAttribute("set_IconUrl", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_IconUrl", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_IconUrl", typeof(void), new global::System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -913,14 +913,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, bool> IsModalGet {
                 [ShimMethodAttribute("get_IsModal", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_IsModal", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_IsModal", typeof(bool), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, bool> IsModalSetBoolean {
                 [ShimMethodAttribute("set_IsModal", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_IsModal", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_IsModal", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -932,14 +932,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, System.Web.UI.WebControls.Unit> MaxWidthGet {
                 [ShimMethodAttribute("get_MaxWidth", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_MaxWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_MaxWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, System.Web.UI.WebControls.Unit> MaxWidthSetUnit {
                 [ShimMethodAttribute("set_MaxWidth", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_MaxWidth", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_MaxWidth", typeof(void), new global::System.Type[] {
                                 typeof(System.Web.UI.WebControls.Unit)});
                 }
             }
@@ -947,14 +947,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, global::VallaVan.TextAlign> MessageAlignGet {
                 [ShimMethodAttribute("get_MessageAlign", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_MessageAlign", typeof(global::VallaVan.TextAlign), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_MessageAlign", typeof(global::VallaVan.TextAlign), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, global::VallaVan.TextAlign> MessageAlignSetTextAlign {
                 [ShimMethodAttribute("set_MessageAlign", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_MessageAlign", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_MessageAlign", typeof(void), new global::System.Type[] {
                                 typeof(global::VallaVan.TextAlign)});
                 }
             }
@@ -962,14 +962,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, global::VallaVan.MessageBoxIcon> MessageBoxIconGet {
                 [ShimMethodAttribute("get_MessageBoxIcon", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_MessageBoxIcon", typeof(global::VallaVan.MessageBoxIcon), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_MessageBoxIcon", typeof(global::VallaVan.MessageBoxIcon), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, global::VallaVan.MessageBoxIcon> MessageBoxIconSetMessageBoxIcon {
                 [ShimMethodAttribute("set_MessageBoxIcon", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_MessageBoxIcon", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_MessageBoxIcon", typeof(void), new global::System.Type[] {
                                 typeof(global::VallaVan.MessageBoxIcon)});
                 }
             }
@@ -977,14 +977,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, string> MessageGet {
                 [ShimMethodAttribute("get_Message", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_Message", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_Message", typeof(string), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, string> MessageSetString {
                 [ShimMethodAttribute("set_Message", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_Message", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_Message", typeof(void), new global::System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -992,14 +992,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, System.Web.UI.WebControls.Unit> MinWidthGet {
                 [ShimMethodAttribute("get_MinWidth", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_MinWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_MinWidth", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, System.Web.UI.WebControls.Unit> MinWidthSetUnit {
                 [ShimMethodAttribute("set_MinWidth", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_MinWidth", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_MinWidth", typeof(void), new global::System.Type[] {
                                 typeof(System.Web.UI.WebControls.Unit)});
                 }
             }
@@ -1011,14 +1011,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, global::VallaVan.Position> PositionXGet {
                 [ShimMethodAttribute("get_PositionX", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_PositionX", typeof(global::VallaVan.Position), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_PositionX", typeof(global::VallaVan.Position), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, global::VallaVan.Position> PositionXSetPosition {
                 [ShimMethodAttribute("set_PositionX", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_PositionX", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_PositionX", typeof(void), new global::System.Type[] {
                                 typeof(global::VallaVan.Position)});
                 }
             }
@@ -1026,14 +1026,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, global::VallaVan.Position> PositionYGet {
                 [ShimMethodAttribute("get_PositionY", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_PositionY", typeof(global::VallaVan.Position), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_PositionY", typeof(global::VallaVan.Position), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, global::VallaVan.Position> PositionYSetPosition {
                 [ShimMethodAttribute("set_PositionY", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_PositionY", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_PositionY", typeof(void), new global::System.Type[] {
                                 typeof(global::VallaVan.Position)});
                 }
             }
@@ -1045,21 +1045,21 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify> Show {
                 [ShimMethodAttribute("Show", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "Show", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "Show", typeof(void), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, bool> ShowHeaderGet {
                 [ShimMethodAttribute("get_ShowHeader", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_ShowHeader", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_ShowHeader", typeof(bool), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, bool> ShowHeaderSetBoolean {
                 [ShimMethodAttribute("set_ShowHeader", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_ShowHeader", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_ShowHeader", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1067,14 +1067,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, bool> ShowLoadingGet {
                 [ShimMethodAttribute("get_ShowLoading", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_ShowLoading", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_ShowLoading", typeof(bool), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, bool> ShowLoadingSetBoolean {
                 [ShimMethodAttribute("set_ShowLoading", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_ShowLoading", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_ShowLoading", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1085,14 +1085,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, global::VallaVan.Target> TargetGet {
                 [ShimMethodAttribute("get_Target", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_Target", typeof(global::VallaVan.Target), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_Target", typeof(global::VallaVan.Target), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, global::VallaVan.Target> TargetSetTarget {
                 [ShimMethodAttribute("set_Target", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_Target", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_Target", typeof(void), new global::System.Type[] {
                                 typeof(global::VallaVan.Target)});
                 }
             }
@@ -1100,14 +1100,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, global::VallaVan.TextAlign> TitleAlignGet {
                 [ShimMethodAttribute("get_TitleAlign", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_TitleAlign", typeof(global::VallaVan.TextAlign), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_TitleAlign", typeof(global::VallaVan.TextAlign), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, global::VallaVan.TextAlign> TitleAlignSetTextAlign {
                 [ShimMethodAttribute("set_TitleAlign", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_TitleAlign", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_TitleAlign", typeof(void), new global::System.Type[] {
                                 typeof(global::VallaVan.TextAlign)});
                 }
             }
@@ -1115,14 +1115,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, string> TitleGet {
                 [ShimMethodAttribute("get_Title", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_Title", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_Title", typeof(string), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, string> TitleSetString {
                 [ShimMethodAttribute("set_Title", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_Title", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_Title", typeof(void), new global::System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -1130,14 +1130,14 @@ namespace VallaVan.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.Notify, System.Web.UI.WebControls.Unit> WidthGet {
                 [ShimMethodAttribute("get_Width", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "get_Width", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "get_Width", typeof(System.Web.UI.WebControls.Unit), new global::System.Type[0]);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.Notify, System.Web.UI.WebControls.Unit> WidthSetUnit {
                 [ShimMethodAttribute("set_Width", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.Notify), null, "set_Width", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.Notify), null, "set_Width", typeof(void), new global::System.Type[] {
                                 typeof(System.Web.UI.WebControls.Unit)});
                 }
             }

@@ -83,7 +83,7 @@ namespace VallaVan.Fakes
             [ShimMethod("vTjfemKGuoxJAfGSebdeNVSSmjLk", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(VallaVan.ObjectUtil), "vTjfemKGuoxJAfGSebdeNVSSmjLk", typeof(object), (Type[])(new Type[] { typeof(object), typeof(string) }));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(VallaVan.ObjectUtil), "vTjfemKGuoxJAfGSebdeNVSSmjLk", typeof(object), (Type[])(new Type[] { typeof(object), typeof(string) }));
             }
         }
     }

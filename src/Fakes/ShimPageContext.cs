@@ -207,7 +207,7 @@ namespace VallaVan.Fakes
             [ShimMethod("hHdqmZPKdQWwixfYsLceAmSFbMFv", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(VallaVan.PageContext), "hHdqmZPKdQWwixfYsLceAmSFbMFv", typeof(string), (Type[])(new Type[] { typeof(string) }));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(VallaVan.PageContext), "hHdqmZPKdQWwixfYsLceAmSFbMFv", typeof(string), (Type[])(new Type[] { typeof(string) }));
             }
         }
     }

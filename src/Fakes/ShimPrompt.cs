@@ -1183,7 +1183,7 @@ namespace VallaVan.Fakes
                     // For the same reason this delegate takes the Prompt as its first argument: it
                     // is the only way the replacement can tell the objects apart. The cast gives
                     // the null literal a definite type for overload resolution.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_ButtonFill", typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_ButtonFill", typeof(System.Boolean));
                 }
             }
 
@@ -1196,7 +1196,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ButtonFill", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_ButtonFill", typeof(void), typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_ButtonFill", typeof(void), typeof(System.Boolean));
                 }
             }
 
@@ -1205,7 +1205,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ButtonPlain", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_ButtonPlain", typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_ButtonPlain", typeof(System.Boolean));
                 }
             }
 
@@ -1214,7 +1214,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ButtonPlain", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_ButtonPlain", typeof(void), typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_ButtonPlain", typeof(void), typeof(System.Boolean));
                 }
             }
 
@@ -1223,7 +1223,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CancelButtonAhead", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_CancelButtonAhead", typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_CancelButtonAhead", typeof(System.Boolean));
                 }
             }
 
@@ -1232,7 +1232,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CancelButtonAhead", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_CancelButtonAhead", typeof(void), typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_CancelButtonAhead", typeof(void), typeof(System.Boolean));
                 }
             }
 
@@ -1241,7 +1241,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CancelScript", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_CancelScript", typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_CancelScript", typeof(System.String));
                 }
             }
 
@@ -1250,7 +1250,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CancelScript", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_CancelScript", typeof(void), typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_CancelScript", typeof(void), typeof(System.String));
                 }
             }
 
@@ -1259,7 +1259,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CssClass", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_CssClass", typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_CssClass", typeof(System.String));
                 }
             }
 
@@ -1268,7 +1268,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CssClass", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_CssClass", typeof(void), typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_CssClass", typeof(void), typeof(System.String));
                 }
             }
 
@@ -1277,7 +1277,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DefaultValue", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_DefaultValue", typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_DefaultValue", typeof(System.String));
                 }
             }
 
@@ -1286,7 +1286,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DefaultValue", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_DefaultValue", typeof(void), typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_DefaultValue", typeof(void), typeof(System.String));
                 }
             }
 
@@ -1295,7 +1295,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableClose", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_EnableClose", typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_EnableClose", typeof(System.Boolean));
                 }
             }
 
@@ -1304,7 +1304,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableClose", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_EnableClose", typeof(void), typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_EnableClose", typeof(void), typeof(System.Boolean));
                 }
             }
 
@@ -1319,7 +1319,7 @@ namespace VallaVan.Fakes
                 {
                     // The list holds only String, the return type, the same as the per-object
                     // registration for this method; only the null instance differs.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "GetShowReference", typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "GetShowReference", typeof(System.String));
                 }
             }
 
@@ -1328,7 +1328,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ID", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_ID", typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_ID", typeof(System.String));
                 }
             }
 
@@ -1337,7 +1337,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ID", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_ID", typeof(void), typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_ID", typeof(void), typeof(System.String));
                 }
             }
 
@@ -1346,7 +1346,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IconFontClass", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_IconFontClass", typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_IconFontClass", typeof(System.String));
                 }
             }
 
@@ -1355,7 +1355,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IconFontClass", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_IconFontClass", typeof(void), typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_IconFontClass", typeof(void), typeof(System.String));
                 }
             }
 
@@ -1364,7 +1364,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IconFont", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_IconFont", typeof(global::VallaVan.IconFont));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_IconFont", typeof(global::VallaVan.IconFont));
                 }
             }
 
@@ -1373,7 +1373,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IconFont", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_IconFont", typeof(void), typeof(global::VallaVan.IconFont));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_IconFont", typeof(void), typeof(global::VallaVan.IconFont));
                 }
             }
 
@@ -1382,7 +1382,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Icon", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_Icon", typeof(global::VallaVan.Icon));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_Icon", typeof(global::VallaVan.Icon));
                 }
             }
 
@@ -1391,7 +1391,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Icon", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_Icon", typeof(void), typeof(global::VallaVan.Icon));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_Icon", typeof(void), typeof(global::VallaVan.Icon));
                 }
             }
 
@@ -1400,7 +1400,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IconUrl", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_IconUrl", typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_IconUrl", typeof(System.String));
                 }
             }
 
@@ -1409,7 +1409,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IconUrl", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_IconUrl", typeof(void), typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_IconUrl", typeof(void), typeof(System.String));
                 }
             }
 
@@ -1422,7 +1422,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxWidth", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_MaxWidth", typeof(global::System.Web.UI.WebControls.Unit));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_MaxWidth", typeof(global::System.Web.UI.WebControls.Unit));
                 }
             }
 
@@ -1431,7 +1431,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxWidth", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_MaxWidth", typeof(void), typeof(global::System.Web.UI.WebControls.Unit));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_MaxWidth", typeof(void), typeof(global::System.Web.UI.WebControls.Unit));
                 }
             }
 
@@ -1440,7 +1440,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MessageAlign", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_MessageAlign", typeof(global::VallaVan.TextAlign));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_MessageAlign", typeof(global::VallaVan.TextAlign));
                 }
             }
 
@@ -1449,7 +1449,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MessageAlign", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_MessageAlign", typeof(void), typeof(global::VallaVan.TextAlign));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_MessageAlign", typeof(void), typeof(global::VallaVan.TextAlign));
                 }
             }
 
@@ -1458,7 +1458,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MessageBoxIcon", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_MessageBoxIcon", typeof(global::VallaVan.MessageBoxIcon));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_MessageBoxIcon", typeof(global::VallaVan.MessageBoxIcon));
                 }
             }
 
@@ -1467,7 +1467,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MessageBoxIcon", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_MessageBoxIcon", typeof(void), typeof(global::VallaVan.MessageBoxIcon));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_MessageBoxIcon", typeof(void), typeof(global::VallaVan.MessageBoxIcon));
                 }
             }
 
@@ -1476,7 +1476,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Message", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_Message", typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_Message", typeof(System.String));
                 }
             }
 
@@ -1485,7 +1485,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Message", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_Message", typeof(void), typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_Message", typeof(void), typeof(System.String));
                 }
             }
 
@@ -1494,7 +1494,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MinWidth", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_MinWidth", typeof(global::System.Web.UI.WebControls.Unit));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_MinWidth", typeof(global::System.Web.UI.WebControls.Unit));
                 }
             }
 
@@ -1503,7 +1503,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MinWidth", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_MinWidth", typeof(void), typeof(global::System.Web.UI.WebControls.Unit));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_MinWidth", typeof(void), typeof(global::System.Web.UI.WebControls.Unit));
                 }
             }
 
@@ -1516,7 +1516,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MultiLine", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_MultiLine", typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_MultiLine", typeof(System.Boolean));
                 }
             }
 
@@ -1525,7 +1525,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MultiLineHeight", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_MultiLineHeight", typeof(global::System.Web.UI.WebControls.Unit));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_MultiLineHeight", typeof(global::System.Web.UI.WebControls.Unit));
                 }
             }
 
@@ -1534,7 +1534,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MultiLineHeight", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_MultiLineHeight", typeof(void), typeof(global::System.Web.UI.WebControls.Unit));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_MultiLineHeight", typeof(void), typeof(global::System.Web.UI.WebControls.Unit));
                 }
             }
 
@@ -1543,7 +1543,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MultiLine", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_MultiLine", typeof(void), typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_MultiLine", typeof(void), typeof(System.Boolean));
                 }
             }
 
@@ -1552,7 +1552,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OkScript", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_OkScript", typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_OkScript", typeof(System.String));
                 }
             }
 
@@ -1561,7 +1561,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OkScript", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_OkScript", typeof(void), typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_OkScript", typeof(void), typeof(System.String));
                 }
             }
 
@@ -1570,7 +1570,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Required", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_Required", typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_Required", typeof(System.Boolean));
                 }
             }
 
@@ -1579,7 +1579,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Required", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_Required", typeof(void), typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_Required", typeof(void), typeof(System.Boolean));
                 }
             }
 
@@ -1595,7 +1595,7 @@ namespace VallaVan.Fakes
                     // With a null instance and only void in the list, this detour replaces the
                     // parameterless instance Show for all objects. The static Show overloads are
                     // not touched.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "Show", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "Show", typeof(void));
                 }
             }
 
@@ -1604,7 +1604,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowHeader", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_ShowHeader", typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_ShowHeader", typeof(System.Boolean));
                 }
             }
 
@@ -1613,7 +1613,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowHeader", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_ShowHeader", typeof(void), typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_ShowHeader", typeof(void), typeof(System.Boolean));
                 }
             }
 
@@ -1626,7 +1626,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Target", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_Target", typeof(global::VallaVan.Target));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_Target", typeof(global::VallaVan.Target));
                 }
             }
 
@@ -1635,7 +1635,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Target", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_Target", typeof(void), typeof(global::VallaVan.Target));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_Target", typeof(void), typeof(global::VallaVan.Target));
                 }
             }
 
@@ -1644,7 +1644,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TextMode", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_TextMode", typeof(global::VallaVan.TextMode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_TextMode", typeof(global::VallaVan.TextMode));
                 }
             }
 
@@ -1653,7 +1653,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TextMode", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_TextMode", typeof(void), typeof(global::VallaVan.TextMode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_TextMode", typeof(void), typeof(global::VallaVan.TextMode));
                 }
             }
 
@@ -1662,7 +1662,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TitleAlign", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_TitleAlign", typeof(global::VallaVan.TextAlign));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_TitleAlign", typeof(global::VallaVan.TextAlign));
                 }
             }
 
@@ -1671,7 +1671,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TitleAlign", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_TitleAlign", typeof(void), typeof(global::VallaVan.TextAlign));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_TitleAlign", typeof(void), typeof(global::VallaVan.TextAlign));
                 }
             }
 
@@ -1680,7 +1680,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Title", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_Title", typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_Title", typeof(System.String));
                 }
             }
 
@@ -1689,7 +1689,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Title", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_Title", typeof(void), typeof(System.String));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_Title", typeof(void), typeof(System.String));
                 }
             }
 
@@ -1698,7 +1698,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Width", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "get_Width", typeof(global::System.Web.UI.WebControls.Unit));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "get_Width", typeof(global::System.Web.UI.WebControls.Unit));
                 }
             }
 
@@ -1707,7 +1707,7 @@ namespace VallaVan.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Width", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), (object) null, "set_Width", typeof(void), typeof(global::System.Web.UI.WebControls.Unit));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Prompt), null, "set_Width", typeof(void), typeof(global::System.Web.UI.WebControls.Unit));
                 }
             }
         }

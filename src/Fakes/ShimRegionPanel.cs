@@ -43,7 +43,7 @@ namespace VallaVan.Fakes
                 // RegionPanel, which is the shape an instance getter is called with. The name
                 // "get_AutoScroll" and the empty parameter list must match the compiled accessor
                 // exactly, or no method is found.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, bool>(), typeof(RegionPanel), (object)Instance, "get_AutoScroll", typeof(bool), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, bool>(), typeof(RegionPanel), Instance, "get_AutoScroll", typeof(bool), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -57,7 +57,7 @@ namespace VallaVan.Fakes
                 // Setters are looked up by full signature, so the one-element array holding bool
                 // is required. With Type.EmptyTypes it would name a set_AutoScroll taking no
                 // argument, which does not exist.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<RegionPanel, bool>(), typeof(RegionPanel), (object)Instance, "set_AutoScroll", typeof(void), new Type[]
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, bool>(), typeof(RegionPanel), Instance, "set_AutoScroll", typeof(void), new Type[]
                 {
                     typeof(bool)
                 });
@@ -210,7 +210,7 @@ namespace VallaVan.Fakes
                 // covers every parameterless construction of RegionPanel. The delegate receives
                 // the new panel to initialise. Constructors with parameters are left alone, since
                 // only Type.EmptyTypes is given.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RegionPanel), (object)null, ".ctor", typeof(void), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value, typeof(RegionPanel), null, ".ctor", typeof(void), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -223,7 +223,7 @@ namespace VallaVan.Fakes
             {
                 // Per-instance form of get_Content. The return type passed here must be ITemplate
                 // to match the real accessor's signature.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, ITemplate>(), typeof(RegionPanel), (object)Instance, "get_Content", typeof(ITemplate), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, ITemplate>(), typeof(RegionPanel), Instance, "get_Content", typeof(ITemplate), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -234,7 +234,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_EnableIFrame", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, bool>(), typeof(RegionPanel), (object)Instance, "get_EnableIFrame", typeof(bool), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, bool>(), typeof(RegionPanel), Instance, "get_EnableIFrame", typeof(bool), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -245,7 +245,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_IFrameName", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, string>(), typeof(RegionPanel), (object)Instance, "get_IFrameName", typeof(string), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, string>(), typeof(RegionPanel), Instance, "get_IFrameName", typeof(string), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -256,7 +256,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_IFrameUrl", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, string>(), typeof(RegionPanel), (object)Instance, "get_IFrameUrl", typeof(string), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, string>(), typeof(RegionPanel), Instance, "get_IFrameUrl", typeof(string), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -269,7 +269,7 @@ namespace VallaVan.Fakes
             {
                 // Per-instance form of get_Items. The delegate's result replaces the collection
                 // for this panel only.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, ControlBaseCollection>(), typeof(RegionPanel), (object)Instance, "get_Items", typeof(ControlBaseCollection), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, ControlBaseCollection>(), typeof(RegionPanel), Instance, "get_Items", typeof(ControlBaseCollection), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -280,7 +280,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_Layout", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, LayoutType>(), typeof(RegionPanel), (object)Instance, "get_Layout", typeof(LayoutType), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, LayoutType>(), typeof(RegionPanel), Instance, "get_Layout", typeof(LayoutType), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -293,7 +293,7 @@ namespace VallaVan.Fakes
             {
                 // OnAjaxPreRender is not public, so it is registered through the NonPublic call
                 // with NonPublic flags. The Public variant would not match it.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<RegionPanel>(), typeof(RegionPanel), (object)Instance, "OnAjaxPreRender", typeof(void), Type.EmptyTypes);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<RegionPanel>(), typeof(RegionPanel), Instance, "OnAjaxPreRender", typeof(void), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -304,7 +304,7 @@ namespace VallaVan.Fakes
             [ShimMethod("OnFirstPreRender", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<RegionPanel>(), typeof(RegionPanel), (object)Instance, "OnFirstPreRender", typeof(void), Type.EmptyTypes);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<RegionPanel>(), typeof(RegionPanel), Instance, "OnFirstPreRender", typeof(void), Type.EmptyTypes);
             }
         }
 
@@ -316,7 +316,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_Regions", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, RegionCollection>(), typeof(RegionPanel), (object)Instance, "get_Regions", typeof(RegionCollection), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RegionPanel, RegionCollection>(), typeof(RegionPanel), Instance, "get_Regions", typeof(RegionCollection), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -335,7 +335,7 @@ namespace VallaVan.Fakes
                     // A null target makes this detour apply to every RegionPanel, and the delegate
                     // gets the instance as its first argument. Like every shim here, it takes
                     // effect only while a ShimsContext is open.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RegionPanel), null, "get_AutoScroll", typeof(bool), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RegionPanel), null, "get_AutoScroll", typeof(bool), Type.EmptyTypes);
                 }
             }
             /// <summary>
@@ -346,7 +346,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_AutoScroll", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RegionPanel), null, "set_AutoScroll", typeof(void), new Type[]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RegionPanel), null, "set_AutoScroll", typeof(void), new Type[]
                     {
                         typeof(bool)
                     });
@@ -360,7 +360,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_Content", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RegionPanel), null, "get_Content", typeof(ITemplate), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RegionPanel), null, "get_Content", typeof(ITemplate), Type.EmptyTypes);
                 }
             }
             /// <summary>
@@ -371,7 +371,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_EnableIFrame", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RegionPanel), null, "get_EnableIFrame", typeof(bool), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RegionPanel), null, "get_EnableIFrame", typeof(bool), Type.EmptyTypes);
                 }
             }
             /// <summary>
@@ -382,7 +382,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_IFrameName", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RegionPanel), null, "get_IFrameName", typeof(string), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RegionPanel), null, "get_IFrameName", typeof(string), Type.EmptyTypes);
                 }
             }
             /// <summary>
@@ -393,7 +393,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_IFrameUrl", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RegionPanel), null, "get_IFrameUrl", typeof(string), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RegionPanel), null, "get_IFrameUrl", typeof(string), Type.EmptyTypes);
                 }
             }
             /// <summary>
@@ -404,7 +404,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_Items", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RegionPanel), null, "get_Items", typeof(ControlBaseCollection), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RegionPanel), null, "get_Items", typeof(ControlBaseCollection), Type.EmptyTypes);
                 }
             }
             /// <summary>
@@ -415,7 +415,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_Layout", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RegionPanel), null, "get_Layout", typeof(LayoutType), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RegionPanel), null, "get_Layout", typeof(LayoutType), Type.EmptyTypes);
                 }
             }
             /// <summary>
@@ -428,7 +428,7 @@ namespace VallaVan.Fakes
                 {
                     // This is the all-instances form of a non-public hook. It still needs the
                     // NonPublic call, and the delegate receives the panel being rendered.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(RegionPanel), null, "OnAjaxPreRender", typeof(void), Type.EmptyTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RegionPanel), null, "OnAjaxPreRender", typeof(void), Type.EmptyTypes);
                 }
             }
             /// <summary>
@@ -439,7 +439,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("OnFirstPreRender", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(RegionPanel), null, "OnFirstPreRender", typeof(void), Type.EmptyTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RegionPanel), null, "OnFirstPreRender", typeof(void), Type.EmptyTypes);
                 }
             }
 
@@ -451,7 +451,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_Regions", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RegionPanel), null, "get_Regions", typeof(RegionCollection), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RegionPanel), null, "get_Regions", typeof(RegionCollection), Type.EmptyTypes);
                 }
             }
         }

@@ -165,7 +165,7 @@ namespace VallaVan.Fakes
                 // new field. Only the parameterless constructor is covered, since only
                 // Type.EmptyTypes is given. This static shim is the way to intercept construction,
                 // since ShimRenderBaseField itself can only be created over an existing instance.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RenderBaseField), (object)null, ".ctor", typeof(void), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value, typeof(RenderBaseField), null, ".ctor", typeof(void), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -180,7 +180,7 @@ namespace VallaVan.Fakes
                 // Passing Instance limits the detour to the wrapped field. Uncurrify adds the
                 // RenderBaseField parameter the runtime calls an instance getter with. The name
                 // and empty parameter list must match the compiled accessor.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RenderBaseField, string>(), typeof(RenderBaseField), (object)Instance, "get_DataField", typeof(string), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RenderBaseField, string>(), typeof(RenderBaseField), Instance, "get_DataField", typeof(string), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -193,7 +193,7 @@ namespace VallaVan.Fakes
             {
                 // The one-element array holding string picks set_DataField by its exact signature.
                 // An empty array would name a method that does not exist.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<RenderBaseField, string>(), typeof(RenderBaseField), (object)Instance, "set_DataField", typeof(void), new Type[]
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RenderBaseField, string>(), typeof(RenderBaseField), Instance, "set_DataField", typeof(void), new Type[]
                 {
                     typeof(string)
                 });
@@ -207,7 +207,7 @@ namespace VallaVan.Fakes
             [ShimMethod("get_EnableColumnEdit", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RenderBaseField, bool>(), typeof(RenderBaseField), (object)Instance, "get_EnableColumnEdit", typeof(bool), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RenderBaseField, bool>(), typeof(RenderBaseField), Instance, "get_EnableColumnEdit", typeof(bool), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -219,7 +219,7 @@ namespace VallaVan.Fakes
             set
             {
                 // Same signature rule as set_DataField, here with bool as the only parameter.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<RenderBaseField, bool>(), typeof(RenderBaseField), (object)Instance, "set_EnableColumnEdit", typeof(void), new Type[]
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<RenderBaseField, bool>(), typeof(RenderBaseField), Instance, "set_EnableColumnEdit", typeof(void), new Type[]
                 {
                     typeof(bool)
                 });
@@ -235,7 +235,7 @@ namespace VallaVan.Fakes
             {
                 // OnAjaxPreRender is non-public, so the NonPublic call and flags are needed to
                 // match it.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<RenderBaseField>(), typeof(RenderBaseField), (object)Instance, "OnAjaxPreRender", typeof(void), Type.EmptyTypes);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<RenderBaseField>(), typeof(RenderBaseField), Instance, "OnAjaxPreRender", typeof(void), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -246,7 +246,7 @@ namespace VallaVan.Fakes
             [ShimMethod("OnFirstPreRender", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<RenderBaseField>(), typeof(RenderBaseField), (object)Instance, "OnFirstPreRender", typeof(void), Type.EmptyTypes);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<RenderBaseField>(), typeof(RenderBaseField), Instance, "OnFirstPreRender", typeof(void), Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -264,7 +264,7 @@ namespace VallaVan.Fakes
                 {
                     // A null target applies this getter to every RenderBaseField, and the delegate
                     // takes the instance first. It is active only inside an open ShimsContext.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RenderBaseField), null, "get_DataField", typeof(string), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RenderBaseField), null, "get_DataField", typeof(string), Type.EmptyTypes);
                 }
             }
             /// <summary>
@@ -275,7 +275,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_DataField", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RenderBaseField), null, "set_DataField", typeof(void), new Type[]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RenderBaseField), null, "set_DataField", typeof(void), new Type[]
                     {
                         typeof(string)
                     });
@@ -289,7 +289,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("get_EnableColumnEdit", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RenderBaseField), null, "get_EnableColumnEdit", typeof(bool), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RenderBaseField), null, "get_EnableColumnEdit", typeof(bool), Type.EmptyTypes);
                 }
             }
             /// <summary>
@@ -300,7 +300,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("set_EnableColumnEdit", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(RenderBaseField), null, "set_EnableColumnEdit", typeof(void), new Type[]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RenderBaseField), null, "set_EnableColumnEdit", typeof(void), new Type[]
                     {
                         typeof(bool)
                     });
@@ -316,7 +316,7 @@ namespace VallaVan.Fakes
                 {
                     // The (object)null cast selects the same all-instances target as the plain
                     // null used by the other setters in this class.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(RenderBaseField), (object)null, "OnAjaxPreRender", typeof(void), Type.EmptyTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RenderBaseField), null, "OnAjaxPreRender", typeof(void), Type.EmptyTypes);
                 }
             }
             /// <summary>
@@ -327,7 +327,7 @@ namespace VallaVan.Fakes
                 [ShimMethod("OnFirstPreRender", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(RenderBaseField), (object)null, "OnFirstPreRender", typeof(void), Type.EmptyTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RenderBaseField), null, "OnFirstPreRender", typeof(void), Type.EmptyTypes);
                 }
             }
         }

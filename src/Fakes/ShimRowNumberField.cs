@@ -215,7 +215,7 @@ namespace VallaVan.Fakes {
                 // The empty Type array matches only a parameterless method, and typeof(bool) must
                 // equal the property's return type. Uncurrify adds the receiving RowNumberField as
                 // the delegate's first argument, and this.Instance limits the shim to that object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value))), typeof(VallaVan.RowNumberField), this.Instance, "get_EnableColumnHide", typeof(bool), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value)), typeof(VallaVan.RowNumberField), this.Instance, "get_EnableColumnHide", typeof(bool), new Type[] {
                             });
             }
         }
@@ -229,7 +229,7 @@ namespace VallaVan.Fakes {
                 // A setter is matched by its one bool parameter and a void return. While the shim
                 // is in place the original setter body does not run, so the field's stored value
                 // stays unchanged unless the delegate changes it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value))), typeof(VallaVan.RowNumberField), this.Instance, "set_EnableColumnHide", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value)), typeof(VallaVan.RowNumberField), this.Instance, "set_EnableColumnHide", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -240,7 +240,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> EnableHeaderMenuGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableHeaderMenu", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value))), typeof(VallaVan.RowNumberField), this.Instance, "get_EnableHeaderMenu", typeof(bool), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value)), typeof(VallaVan.RowNumberField), this.Instance, "get_EnableHeaderMenu", typeof(bool), new Type[] {
                             });
             }
         }
@@ -251,7 +251,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnableHeaderMenuSetBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableHeaderMenu", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value))), typeof(VallaVan.RowNumberField), this.Instance, "set_EnableHeaderMenu", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value)), typeof(VallaVan.RowNumberField), this.Instance, "set_EnableHeaderMenu", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -265,7 +265,7 @@ namespace VallaVan.Fakes {
                 // EnableLock is bool?, so the return type is given as Nullable<bool>; a lookup
                 // with plain bool would not match. The delegate may return null as well as true or
                 // false.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, System.Nullable<bool>>(value))), typeof(VallaVan.RowNumberField), this.Instance, "get_EnableLock", typeof(System.Nullable<bool>), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, System.Nullable<bool>>(value)), typeof(VallaVan.RowNumberField), this.Instance, "get_EnableLock", typeof(System.Nullable<bool>), new Type[] {
                             });
             }
         }
@@ -278,7 +278,7 @@ namespace VallaVan.Fakes {
             set {
                 // The parameter type must be Nullable<bool> for the same reason. The delegate
                 // receives null when the code under test assigns null.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, System.Nullable<bool>>(value))), typeof(VallaVan.RowNumberField), this.Instance, "set_EnableLock", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, System.Nullable<bool>>(value)), typeof(VallaVan.RowNumberField), this.Instance, "set_EnableLock", typeof(void), new Type[] {
                             typeof(System.Nullable<bool>)});
             }
         }
@@ -289,7 +289,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> EnablePagingNumberGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnablePagingNumber", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value))), typeof(VallaVan.RowNumberField), this.Instance, "get_EnablePagingNumber", typeof(bool), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value)), typeof(VallaVan.RowNumberField), this.Instance, "get_EnablePagingNumber", typeof(bool), new Type[] {
                             });
             }
         }
@@ -300,7 +300,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnablePagingNumberSetBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnablePagingNumber", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value))), typeof(VallaVan.RowNumberField), this.Instance, "set_EnablePagingNumber", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value)), typeof(VallaVan.RowNumberField), this.Instance, "set_EnablePagingNumber", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -311,7 +311,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> EnableResizeGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableResize", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value))), typeof(VallaVan.RowNumberField), this.Instance, "get_EnableResize", typeof(bool), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value)), typeof(VallaVan.RowNumberField), this.Instance, "get_EnableResize", typeof(bool), new Type[] {
                             });
             }
         }
@@ -322,7 +322,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnableResizeSetBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableResize", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value))), typeof(VallaVan.RowNumberField), this.Instance, "set_EnableResize", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value)), typeof(VallaVan.RowNumberField), this.Instance, "set_EnableResize", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -333,7 +333,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> EnableTreeNumberGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableTreeNumber", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value))), typeof(VallaVan.RowNumberField), this.Instance, "get_EnableTreeNumber", typeof(bool), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value)), typeof(VallaVan.RowNumberField), this.Instance, "get_EnableTreeNumber", typeof(bool), new Type[] {
                             });
             }
         }
@@ -344,7 +344,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnableTreeNumberSetBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableTreeNumber", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value))), typeof(VallaVan.RowNumberField), this.Instance, "set_EnableTreeNumber", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value)), typeof(VallaVan.RowNumberField), this.Instance, "set_EnableTreeNumber", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -355,7 +355,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> LockedGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Locked", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value))), typeof(VallaVan.RowNumberField), this.Instance, "get_Locked", typeof(bool), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value)), typeof(VallaVan.RowNumberField), this.Instance, "get_Locked", typeof(bool), new Type[] {
                             });
             }
         }
@@ -366,7 +366,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> LockedSetBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Locked", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value))), typeof(VallaVan.RowNumberField), this.Instance, "set_Locked", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, bool>(value)), typeof(VallaVan.RowNumberField), this.Instance, "set_Locked", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -379,7 +379,7 @@ namespace VallaVan.Fakes {
             // through SetShimNonPublicInstance, not the public path the property shims use.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnFirstPreRender", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField>(value))), typeof(VallaVan.RowNumberField), this.Instance, "OnFirstPreRender", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField>(value)), typeof(VallaVan.RowNumberField), this.Instance, "OnFirstPreRender", typeof(void), new Type[] {
                             });
             }
         }
@@ -398,7 +398,7 @@ namespace VallaVan.Fakes {
                 // GridRow, object> so the runtime can pass the receiving field. Because it is
                 // bound to this.Instance, only this one field sees the replacement. The returned
                 // object is handed back to the caller as is.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, VallaVan.GridRow, object>(value))), typeof(VallaVan.RowNumberField), this.Instance, "nizGiwaWgGOACYDsJdXipxVjqNYL", typeof(object), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.RowNumberField, VallaVan.GridRow, object>(value)), typeof(VallaVan.RowNumberField), this.Instance, "nizGiwaWgGOACYDsJdXipxVjqNYL", typeof(object), new Type[] {
                             typeof(VallaVan.GridRow)});
             }
         }
@@ -417,7 +417,7 @@ namespace VallaVan.Fakes {
                     // Shims take effect only while a ShimsContext is open and are dropped when it
                     // is disposed. A null instance here means the delegate serves every
                     // RowNumberField and gets the field as its first argument.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "get_EnableColumnHide", typeof(bool), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.RowNumberField), null, "get_EnableColumnHide", typeof(bool), new Type[] {
                                 });
                 }
             }
@@ -430,7 +430,7 @@ namespace VallaVan.Fakes {
                 set {
                     // This replaces the setter for all fields, so no RowNumberField stores an
                     // EnableColumnHide value while it is set.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "set_EnableColumnHide", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.RowNumberField), null, "set_EnableColumnHide", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -441,7 +441,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.RowNumberField, bool> EnableHeaderMenuGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableHeaderMenu", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "get_EnableHeaderMenu", typeof(bool), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.RowNumberField), null, "get_EnableHeaderMenu", typeof(bool), new Type[] {
                                 });
                 }
             }
@@ -452,7 +452,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.RowNumberField, bool> EnableHeaderMenuSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableHeaderMenu", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "set_EnableHeaderMenu", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.RowNumberField), null, "set_EnableHeaderMenu", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -465,7 +465,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Same Nullable<bool> rule as the per-instance EnableLock shims. The delegate
                     // gets the field first and may return null.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "get_EnableLock", typeof(System.Nullable<bool>), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.RowNumberField), null, "get_EnableLock", typeof(System.Nullable<bool>), new Type[] {
                                 });
                 }
             }
@@ -476,7 +476,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.RowNumberField, System.Nullable<bool>> EnableLockSetNullableOfBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableLock", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "set_EnableLock", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.RowNumberField), null, "set_EnableLock", typeof(void), new Type[] {
                                 typeof(System.Nullable<bool>)});
                 }
             }
@@ -487,7 +487,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.RowNumberField, bool> EnablePagingNumberGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnablePagingNumber", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "get_EnablePagingNumber", typeof(bool), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.RowNumberField), null, "get_EnablePagingNumber", typeof(bool), new Type[] {
                                 });
                 }
             }
@@ -498,7 +498,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.RowNumberField, bool> EnablePagingNumberSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnablePagingNumber", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "set_EnablePagingNumber", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.RowNumberField), null, "set_EnablePagingNumber", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -509,7 +509,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.RowNumberField, bool> EnableResizeGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableResize", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "get_EnableResize", typeof(bool), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.RowNumberField), null, "get_EnableResize", typeof(bool), new Type[] {
                                 });
                 }
             }
@@ -520,7 +520,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.RowNumberField, bool> EnableResizeSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableResize", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "set_EnableResize", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.RowNumberField), null, "set_EnableResize", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -531,7 +531,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<VallaVan.RowNumberField, bool> EnableTreeNumberGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableTreeNumber", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "get_EnableTreeNumber", typeof(bool), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.RowNumberField), null, "get_EnableTreeNumber", typeof(bool), new Type[] {
                                 });
                 }
             }
@@ -542,7 +542,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.RowNumberField, bool> EnableTreeNumberSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableTreeNumber", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "set_EnableTreeNumber", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.RowNumberField), null, "set_EnableTreeNumber", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -555,7 +555,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The delegate's result is what every field reports as Locked, whatever was
                     // assigned through set_Locked.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "get_Locked", typeof(bool), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.RowNumberField), null, "get_Locked", typeof(bool), new Type[] {
                                 });
                 }
             }
@@ -566,7 +566,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.RowNumberField, bool> LockedSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Locked", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "set_Locked", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.RowNumberField), null, "set_Locked", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -579,7 +579,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Every RowNumberField then runs this delegate in place of OnFirstPreRender,
                     // and the original body does not run.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "OnFirstPreRender", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(VallaVan.RowNumberField), null, "OnFirstPreRender", typeof(void), new Type[] {
                                 });
                 }
             }
@@ -596,7 +596,7 @@ namespace VallaVan.Fakes {
                     // A null instance applies the delegate to every RowNumberField. The delegate
                     // already takes the field as its first argument, so it is passed on without
                     // Uncurrify.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(VallaVan.RowNumberField), null, "nizGiwaWgGOACYDsJdXipxVjqNYL", typeof(object), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(VallaVan.RowNumberField), null, "nizGiwaWgGOACYDsJdXipxVjqNYL", typeof(object), new Type[] {
                                 typeof(VallaVan.GridRow)});
                 }
             }

@@ -93,7 +93,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Dispose {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ScriptModule>(value))), typeof(VallaVan.ScriptModule), this.Instance, "Dispose", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ScriptModule>(value)), typeof(VallaVan.ScriptModule), this.Instance, "Dispose", typeof(void), new Type[] {
                             });
             }
         }
@@ -106,7 +106,7 @@ namespace VallaVan.Fakes {
             set {
                 // The single HttpApplication parameter is part of the match. While this shim is in
                 // place, the original Init does not run for this module.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ScriptModule, System.Web.HttpApplication>(value))), typeof(VallaVan.ScriptModule), this.Instance, "Init", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ScriptModule, System.Web.HttpApplication>(value)), typeof(VallaVan.ScriptModule), this.Instance, "Init", typeof(void), new Type[] {
                             typeof(System.Web.HttpApplication)});
             }
         }
@@ -122,7 +122,7 @@ namespace VallaVan.Fakes {
             set {
                 // Uncurrify prepends the receiving module, giving Action<ScriptModule, object,
                 // EventArgs>. Only this.Instance is affected.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ScriptModule, object, System.EventArgs>(value))), typeof(VallaVan.ScriptModule), this.Instance, "ePheKhBNRpLbzfaaesOaQOTbyVfBb", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.ScriptModule, object, System.EventArgs>(value)), typeof(VallaVan.ScriptModule), this.Instance, "ePheKhBNRpLbzfaaesOaQOTbyVfBb", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -139,7 +139,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.ScriptModule> Dispose {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.ScriptModule), null, "Dispose", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.ScriptModule), null, "Dispose", typeof(void), new Type[] {
                                 });
                 }
             }
@@ -150,7 +150,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<VallaVan.ScriptModule, System.Web.HttpApplication> InitHttpApplication {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Init", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(VallaVan.ScriptModule), null, "Init", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(VallaVan.ScriptModule), null, "Init", typeof(void), new Type[] {
                                 typeof(System.Web.HttpApplication)});
                 }
             }
@@ -163,7 +163,7 @@ namespace VallaVan.Fakes {
                 set {
                     // A null instance replaces this handler on every ScriptModule. The delegate
                     // already takes the module first, so it is passed on as is.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(VallaVan.ScriptModule), null, "ePheKhBNRpLbzfaaesOaQOTbyVfBb", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(VallaVan.ScriptModule), null, "ePheKhBNRpLbzfaaesOaQOTbyVfBb", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }

@@ -154,7 +154,7 @@ namespace VallaVan.Fakes
                 // detour therefore applies to every ToolbarFill built while it is set. The
                 // delegate runs in place of the constructor body and gets the new object.
                 ShimRuntime.SetShimPublicInstance(
-                            ((Delegate)(value)), typeof(ToolbarFill), null, ".ctor", typeof(void));
+                            (value), typeof(ToolbarFill), null, ".ctor", typeof(void));
             }
         }
         
@@ -172,7 +172,7 @@ namespace VallaVan.Fakes
                 // receiving object. The test's delegate ignores that argument. Passing
                 // this.Instance limits the detour to this one object.
                 ShimRuntime.SetShimNonPublicInstance(
-                            ((Delegate)(value.Uncurrify<ToolbarFill>())), typeof(ToolbarFill), this.Instance, "OnAjaxPreRender", typeof(void));
+                            (value.Uncurrify<ToolbarFill>()), typeof(ToolbarFill), this.Instance, "OnAjaxPreRender", typeof(void));
             }
         }
         
@@ -185,7 +185,7 @@ namespace VallaVan.Fakes
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(
-                            ((Delegate)(value.Uncurrify<ToolbarFill>())), typeof(ToolbarFill), this.Instance, "OnFirstPreRender", typeof(void));
+                            (value.Uncurrify<ToolbarFill>()), typeof(ToolbarFill), this.Instance, "OnFirstPreRender", typeof(void));
             }
         }
         
@@ -205,7 +205,7 @@ namespace VallaVan.Fakes
                     // this delegate. The delegate gets the object as its argument, so no Uncurrify
                     // is needed.
                     ShimRuntime.SetShimNonPublicInstance(
-                                ((Delegate)(value)), typeof(ToolbarFill), null, "OnAjaxPreRender", typeof(void));
+                                (value), typeof(ToolbarFill), null, "OnAjaxPreRender", typeof(void));
                 }
             }
             
@@ -218,7 +218,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(
-                                ((Delegate)(value)), typeof(ToolbarFill), null, "OnFirstPreRender", typeof(void));
+                                (value), typeof(ToolbarFill), null, "OnFirstPreRender", typeof(void));
                 }
             }
         }

@@ -61,7 +61,7 @@ namespace VallaVan.Fakes
                 // The Type array selects the constructor overload that takes a System.Type.
                 // Without it the runtime would look for a parameterless constructor instead.
                 ShimRuntime.SetShimPublicInstance(
-                            ((Delegate)(value)), typeof(ToolbarItemsEditor), null, ".ctor", typeof(void), new Type[] {
+                            (value), typeof(ToolbarItemsEditor), null, ".ctor", typeof(void), new Type[] {
                         typeof(Type)});
             }
         }
@@ -78,7 +78,7 @@ namespace VallaVan.Fakes
                 // The return type passed here must stay Type[], or the runtime will not match the
                 // method.
                 ShimRuntime.SetShimNonPublicInstance(
-                            ((Delegate)(value.Uncurrify<ToolbarItemsEditor, System.Type[]>())), typeof(ToolbarItemsEditor), this.Instance, "CreateNewItemTypes", typeof(Type[]));
+                            (value.Uncurrify<ToolbarItemsEditor, System.Type[]>()), typeof(ToolbarItemsEditor), this.Instance, "CreateNewItemTypes", typeof(Type[]));
             }
         }
         
@@ -95,7 +95,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(
-                                ((Delegate)(value)), typeof(ToolbarItemsEditor), null, "CreateNewItemTypes", typeof(Type[]));
+                                (value), typeof(ToolbarItemsEditor), null, "CreateNewItemTypes", typeof(Type[]));
                 }
             }
         }

@@ -153,7 +153,7 @@ namespace VallaVan.Fakes
             set
             {
                 ShimRuntime.SetShimPublicInstance(
-                            ((Delegate)(value)), typeof(ToolbarSeparator), null, ".ctor", typeof(void));
+                            (value), typeof(ToolbarSeparator), null, ".ctor", typeof(void));
             }
         }
         
@@ -164,7 +164,7 @@ namespace VallaVan.Fakes
             {
                 // Detour for this separator only; the delegate ignores the receiving object.
                 ShimRuntime.SetShimNonPublicInstance(
-                            ((Delegate)(value.Uncurrify<ToolbarSeparator>())), typeof(ToolbarSeparator), this.Instance, "OnAjaxPreRender", typeof(void));
+                            (value.Uncurrify<ToolbarSeparator>()), typeof(ToolbarSeparator), this.Instance, "OnAjaxPreRender", typeof(void));
             }
         }
         
@@ -174,7 +174,7 @@ namespace VallaVan.Fakes
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(
-                            ((Delegate)(value.Uncurrify<ToolbarSeparator>())), typeof(ToolbarSeparator), this.Instance, "OnFirstPreRender", typeof(void));
+                            (value.Uncurrify<ToolbarSeparator>()), typeof(ToolbarSeparator), this.Instance, "OnFirstPreRender", typeof(void));
             }
         }
         
@@ -190,7 +190,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(
-                                ((Delegate)(value)), typeof(ToolbarSeparator), null, "OnAjaxPreRender", typeof(void));
+                                (value), typeof(ToolbarSeparator), null, "OnAjaxPreRender", typeof(void));
                 }
             }
             
@@ -200,7 +200,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(
-                                ((Delegate)(value)), typeof(ToolbarSeparator), null, "OnFirstPreRender", typeof(void));
+                                (value), typeof(ToolbarSeparator), null, "OnFirstPreRender", typeof(void));
                 }
             }
         }

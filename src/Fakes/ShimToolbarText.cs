@@ -151,7 +151,7 @@ namespace VallaVan.Fakes
             set
             {
                 ShimRuntime.SetShimPublicInstance(
-                            ((Delegate)(value)), typeof(ToolbarText), null, ".ctor", typeof(void));
+                            (value), typeof(ToolbarText), null, ".ctor", typeof(void));
             }
         }
         
@@ -162,7 +162,7 @@ namespace VallaVan.Fakes
             {
                 // Instance-only render hook for this label.
                 ShimRuntime.SetShimNonPublicInstance(
-                            ((Delegate)(value.Uncurrify<ToolbarText>())), typeof(ToolbarText), this.Instance, "OnAjaxPreRender", typeof(void));
+                            (value.Uncurrify<ToolbarText>()), typeof(ToolbarText), this.Instance, "OnAjaxPreRender", typeof(void));
             }
         }
         
@@ -172,7 +172,7 @@ namespace VallaVan.Fakes
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(
-                            ((Delegate)(value.Uncurrify<ToolbarText>())), typeof(ToolbarText), this.Instance, "OnFirstPreRender", typeof(void));
+                            (value.Uncurrify<ToolbarText>()), typeof(ToolbarText), this.Instance, "OnFirstPreRender", typeof(void));
             }
         }
         
@@ -185,7 +185,7 @@ namespace VallaVan.Fakes
             set
             {
                 ShimRuntime.SetShimPublicInstance(
-                            ((Delegate)(value.Uncurrify<ToolbarText, string>())), typeof(ToolbarText), this.Instance, "get_Text", typeof(string));
+                            (value.Uncurrify<ToolbarText, string>()), typeof(ToolbarText), this.Instance, "get_Text", typeof(string));
             }
         }
         
@@ -197,7 +197,7 @@ namespace VallaVan.Fakes
                 // The string parameter type picks the Text setter by signature. A delegate set
                 // here replaces assignments to Text on this one object only.
                 ShimRuntime.SetShimPublicInstance(
-                            ((Delegate)(value.Uncurrify<ToolbarText, string>())), typeof(ToolbarText), this.Instance, "set_Text", typeof(void), new Type[] {
+                            (value.Uncurrify<ToolbarText, string>()), typeof(ToolbarText), this.Instance, "set_Text", typeof(void), new Type[] {
                         typeof(string)});
             }
         }
@@ -214,7 +214,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(
-                                ((Delegate)(value)), typeof(ToolbarText), null, "OnAjaxPreRender", typeof(void));
+                                (value), typeof(ToolbarText), null, "OnAjaxPreRender", typeof(void));
                 }
             }
             
@@ -224,7 +224,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(
-                                ((Delegate)(value)), typeof(ToolbarText), null, "OnFirstPreRender", typeof(void));
+                                (value), typeof(ToolbarText), null, "OnFirstPreRender", typeof(void));
                 }
             }
             
@@ -238,7 +238,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
-                                ((Delegate)(value)), typeof(ToolbarText), null, "get_Text", typeof(string));
+                                (value), typeof(ToolbarText), null, "get_Text", typeof(string));
                 }
             }
             
@@ -252,7 +252,7 @@ namespace VallaVan.Fakes
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(
-                                ((Delegate)(value)), typeof(ToolbarText), null, "set_Text", typeof(void), new Type[] {
+                                (value), typeof(ToolbarText), null, "set_Text", typeof(void), new Type[] {
                             typeof(string)});
                 }
             }

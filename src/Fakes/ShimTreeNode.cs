@@ -213,7 +213,7 @@ namespace VallaVan.Fakes {
                 // constructed while it is set, not to one node. The delegate receives the node
                 // under construction in place of the constructor body. Fields the real constructor
                 // would set keep their default values unless the delegate sets them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, ".ctor", typeof(void));
             }
         }
         
@@ -746,7 +746,7 @@ namespace VallaVan.Fakes {
                     // TreeNode. The delegate already takes the node as its first argument, so it
                     // is passed on as is, without Uncurrify, and it can tell nodes apart by that
                     // argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_AttributeDataTag", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_AttributeDataTag", typeof(string));
                 }
             }
             
@@ -757,7 +757,7 @@ namespace VallaVan.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AttributeDataTag", 20)]
                 set {
                     // The delegate takes the node first, then the string being assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_AttributeDataTag", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_AttributeDataTag", typeof(void), typeof(string));
                 }
             }
             
@@ -769,7 +769,7 @@ namespace VallaVan.Fakes {
                 set {
                     // All nodes return what this delegate returns. Returning one shared JObject
                     // makes changes through one node visible through every other node.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_Attributes", typeof(global::Newtonsoft.Json.Linq.JObject));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_Attributes", typeof(global::Newtonsoft.Json.Linq.JObject));
                 }
             }
             
@@ -780,7 +780,7 @@ namespace VallaVan.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Attributes", 20)]
                 set {
                     // The node comes first, then the JObject being assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_Attributes", typeof(void), typeof(global::Newtonsoft.Json.Linq.JObject));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_Attributes", typeof(void), typeof(global::Newtonsoft.Json.Linq.JObject));
                 }
             }
             
@@ -790,7 +790,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, bool> CheckBoxDisabledGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CheckBoxDisabled", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_CheckBoxDisabled", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_CheckBoxDisabled", typeof(bool));
                 }
             }
             
@@ -800,7 +800,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, bool> CheckBoxDisabledSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CheckBoxDisabled", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_CheckBoxDisabled", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_CheckBoxDisabled", typeof(void), typeof(bool));
                 }
             }
             
@@ -812,7 +812,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The delegate receives the node being read, so it can return different
                     // Checked values for different nodes.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_Checked", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_Checked", typeof(bool));
                 }
             }
             
@@ -822,7 +822,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, bool> CheckedSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Checked", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_Checked", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_Checked", typeof(void), typeof(bool));
                 }
             }
             
@@ -832,7 +832,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, string> CommandArgumentGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CommandArgument", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_CommandArgument", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_CommandArgument", typeof(string));
                 }
             }
             
@@ -842,7 +842,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, string> CommandArgumentSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CommandArgument", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_CommandArgument", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_CommandArgument", typeof(void), typeof(string));
                 }
             }
             
@@ -852,7 +852,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, string> CommandNameGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CommandName", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_CommandName", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_CommandName", typeof(string));
                 }
             }
             
@@ -862,7 +862,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, string> CommandNameSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CommandName", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_CommandName", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_CommandName", typeof(void), typeof(string));
                 }
             }
             
@@ -872,7 +872,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, string> CssClassGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CssClass", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_CssClass", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_CssClass", typeof(string));
                 }
             }
             
@@ -882,7 +882,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, string> CssClassSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CssClass", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_CssClass", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_CssClass", typeof(void), typeof(string));
                 }
             }
             
@@ -894,7 +894,7 @@ namespace VallaVan.Fakes {
                 set {
                     // This is the all-nodes form; returning null here gives every node the unset
                     // state instead of true or false.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_EnableCheckBox", typeof(bool?));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_EnableCheckBox", typeof(bool?));
                 }
             }
             
@@ -906,7 +906,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The delegate takes the node first and then the nullable value being
                     // assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_EnableCheckBox", typeof(void), typeof(bool?));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_EnableCheckBox", typeof(void), typeof(bool?));
                 }
             }
             
@@ -916,7 +916,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, bool> EnableCheckEventGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableCheckEvent", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_EnableCheckEvent", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_EnableCheckEvent", typeof(bool));
                 }
             }
             
@@ -926,7 +926,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, bool> EnableCheckEventSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableCheckEvent", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_EnableCheckEvent", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_EnableCheckEvent", typeof(void), typeof(bool));
                 }
             }
             
@@ -936,7 +936,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, bool> EnableClickEventGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableClickEvent", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_EnableClickEvent", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_EnableClickEvent", typeof(bool));
                 }
             }
             
@@ -946,7 +946,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, bool> EnableClickEventSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableClickEvent", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_EnableClickEvent", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_EnableClickEvent", typeof(void), typeof(bool));
                 }
             }
             
@@ -956,7 +956,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, bool> EnableCollapseEventGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableCollapseEvent", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_EnableCollapseEvent", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_EnableCollapseEvent", typeof(bool));
                 }
             }
             
@@ -966,7 +966,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, bool> EnableCollapseEventSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableCollapseEvent", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_EnableCollapseEvent", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_EnableCollapseEvent", typeof(void), typeof(bool));
                 }
             }
             
@@ -976,7 +976,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, bool> EnableExpandEventGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableExpandEvent", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_EnableExpandEvent", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_EnableExpandEvent", typeof(bool));
                 }
             }
             
@@ -986,7 +986,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, bool> EnableExpandEventSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableExpandEvent", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_EnableExpandEvent", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_EnableExpandEvent", typeof(void), typeof(bool));
                 }
             }
             
@@ -996,7 +996,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, bool> EnabledGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Enabled", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_Enabled", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_Enabled", typeof(bool));
                 }
             }
             
@@ -1006,7 +1006,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, bool> EnabledSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Enabled", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_Enabled", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_Enabled", typeof(void), typeof(bool));
                 }
             }
             
@@ -1016,7 +1016,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, bool> ExpandedGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Expanded", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_Expanded", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_Expanded", typeof(bool));
                 }
             }
             
@@ -1027,7 +1027,7 @@ namespace VallaVan.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Expanded", 20)]
                 set {
                     // This detour replaces the real Expanded setter on every node at once.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_Expanded", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_Expanded", typeof(void), typeof(bool));
                 }
             }
             
@@ -1037,7 +1037,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, string> IconFontClassGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IconFontClass", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_IconFontClass", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_IconFontClass", typeof(string));
                 }
             }
             
@@ -1047,7 +1047,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, string> IconFontClassSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IconFontClass", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_IconFontClass", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_IconFontClass", typeof(void), typeof(string));
                 }
             }
             
@@ -1057,7 +1057,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, global::VallaVan.IconFont> IconFontGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IconFont", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_IconFont", typeof(global::VallaVan.IconFont));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_IconFont", typeof(global::VallaVan.IconFont));
                 }
             }
             
@@ -1067,7 +1067,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, global::VallaVan.IconFont> IconFontSetIconFont {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IconFont", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_IconFont", typeof(void), typeof(global::VallaVan.IconFont));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_IconFont", typeof(void), typeof(global::VallaVan.IconFont));
                 }
             }
             
@@ -1077,7 +1077,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, global::VallaVan.Icon> IconGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Icon", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_Icon", typeof(global::VallaVan.Icon));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_Icon", typeof(global::VallaVan.Icon));
                 }
             }
             
@@ -1087,7 +1087,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, global::VallaVan.Icon> IconSetIcon {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Icon", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_Icon", typeof(void), typeof(global::VallaVan.Icon));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_Icon", typeof(void), typeof(global::VallaVan.Icon));
                 }
             }
             
@@ -1099,7 +1099,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The delegate takes only the node; it is called on each read of IconUrl from
                     // any TreeNode.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_IconUrl", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_IconUrl", typeof(string));
                 }
             }
             
@@ -1109,7 +1109,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, string> IconUrlSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IconUrl", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_IconUrl", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_IconUrl", typeof(void), typeof(string));
                 }
             }
             
@@ -1121,7 +1121,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Every node reports the Leaf value this delegate returns, independent of its
                     // real children.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_Leaf", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_Leaf", typeof(bool));
                 }
             }
             
@@ -1131,7 +1131,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, bool> LeafSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Leaf", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_Leaf", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_Leaf", typeof(void), typeof(bool));
                 }
             }
             
@@ -1141,7 +1141,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, string> NavigateUrlGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NavigateUrl", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_NavigateUrl", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_NavigateUrl", typeof(string));
                 }
             }
             
@@ -1151,7 +1151,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, string> NavigateUrlSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NavigateUrl", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_NavigateUrl", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_NavigateUrl", typeof(void), typeof(string));
                 }
             }
             
@@ -1163,7 +1163,7 @@ namespace VallaVan.Fakes {
                 set {
                     // With a null instance, every node returns whatever ID this delegate computes.
                     // Returning a constant gives all nodes the same ID.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_NodeID", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_NodeID", typeof(string));
                 }
             }
             
@@ -1173,7 +1173,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, string> NodeIDSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeID", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_NodeID", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_NodeID", typeof(void), typeof(string));
                 }
             }
             
@@ -1185,7 +1185,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Every node returns what this delegate gives. If it returns one shared
                     // collection for all nodes, each node reports the same children.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_Nodes", typeof(global::VallaVan.TreeNodeCollection));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_Nodes", typeof(global::VallaVan.TreeNodeCollection));
                 }
             }
             
@@ -1195,7 +1195,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, string> OnClientClickGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OnClientClick", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_OnClientClick", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_OnClientClick", typeof(string));
                 }
             }
             
@@ -1205,7 +1205,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, string> OnClientClickSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OnClientClick", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_OnClientClick", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_OnClientClick", typeof(void), typeof(string));
                 }
             }
             
@@ -1219,7 +1219,7 @@ namespace VallaVan.Fakes {
                     // including the parent returned. Code that walks up the tree keeps calling the
                     // detour at every level, so the delegate must return null at some point for
                     // such a walk to end.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_ParentNode", typeof(global::VallaVan.TreeNode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_ParentNode", typeof(global::VallaVan.TreeNode));
                 }
             }
             
@@ -1231,7 +1231,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The delegate receives the child first and the assigned parent second. Both
                     // are TreeNode, so swapping them compiles but inverts the meaning.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_ParentNode", typeof(void), typeof(global::VallaVan.TreeNode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_ParentNode", typeof(void), typeof(global::VallaVan.TreeNode));
                 }
             }
             
@@ -1241,7 +1241,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, bool> SelectableGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Selectable", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_Selectable", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_Selectable", typeof(bool));
                 }
             }
             
@@ -1251,7 +1251,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, bool> SelectableSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Selectable", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_Selectable", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_Selectable", typeof(void), typeof(bool));
                 }
             }
             
@@ -1261,7 +1261,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, string> TargetGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Target", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_Target", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_Target", typeof(string));
                 }
             }
             
@@ -1271,7 +1271,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, string> TargetSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Target", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_Target", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_Target", typeof(void), typeof(string));
                 }
             }
             
@@ -1283,7 +1283,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The delegate receives the node first, so it can derive each node's text from
                     // that node.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_Text", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_Text", typeof(string));
                 }
             }
             
@@ -1294,7 +1294,7 @@ namespace VallaVan.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Text", 20)]
                 set {
                     // The node comes first, then the assigned string.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_Text", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_Text", typeof(void), typeof(string));
                 }
             }
             
@@ -1304,7 +1304,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TreeNode, string> ToolTipGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ToolTip", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_ToolTip", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_ToolTip", typeof(string));
                 }
             }
             
@@ -1314,7 +1314,7 @@ namespace VallaVan.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TreeNode, string> ToolTipSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ToolTip", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_ToolTip", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_ToolTip", typeof(void), typeof(string));
                 }
             }
             
@@ -1326,7 +1326,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Every node reports the Tree this delegate returns, including nodes never
                     // added to that tree.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "get_TreeInstance", typeof(global::VallaVan.Tree));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "get_TreeInstance", typeof(global::VallaVan.Tree));
                 }
             }
             
@@ -1337,7 +1337,7 @@ namespace VallaVan.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TreeInstance", 20)]
                 set {
                     // The node comes first, then the Tree being assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "set_TreeInstance", typeof(void), typeof(global::VallaVan.Tree));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "set_TreeInstance", typeof(void), typeof(global::VallaVan.Tree));
                 }
             }
             
@@ -1351,7 +1351,7 @@ namespace VallaVan.Fakes {
                 set {
                     // This is the all-nodes form of the two-string non-public detour. The delegate
                     // receives the TreeNode first, then the two strings in the member's order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "YZPRkGTMAYGvUJyGFchAdqcxRowP", typeof(void), typeof(string), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "YZPRkGTMAYGvUJyGFchAdqcxRowP", typeof(void), typeof(string), typeof(string));
                 }
             }
             
@@ -1365,7 +1365,7 @@ namespace VallaVan.Fakes {
                     // The delegate receives the TreeNode first, then the XmlAttributeCollection
                     // and the Tree. A null instance applies it to every node that runs this
                     // member.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.TreeNode), (object) null, "eYtRJDKaywURJOkbytzWnplFtTXf", typeof(void), typeof(global::System.Xml.XmlAttributeCollection), typeof(global::VallaVan.Tree));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.TreeNode), null, "eYtRJDKaywURJOkbytzWnplFtTXf", typeof(void), typeof(global::System.Xml.XmlAttributeCollection), typeof(global::VallaVan.Tree));
                 }
             }
         }

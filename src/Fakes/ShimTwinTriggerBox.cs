@@ -152,7 +152,7 @@ namespace VallaVan.Fakes {
                 // takes the control as its first argument and ignores it, because the runtime
                 // expects that form. Passing this.Instance scopes the registration to the wrapped
                 // control.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "get_AutoShowClearIcon", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "get_AutoShowClearIcon", typeof(bool));
             }
         }
 
@@ -163,7 +163,7 @@ namespace VallaVan.Fakes {
                 // The type list starts with the return type, typeof(void) for a setter, followed
                 // by the parameter types. It must match the real accessor's signature together
                 // with the name string.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "set_AutoShowClearIcon", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "set_AutoShowClearIcon", typeof(void), typeof(bool));
             }
         }
 
@@ -181,7 +181,7 @@ namespace VallaVan.Fakes {
                     // Passing default(object) as the instance means no particular target. This
                     // registration covers every TwinTriggerBox, including controls created after
                     // it is set.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_AutoShowClearIcon", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_AutoShowClearIcon", typeof(bool));
                 }
             }
 
@@ -192,7 +192,7 @@ namespace VallaVan.Fakes {
                     // Replacing only the setter leaves the real getter in place. A value written
                     // by the code under test never reaches the control unless the delegate stores
                     // it and the getter is replaced to return it.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_AutoShowClearIcon", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_AutoShowClearIcon", typeof(void), typeof(bool));
                 }
             }
 
@@ -203,7 +203,7 @@ namespace VallaVan.Fakes {
                     // The getter and the setter of EnableClickAction are separate registrations.
                     // Replacing this getter fixes what callers read, but writes still go through
                     // the real setter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_EnableClickAction", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_EnableClickAction", typeof(bool));
                 }
             }
 
@@ -211,7 +211,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TwinTriggerBox, bool> EnableClickActionSetBoolean {
                 [ShimMethod("set_EnableClickAction", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_EnableClickAction", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_EnableClickAction", typeof(void), typeof(bool));
                 }
             }
 
@@ -221,7 +221,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Replacing the EnableEdit getter changes what every control reports. Writes
                     // to EnableEdit still go through the real setter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_EnableEdit", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_EnableEdit", typeof(bool));
                 }
             }
 
@@ -229,7 +229,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TwinTriggerBox, bool> EnableEditSetBoolean {
                 [ShimMethod("set_EnableEdit", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_EnableEdit", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_EnableEdit", typeof(void), typeof(bool));
                 }
             }
 
@@ -239,7 +239,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The postback flags for the two triggers are registered independently. A test
                     // that wants both triggers to post back must set both getters.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_EnableTrigger1PostBack", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_EnableTrigger1PostBack", typeof(bool));
                 }
             }
 
@@ -247,7 +247,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TwinTriggerBox, bool> EnableTrigger1PostBackSetBoolean {
                 [ShimMethod("set_EnableTrigger1PostBack", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_EnableTrigger1PostBack", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_EnableTrigger1PostBack", typeof(void), typeof(bool));
                 }
             }
 
@@ -255,7 +255,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TwinTriggerBox, bool> EnableTrigger2PostBackGet {
                 [ShimMethod("get_EnableTrigger2PostBack", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_EnableTrigger2PostBack", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_EnableTrigger2PostBack", typeof(bool));
                 }
             }
 
@@ -263,7 +263,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TwinTriggerBox, bool> EnableTrigger2PostBackSetBoolean {
                 [ShimMethod("set_EnableTrigger2PostBack", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_EnableTrigger2PostBack", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_EnableTrigger2PostBack", typeof(void), typeof(bool));
                 }
             }
 
@@ -273,7 +273,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The NonPublic flags and SetShimNonPublicInstance must agree with the
                     // member's visibility, because a public lookup would not find this method.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "OnAjaxPreRender", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "OnAjaxPreRender", typeof(void));
                 }
             }
 
@@ -283,7 +283,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The delegate returns the client-side click script for trigger 1 on every
                     // control. The returned string is used as is.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_OnClientTrigger1Click", typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_OnClientTrigger1Click", typeof(string));
                 }
             }
 
@@ -291,7 +291,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TwinTriggerBox, string> OnClientTrigger1ClickSetString {
                 [ShimMethod("set_OnClientTrigger1Click", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_OnClientTrigger1Click", typeof(void), typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_OnClientTrigger1Click", typeof(void), typeof(string));
                 }
             }
 
@@ -299,7 +299,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TwinTriggerBox, string> OnClientTrigger2ClickGet {
                 [ShimMethod("get_OnClientTrigger2Click", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_OnClientTrigger2Click", typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_OnClientTrigger2Click", typeof(string));
                 }
             }
 
@@ -307,7 +307,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TwinTriggerBox, string> OnClientTrigger2ClickSetString {
                 [ShimMethod("set_OnClientTrigger2Click", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_OnClientTrigger2Click", typeof(void), typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_OnClientTrigger2Click", typeof(void), typeof(string));
                 }
             }
 
@@ -318,7 +318,7 @@ namespace VallaVan.Fakes {
                     // The real OnFirstPreRender body is skipped on every control while this
                     // delegate is set, so the delegate must do any of that work the test still
                     // depends on.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "OnFirstPreRender", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "OnFirstPreRender", typeof(void));
                 }
             }
 
@@ -328,7 +328,7 @@ namespace VallaVan.Fakes {
                 set {
                     // The EventArgs the caller passes reach the delegate unchanged, and the real
                     // OnTrigger1Click body is skipped for every control.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "OnTrigger1Click", typeof(void), typeof(global::System.EventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "OnTrigger1Click", typeof(void), typeof(global::System.EventArgs));
                 }
             }
 
@@ -338,7 +338,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Same as OnTrigger1ClickEventArgs for the second trigger. Replacing one
                     // trigger's handler does not affect the other one.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "OnTrigger2Click", typeof(void), typeof(global::System.EventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "OnTrigger2Click", typeof(void), typeof(global::System.EventArgs));
                 }
             }
 
@@ -349,7 +349,7 @@ namespace VallaVan.Fakes {
                     // The delegate receives the string that RaisePostBackEvent is called with, and
                     // nothing here checks it. The delegate must cope with any value, including an
                     // empty string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "RaisePostBackEvent", typeof(void), typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "RaisePostBackEvent", typeof(void), typeof(string));
                 }
             }
 
@@ -359,7 +359,7 @@ namespace VallaVan.Fakes {
                 set {
                     // ShowTrigger1, ShowTrigger2 and ShowTrigger are separate members, and
                     // replacing one does not change what the others return.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_ShowTrigger1", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_ShowTrigger1", typeof(bool));
                 }
             }
 
@@ -367,7 +367,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TwinTriggerBox, bool> ShowTrigger1SetBoolean {
                 [ShimMethod("set_ShowTrigger1", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_ShowTrigger1", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_ShowTrigger1", typeof(void), typeof(bool));
                 }
             }
 
@@ -375,7 +375,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TwinTriggerBox, bool> ShowTrigger2Get {
                 [ShimMethod("get_ShowTrigger2", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_ShowTrigger2", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_ShowTrigger2", typeof(bool));
                 }
             }
 
@@ -383,7 +383,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TwinTriggerBox, bool> ShowTrigger2SetBoolean {
                 [ShimMethod("set_ShowTrigger2", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_ShowTrigger2", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_ShowTrigger2", typeof(void), typeof(bool));
                 }
             }
 
@@ -393,7 +393,7 @@ namespace VallaVan.Fakes {
                 set {
                     // ShowTrigger has its own accessor pair, separate from the per-trigger
                     // ShowTrigger1 and ShowTrigger2.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_ShowTrigger", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_ShowTrigger", typeof(bool));
                 }
             }
 
@@ -401,7 +401,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TwinTriggerBox, bool> ShowTriggerSetBoolean {
                 [ShimMethod("set_ShowTrigger", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_ShowTrigger", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_ShowTrigger", typeof(void), typeof(bool));
                 }
             }
 
@@ -412,7 +412,7 @@ namespace VallaVan.Fakes {
                     // With the add accessor replaced, handlers that the code under test attaches
                     // reach the delegate instead of the event. Keep them in the delegate if the
                     // test needs to call them later.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "add_Trigger1Click", typeof(void), typeof(global::System.EventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "add_Trigger1Click", typeof(void), typeof(global::System.EventHandler));
                 }
             }
 
@@ -422,7 +422,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Replace this together with Trigger1ClickAddEventHandler. Otherwise the real
                     // remove accessor runs against an event that never received the handler.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "remove_Trigger1Click", typeof(void), typeof(global::System.EventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "remove_Trigger1Click", typeof(void), typeof(global::System.EventHandler));
                 }
             }
 
@@ -432,7 +432,7 @@ namespace VallaVan.Fakes {
                 set {
                     // typeof(VallaVan.TriggerIcon) is the return type in the signature and must
                     // stay the same as the property's declared type.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_Trigger1Icon", typeof(global::VallaVan.TriggerIcon));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_Trigger1Icon", typeof(global::VallaVan.TriggerIcon));
                 }
             }
 
@@ -443,7 +443,7 @@ namespace VallaVan.Fakes {
                     // The TriggerIcon value the caller passes goes to the delegate. The real
                     // setter does not run, so Trigger1IconGet still returns the real value unless
                     // it is replaced too.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_Trigger1Icon", typeof(void), typeof(global::VallaVan.TriggerIcon));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_Trigger1Icon", typeof(void), typeof(global::VallaVan.TriggerIcon));
                 }
             }
 
@@ -453,7 +453,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Whatever string the delegate returns, null included, is what the caller of
                     // Trigger1IconUrl sees. Nothing here checks or adjusts it.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_Trigger1IconUrl", typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_Trigger1IconUrl", typeof(string));
                 }
             }
 
@@ -461,7 +461,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TwinTriggerBox, string> Trigger1IconUrlSetString {
                 [ShimMethod("set_Trigger1IconUrl", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_Trigger1IconUrl", typeof(void), typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_Trigger1IconUrl", typeof(void), typeof(string));
                 }
             }
 
@@ -471,7 +471,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Same pairing rule as for Trigger1Click. Handlers for the second trigger go
                     // to this delegate instead of the event.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "add_Trigger2Click", typeof(void), typeof(global::System.EventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "add_Trigger2Click", typeof(void), typeof(global::System.EventHandler));
                 }
             }
 
@@ -481,7 +481,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Replace this together with Trigger2ClickAddEventHandler so that adding and
                     // removing stay consistent.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "remove_Trigger2Click", typeof(void), typeof(global::System.EventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "remove_Trigger2Click", typeof(void), typeof(global::System.EventHandler));
                 }
             }
 
@@ -491,7 +491,7 @@ namespace VallaVan.Fakes {
                 set {
                     // Getter for the second trigger's icon. It is registered separately from
                     // Trigger1IconGet, so replacing one leaves the other real.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_Trigger2Icon", typeof(global::VallaVan.TriggerIcon));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_Trigger2Icon", typeof(global::VallaVan.TriggerIcon));
                 }
             }
 
@@ -499,7 +499,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TwinTriggerBox, global::VallaVan.TriggerIcon> Trigger2IconSetTriggerIcon {
                 [ShimMethod("set_Trigger2Icon", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_Trigger2Icon", typeof(void), typeof(global::VallaVan.TriggerIcon));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_Trigger2Icon", typeof(void), typeof(global::VallaVan.TriggerIcon));
                 }
             }
 
@@ -507,7 +507,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TwinTriggerBox, string> Trigger2IconUrlGet {
                 [ShimMethod("get_Trigger2IconUrl", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_Trigger2IconUrl", typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "get_Trigger2IconUrl", typeof(string));
                 }
             }
 
@@ -515,7 +515,7 @@ namespace VallaVan.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TwinTriggerBox, string> Trigger2IconUrlSetString {
                 [ShimMethod("set_Trigger2IconUrl", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_Trigger2IconUrl", typeof(void), typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "set_Trigger2IconUrl", typeof(void), typeof(string));
                 }
             }
 
@@ -529,7 +529,7 @@ namespace VallaVan.Fakes {
                     // The name string must match the member name exactly, including case. The
                     // Boolean suffix on the property name marks the bool parameter and is not part
                     // of the member name.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "UZjlYmfMeBLWEYSdjrvSXIJLjvvA", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "UZjlYmfMeBLWEYSdjrvSXIJLjvvA", typeof(void), typeof(bool));
                 }
             }
 
@@ -539,7 +539,7 @@ namespace VallaVan.Fakes {
                 set {
                     // This member takes no parameters and returns bool, so the type list holds
                     // only typeof(bool) and the property name has no parameter suffix.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "pToKdWuTZrNzPekvKUBweqjuisKJ", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), "pToKdWuTZrNzPekvKUBweqjuisKJ", typeof(bool));
                 }
             }
         }
@@ -554,7 +554,7 @@ namespace VallaVan.Fakes {
                 // skipped, so anything that body sets stays at its default unless the delegate
                 // sets it. A common use is to build new ShimTwinTriggerBox(instance) inside the
                 // delegate so that every new control gets per-instance shims.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.TwinTriggerBox), default(global::System.Object), ".ctor", typeof(void));
             }
         }
         
@@ -564,7 +564,7 @@ namespace VallaVan.Fakes {
             set {
                 // This is the per-instance form of AllInstances.EnableClickActionGet. Func<bool>
                 // needs no control argument because this.Instance already fixes the target.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "get_EnableClickAction", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "get_EnableClickAction", typeof(bool));
             }
         }
 
@@ -574,7 +574,7 @@ namespace VallaVan.Fakes {
             set {
                 // Per-instance setter for EnableClickAction. The bool that the code under test
                 // writes goes to the delegate and not to the control.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "set_EnableClickAction", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "set_EnableClickAction", typeof(void), typeof(bool));
             }
         }
 
@@ -584,7 +584,7 @@ namespace VallaVan.Fakes {
             set {
                 // Only this control's EnableEdit getter is replaced, and other TwinTriggerBox
                 // objects keep their own code or their AllInstances delegate.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "get_EnableEdit", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "get_EnableEdit", typeof(bool));
             }
         }
 
@@ -592,7 +592,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnableEditSetBoolean {
             [ShimMethod("set_EnableEdit", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "set_EnableEdit", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "set_EnableEdit", typeof(void), typeof(bool));
             }
         }
 
@@ -602,7 +602,7 @@ namespace VallaVan.Fakes {
             set {
                 // Per-instance getter for the trigger 1 postback flag. Pair it with
                 // EnableTrigger2PostBackGet when both triggers matter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "get_EnableTrigger1PostBack", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "get_EnableTrigger1PostBack", typeof(bool));
             }
         }
 
@@ -610,7 +610,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnableTrigger1PostBackSetBoolean {
             [ShimMethod("set_EnableTrigger1PostBack", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "set_EnableTrigger1PostBack", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "set_EnableTrigger1PostBack", typeof(void), typeof(bool));
             }
         }
 
@@ -618,7 +618,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> EnableTrigger2PostBackGet {
             [ShimMethod("get_EnableTrigger2PostBack", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "get_EnableTrigger2PostBack", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "get_EnableTrigger2PostBack", typeof(bool));
             }
         }
 
@@ -626,7 +626,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnableTrigger2PostBackSetBoolean {
             [ShimMethod("set_EnableTrigger2PostBack", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "set_EnableTrigger2PostBack", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "set_EnableTrigger2PostBack", typeof(void), typeof(bool));
             }
         }
 
@@ -636,7 +636,7 @@ namespace VallaVan.Fakes {
             set {
                 // Uncurrify<TwinTriggerBox> turns the Action that takes no arguments into one that
                 // takes the control. The registration must be non-public to match OnAjaxPreRender.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "OnAjaxPreRender", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "OnAjaxPreRender", typeof(void));
             }
         }
 
@@ -644,7 +644,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> OnClientTrigger1ClickGet {
             [ShimMethod("get_OnClientTrigger1Click", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "get_OnClientTrigger1Click", typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "get_OnClientTrigger1Click", typeof(string));
             }
         }
 
@@ -652,7 +652,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> OnClientTrigger1ClickSetString {
             [ShimMethod("set_OnClientTrigger1Click", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "set_OnClientTrigger1Click", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "set_OnClientTrigger1Click", typeof(void), typeof(string));
             }
         }
 
@@ -660,7 +660,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> OnClientTrigger2ClickGet {
             [ShimMethod("get_OnClientTrigger2Click", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "get_OnClientTrigger2Click", typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "get_OnClientTrigger2Click", typeof(string));
             }
         }
 
@@ -668,7 +668,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> OnClientTrigger2ClickSetString {
             [ShimMethod("set_OnClientTrigger2Click", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "set_OnClientTrigger2Click", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "set_OnClientTrigger2Click", typeof(void), typeof(string));
             }
         }
 
@@ -678,7 +678,7 @@ namespace VallaVan.Fakes {
             set {
                 // Only this control skips its real OnFirstPreRender body while the delegate is
                 // set.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "OnFirstPreRender", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "OnFirstPreRender", typeof(void));
             }
         }
 
@@ -688,7 +688,7 @@ namespace VallaVan.Fakes {
             set {
                 // Per-instance replacement of OnTrigger1Click. The EventArgs that the caller
                 // passes reach the delegate unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::System.EventArgs>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "OnTrigger1Click", typeof(void), typeof(global::System.EventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::System.EventArgs>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "OnTrigger1Click", typeof(void), typeof(global::System.EventArgs));
             }
         }
 
@@ -696,7 +696,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> OnTrigger2ClickEventArgs {
             [ShimMethod("OnTrigger2Click", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::System.EventArgs>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "OnTrigger2Click", typeof(void), typeof(global::System.EventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::System.EventArgs>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "OnTrigger2Click", typeof(void), typeof(global::System.EventArgs));
             }
         }
 
@@ -706,7 +706,7 @@ namespace VallaVan.Fakes {
             set {
                 // Per-instance replacement of RaisePostBackEvent. The string is passed through
                 // Uncurrify unchanged to the delegate.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "RaisePostBackEvent", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "RaisePostBackEvent", typeof(void), typeof(string));
             }
         }
 
@@ -716,7 +716,7 @@ namespace VallaVan.Fakes {
             set {
                 // Per-instance getter for ShowTrigger1. It is registered apart from
                 // ShowTrigger2Get and ShowTriggerGet.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "get_ShowTrigger1", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "get_ShowTrigger1", typeof(bool));
             }
         }
 
@@ -724,7 +724,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShowTrigger1SetBoolean {
             [ShimMethod("set_ShowTrigger1", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "set_ShowTrigger1", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "set_ShowTrigger1", typeof(void), typeof(bool));
             }
         }
 
@@ -732,7 +732,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowTrigger2Get {
             [ShimMethod("get_ShowTrigger2", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "get_ShowTrigger2", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "get_ShowTrigger2", typeof(bool));
             }
         }
 
@@ -740,7 +740,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShowTrigger2SetBoolean {
             [ShimMethod("set_ShowTrigger2", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "set_ShowTrigger2", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "set_ShowTrigger2", typeof(void), typeof(bool));
             }
         }
 
@@ -748,7 +748,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowTriggerGet {
             [ShimMethod("get_ShowTrigger", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "get_ShowTrigger", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "get_ShowTrigger", typeof(bool));
             }
         }
 
@@ -756,7 +756,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShowTriggerSetBoolean {
             [ShimMethod("set_ShowTrigger", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "set_ShowTrigger", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "set_ShowTrigger", typeof(void), typeof(bool));
             }
         }
         
@@ -769,7 +769,7 @@ namespace VallaVan.Fakes {
                 // The runtime registers this without an instance because a type initializer
                 // belongs to the type. If the replacement is in place when the type is first used,
                 // static state that the real initializer would set is left at its defaults.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::VallaVan.TwinTriggerBox), ".cctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((value), typeof(global::VallaVan.TwinTriggerBox), ".cctor", typeof(void));
             }
         }
 
@@ -779,7 +779,7 @@ namespace VallaVan.Fakes {
             set {
                 // Per-instance add accessor. Handlers attached to this control's Trigger1Click
                 // reach the delegate instead of the event.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::System.EventHandler>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "add_Trigger1Click", typeof(void), typeof(global::System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::System.EventHandler>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "add_Trigger1Click", typeof(void), typeof(global::System.EventHandler));
             }
         }
 
@@ -789,7 +789,7 @@ namespace VallaVan.Fakes {
             set {
                 // Replace this together with Trigger1ClickAddEventHandler on the same shim so that
                 // removal matches addition.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::System.EventHandler>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "remove_Trigger1Click", typeof(void), typeof(global::System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::System.EventHandler>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "remove_Trigger1Click", typeof(void), typeof(global::System.EventHandler));
             }
         }
 
@@ -799,7 +799,7 @@ namespace VallaVan.Fakes {
             set {
                 // Per-instance Trigger1Icon getter. The TriggerIcon that the delegate returns is
                 // handed to the caller as is.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::VallaVan.TriggerIcon>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "get_Trigger1Icon", typeof(global::VallaVan.TriggerIcon));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::VallaVan.TriggerIcon>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "get_Trigger1Icon", typeof(global::VallaVan.TriggerIcon));
             }
         }
 
@@ -807,7 +807,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TriggerIcon> Trigger1IconSetTriggerIcon {
             [ShimMethod("set_Trigger1Icon", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::VallaVan.TriggerIcon>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "set_Trigger1Icon", typeof(void), typeof(global::VallaVan.TriggerIcon));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::VallaVan.TriggerIcon>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "set_Trigger1Icon", typeof(void), typeof(global::VallaVan.TriggerIcon));
             }
         }
 
@@ -815,7 +815,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> Trigger1IconUrlGet {
             [ShimMethod("get_Trigger1IconUrl", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "get_Trigger1IconUrl", typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "get_Trigger1IconUrl", typeof(string));
             }
         }
 
@@ -823,7 +823,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> Trigger1IconUrlSetString {
             [ShimMethod("set_Trigger1IconUrl", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "set_Trigger1IconUrl", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "set_Trigger1IconUrl", typeof(void), typeof(string));
             }
         }
 
@@ -833,7 +833,7 @@ namespace VallaVan.Fakes {
             set {
                 // Per-instance add accessor for Trigger2Click. It follows the same pairing rule as
                 // Trigger1Click.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::System.EventHandler>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "add_Trigger2Click", typeof(void), typeof(global::System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::System.EventHandler>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "add_Trigger2Click", typeof(void), typeof(global::System.EventHandler));
             }
         }
 
@@ -841,7 +841,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventHandler> Trigger2ClickRemoveEventHandler {
             [ShimMethod("remove_Trigger2Click", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::System.EventHandler>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "remove_Trigger2Click", typeof(void), typeof(global::System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::System.EventHandler>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "remove_Trigger2Click", typeof(void), typeof(global::System.EventHandler));
             }
         }
 
@@ -849,7 +849,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.TriggerIcon> Trigger2IconGet {
             [ShimMethod("get_Trigger2Icon", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::VallaVan.TriggerIcon>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "get_Trigger2Icon", typeof(global::VallaVan.TriggerIcon));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::VallaVan.TriggerIcon>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "get_Trigger2Icon", typeof(global::VallaVan.TriggerIcon));
             }
         }
 
@@ -857,7 +857,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.TriggerIcon> Trigger2IconSetTriggerIcon {
             [ShimMethod("set_Trigger2Icon", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::VallaVan.TriggerIcon>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "set_Trigger2Icon", typeof(void), typeof(global::VallaVan.TriggerIcon));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, global::VallaVan.TriggerIcon>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "set_Trigger2Icon", typeof(void), typeof(global::VallaVan.TriggerIcon));
             }
         }
 
@@ -867,7 +867,7 @@ namespace VallaVan.Fakes {
             set {
                 // Per-instance getter for Trigger2IconUrl. The returned string, null included,
                 // reaches the caller unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "get_Trigger2IconUrl", typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "get_Trigger2IconUrl", typeof(string));
             }
         }
 
@@ -875,7 +875,7 @@ namespace VallaVan.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> Trigger2IconUrlSetString {
             [ShimMethod("set_Trigger2IconUrl", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "set_Trigger2IconUrl", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, string>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "set_Trigger2IconUrl", typeof(void), typeof(string));
             }
         }
 
@@ -885,7 +885,7 @@ namespace VallaVan.Fakes {
             set {
                 // Per-instance form of UZjlYmfMeBLWEYSdjrvSXIJLjvvABoolean. The name string and
                 // the bool parameter type must match the real method exactly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "UZjlYmfMeBLWEYSdjrvSXIJLjvvA", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "UZjlYmfMeBLWEYSdjrvSXIJLjvvA", typeof(void), typeof(bool));
             }
         }
 
@@ -895,7 +895,7 @@ namespace VallaVan.Fakes {
             set {
                 // Per-instance form of pToKdWuTZrNzPekvKUBweqjuisKJ, a non-public member that
                 // takes no parameters and returns bool.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value))), typeof(global::VallaVan.TwinTriggerBox), ((object)(this.Instance)), "pToKdWuTZrNzPekvKUBweqjuisKJ", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.TwinTriggerBox, bool>(value)), typeof(global::VallaVan.TwinTriggerBox), this.Instance, "pToKdWuTZrNzPekvKUBweqjuisKJ", typeof(bool));
             }
         }
 

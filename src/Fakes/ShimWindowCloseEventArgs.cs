@@ -75,7 +75,7 @@ namespace VallaVan.Fakes
                 // Uncurrify turns the receiver-less getter into one that takes the
                 // WindowCloseEventArgs first, so the runtime can pass the object in; this.Instance
                 // limits the detour to that one object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.WindowCloseEventArgs, System.String>(value))), typeof(global::VallaVan.WindowCloseEventArgs), this.Instance, "get_CloseArgument", typeof(System.String), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.WindowCloseEventArgs, System.String>(value)), typeof(global::VallaVan.WindowCloseEventArgs), this.Instance, "get_CloseArgument", typeof(System.String), new global::System.Type[0]);
             }
         }
 
@@ -89,7 +89,7 @@ namespace VallaVan.Fakes
             {
                 // The null instance, void return and single string parameter select the string
                 // constructor; the delegate gets the object under construction first.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.WindowCloseEventArgs), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.WindowCloseEventArgs), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(System.String)});
             }
         }
@@ -109,7 +109,7 @@ namespace VallaVan.Fakes
                 {
                     // A null instance applies the detour to every WindowCloseEventArgs; the
                     // delegate already takes the receiver, so it needs no Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::VallaVan.WindowCloseEventArgs), null, "get_CloseArgument", typeof(System.String), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::VallaVan.WindowCloseEventArgs), null, "get_CloseArgument", typeof(System.String), new global::System.Type[0]);
                 }
             }
         }

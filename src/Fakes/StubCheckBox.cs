@@ -391,7 +391,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToAttributes();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<Newtonsoft.Json.Linq.JObject>), this, typeof(global::VallaVan.ControlBase), "Attributes", true, typeof(Newtonsoft.Json.Linq.JObject)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<Newtonsoft.Json.Linq.JObject>), this, typeof(global::VallaVan.ControlBase), "Attributes", true, typeof(Newtonsoft.Json.Linq.JObject)));
                 var stub = this.AttributesGet;
                 if (stub != null)
                     return stub();
@@ -404,7 +404,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToAttributes();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<Newtonsoft.Json.Linq.JObject>), this, typeof(global::VallaVan.ControlBase), "Attributes", false, typeof(Newtonsoft.Json.Linq.JObject)), value);
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<Newtonsoft.Json.Linq.JObject>), this, typeof(global::VallaVan.ControlBase), "Attributes", false, typeof(Newtonsoft.Json.Linq.JObject)), value);
                 var stub = this.AttributesSetJObject;
                 if (stub != null)
                     stub(value);
@@ -421,7 +421,7 @@ namespace VallaVan.Fakes
             {
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ClientID", true, typeof(string)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ClientID", true, typeof(string)));
                 var stub = this.ClientIDGet;
                 if (stub != null)
                     return stub();
@@ -438,7 +438,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToClientIDMode();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.ClientIDMode>), this, typeof(System.Web.UI.Control), "ClientIDMode", true, typeof(System.Web.UI.ClientIDMode)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.ClientIDMode>), this, typeof(System.Web.UI.Control), "ClientIDMode", true, typeof(System.Web.UI.ClientIDMode)));
                 var stub = this.ClientIDModeGet;
                 if (stub != null)
                     return stub();
@@ -451,7 +451,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToClientIDMode();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<System.Web.UI.ClientIDMode>), this, typeof(System.Web.UI.Control), "ClientIDMode", false, typeof(System.Web.UI.ClientIDMode)), value);
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<System.Web.UI.ClientIDMode>), this, typeof(System.Web.UI.Control), "ClientIDMode", false, typeof(System.Web.UI.ClientIDMode)), value);
                 var stub = this.ClientIDModeSetClientIDMode;
                 if (stub != null)
                     stub(value);
@@ -468,7 +468,7 @@ namespace VallaVan.Fakes
             {
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.HttpContext>), this, typeof(System.Web.UI.Control), "Context", true, typeof(System.Web.HttpContext)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.HttpContext>), this, typeof(System.Web.UI.Control), "Context", true, typeof(System.Web.HttpContext)));
                 var stub = this.ContextGet;
                 if (stub != null)
                     return stub();
@@ -484,7 +484,7 @@ namespace VallaVan.Fakes
             {
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.ControlCollection>), this, typeof(System.Web.UI.Control), "Controls", true, typeof(System.Web.UI.ControlCollection)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.ControlCollection>), this, typeof(System.Web.UI.Control), "Controls", true, typeof(System.Web.UI.ControlCollection)));
                 var stub = this.ControlsGet;
                 if (stub != null)
                     return stub();
@@ -528,7 +528,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToCssClass();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.Component), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(global::VallaVan.Component), "CssClass", true, typeof(string)));
+                    observer.Enter(typeof(global::VallaVan.Component), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(global::VallaVan.Component), "CssClass", true, typeof(string)));
                 var stub = this.CssClassGet;
                 if (stub != null)
                     return stub();
@@ -541,7 +541,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToCssClass();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.Component), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<string>), this, typeof(global::VallaVan.Component), "CssClass", false, typeof(string)), value);
+                    observer.Enter(typeof(global::VallaVan.Component), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<string>), this, typeof(global::VallaVan.Component), "CssClass", false, typeof(string)), value);
                 var stub = this.CssClassSetString;
                 if (stub != null)
                     stub(value);
@@ -559,7 +559,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToCssStyle();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.Component), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(global::VallaVan.Component), "CssStyle", true, typeof(string)));
+                    observer.Enter(typeof(global::VallaVan.Component), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(global::VallaVan.Component), "CssStyle", true, typeof(string)));
                 var stub = this.CssStyleGet;
                 if (stub != null)
                     return stub();
@@ -572,7 +572,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToCssStyle();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.Component), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<string>), this, typeof(global::VallaVan.Component), "CssStyle", false, typeof(string)), value);
+                    observer.Enter(typeof(global::VallaVan.Component), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<string>), this, typeof(global::VallaVan.Component), "CssStyle", false, typeof(string)), value);
                 var stub = this.CssStyleSetString;
                 if (stub != null)
                     stub(value);
@@ -646,7 +646,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToEnableAjax();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "EnableAjax", true, typeof(bool)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "EnableAjax", true, typeof(bool)));
                 var stub = this.EnableAjaxGet;
                 if (stub != null)
                     return stub();
@@ -659,7 +659,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToEnableAjax();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.ControlBase), "EnableAjax", false, typeof(bool)), value);
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.ControlBase), "EnableAjax", false, typeof(bool)), value);
                 var stub = this.EnableAjaxSetBoolean;
                 if (stub != null)
                     stub(value);
@@ -677,7 +677,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToEnableTheming();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.Control), "EnableTheming", true, typeof(bool)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.Control), "EnableTheming", true, typeof(bool)));
                 var stub = this.EnableThemingGet;
                 if (stub != null)
                     return stub();
@@ -690,7 +690,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToEnableTheming();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<bool>), this, typeof(System.Web.UI.Control), "EnableTheming", false, typeof(bool)), value);
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<bool>), this, typeof(System.Web.UI.Control), "EnableTheming", false, typeof(bool)), value);
                 var stub = this.EnableThemingSetBoolean;
                 if (stub != null)
                     stub(value);
@@ -707,7 +707,7 @@ namespace VallaVan.Fakes
             {
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "EnableViewState", true, typeof(bool)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "EnableViewState", true, typeof(bool)));
                 var stub = this.EnableViewStateGet;
                 if (stub != null)
                     return stub();
@@ -724,7 +724,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToEnabled();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "Enabled", true, typeof(bool)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "Enabled", true, typeof(bool)));
                 var stub = this.EnabledGet;
                 if (stub != null)
                     return stub();
@@ -737,7 +737,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToEnabled();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.ControlBase), "Enabled", false, typeof(bool)), value);
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.ControlBase), "Enabled", false, typeof(bool)), value);
                 var stub = this.EnabledSetBoolean;
                 if (stub != null)
                     stub(value);
@@ -795,7 +795,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToFocusOnPageLoad();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.Component), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.Component), "FocusOnPageLoad", true, typeof(bool)));
+                    observer.Enter(typeof(global::VallaVan.Component), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.Component), "FocusOnPageLoad", true, typeof(bool)));
                 var stub = this.FocusOnPageLoadGet;
                 if (stub != null)
                     return stub();
@@ -808,7 +808,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToFocusOnPageLoad();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.Component), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.Component), "FocusOnPageLoad", false, typeof(bool)), value);
+                    observer.Enter(typeof(global::VallaVan.Component), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.Component), "FocusOnPageLoad", false, typeof(bool)), value);
                 var stub = this.FocusOnPageLoadSetBoolean;
                 if (stub != null)
                     stub(value);
@@ -852,7 +852,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToHidden();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "Hidden", true, typeof(bool)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "Hidden", true, typeof(bool)));
                 var stub = this.HiddenGet;
                 if (stub != null)
                     return stub();
@@ -865,7 +865,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToHidden();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.ControlBase), "Hidden", false, typeof(bool)), value);
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.ControlBase), "Hidden", false, typeof(bool)), value);
                 var stub = this.HiddenSetBoolean;
                 if (stub != null)
                     stub(value);
@@ -883,7 +883,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToHideMode();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<global::VallaVan.HideMode>), this, typeof(global::VallaVan.ControlBase), "HideMode", true, typeof(global::VallaVan.HideMode)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<global::VallaVan.HideMode>), this, typeof(global::VallaVan.ControlBase), "HideMode", true, typeof(global::VallaVan.HideMode)));
                 var stub = this.HideModeGet;
                 if (stub != null)
                     return stub();
@@ -896,7 +896,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToHideMode();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<global::VallaVan.HideMode>), this, typeof(global::VallaVan.ControlBase), "HideMode", false, typeof(global::VallaVan.HideMode)), value);
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<global::VallaVan.HideMode>), this, typeof(global::VallaVan.ControlBase), "HideMode", false, typeof(global::VallaVan.HideMode)), value);
                 var stub = this.HideModeSetHideMode;
                 if (stub != null)
                     stub(value);
@@ -914,7 +914,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToID();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ID", true, typeof(string)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ID", true, typeof(string)));
                 var stub = this.IDGet;
                 if (stub != null)
                     return stub();
@@ -927,7 +927,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToID();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<string>), this, typeof(global::VallaVan.ControlBase), "ID", false, typeof(string)), value);
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<string>), this, typeof(global::VallaVan.ControlBase), "ID", false, typeof(string)), value);
                 var stub = this.IDSetString;
                 if (stub != null)
                     stub(value);
@@ -944,7 +944,7 @@ namespace VallaVan.Fakes
             {
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<global::VallaVan.ListenerCollection>), this, typeof(global::VallaVan.ControlBase), "Listeners", true, typeof(global::VallaVan.ListenerCollection)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<global::VallaVan.ListenerCollection>), this, typeof(global::VallaVan.ControlBase), "Listeners", true, typeof(global::VallaVan.ListenerCollection)));
                 var stub = this.ListenersGet;
                 if (stub != null)
                     return stub();
@@ -988,7 +988,7 @@ namespace VallaVan.Fakes
             {
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.Control>), this, typeof(System.Web.UI.Control), "NamingContainer", true, typeof(System.Web.UI.Control)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.Control>), this, typeof(System.Web.UI.Control), "NamingContainer", true, typeof(System.Web.UI.Control)));
                 var stub = this.NamingContainerGet;
                 if (stub != null)
                     return stub();
@@ -1102,7 +1102,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToPage();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.Page>), this, typeof(System.Web.UI.Control), "Page", true, typeof(System.Web.UI.Page)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.Page>), this, typeof(System.Web.UI.Control), "Page", true, typeof(System.Web.UI.Page)));
                 var stub = this.PageGet;
                 if (stub != null)
                     return stub();
@@ -1115,7 +1115,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToPage();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<System.Web.UI.Page>), this, typeof(System.Web.UI.Control), "Page", false, typeof(System.Web.UI.Page)), value);
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<System.Web.UI.Page>), this, typeof(System.Web.UI.Control), "Page", false, typeof(System.Web.UI.Page)), value);
                 var stub = this.PageSetPage;
                 if (stub != null)
                     stub(value);
@@ -1132,7 +1132,7 @@ namespace VallaVan.Fakes
             {
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.Control>), this, typeof(System.Web.UI.Control), "Parent", true, typeof(System.Web.UI.Control)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.Control>), this, typeof(System.Web.UI.Control), "Parent", true, typeof(System.Web.UI.Control)));
                 var stub = this.ParentGet;
                 if (stub != null)
                     return stub();
@@ -1148,7 +1148,7 @@ namespace VallaVan.Fakes
             {
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ProductVersion", true, typeof(string)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ProductVersion", true, typeof(string)));
                 var stub = this.ProductVersionGet;
                 if (stub != null)
                     return stub();
@@ -1165,7 +1165,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToReadonly();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.Field), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.Field), "Readonly", true, typeof(bool)));
+                    observer.Enter(typeof(global::VallaVan.Field), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.Field), "Readonly", true, typeof(bool)));
                 var stub = this.ReadonlyGet;
                 if (stub != null)
                     return stub();
@@ -1178,7 +1178,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToReadonly();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.Field), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.Field), "Readonly", false, typeof(bool)), value);
+                    observer.Enter(typeof(global::VallaVan.Field), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.Field), "Readonly", false, typeof(bool)), value);
                 var stub = this.ReadonlySetBoolean;
                 if (stub != null)
                     stub(value);
@@ -1252,7 +1252,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToRenderingCompatibility();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Version>), this, typeof(System.Web.UI.Control), "RenderingCompatibility", true, typeof(System.Version)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Version>), this, typeof(System.Web.UI.Control), "RenderingCompatibility", true, typeof(System.Version)));
                 var stub = this.RenderingCompatibilityGet;
                 if (stub != null)
                     return stub();
@@ -1265,7 +1265,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToRenderingCompatibility();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<System.Version>), this, typeof(System.Web.UI.Control), "RenderingCompatibility", false, typeof(System.Version)), value);
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<System.Version>), this, typeof(System.Web.UI.Control), "RenderingCompatibility", false, typeof(System.Version)), value);
                 var stub = this.RenderingCompatibilitySetVersion;
                 if (stub != null)
                     stub(value);
@@ -1336,7 +1336,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToSkinID();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(System.Web.UI.Control), "SkinID", true, typeof(string)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(System.Web.UI.Control), "SkinID", true, typeof(string)));
                 var stub = this.SkinIDGet;
                 if (stub != null)
                     return stub();
@@ -1349,7 +1349,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToSkinID();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<string>), this, typeof(System.Web.UI.Control), "SkinID", false, typeof(string)), value);
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<string>), this, typeof(System.Web.UI.Control), "SkinID", false, typeof(string)), value);
                 var stub = this.SkinIDSetString;
                 if (stub != null)
                     stub(value);
@@ -1367,7 +1367,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToTabIndex();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.Field), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<short?>), this, typeof(global::VallaVan.Field), "TabIndex", true, typeof(short?)));
+                    observer.Enter(typeof(global::VallaVan.Field), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<short?>), this, typeof(global::VallaVan.Field), "TabIndex", true, typeof(short?)));
                 var stub = this.TabIndexGet;
                 if (stub != null)
                     return stub();
@@ -1380,7 +1380,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToTabIndex();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.Field), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<short?>), this, typeof(global::VallaVan.Field), "TabIndex", false, typeof(short?)), value);
+                    observer.Enter(typeof(global::VallaVan.Field), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<short?>), this, typeof(global::VallaVan.Field), "TabIndex", false, typeof(short?)), value);
                 var stub = this.TabIndexSetNullableOfInt16;
                 if (stub != null)
                     stub(value);
@@ -1397,7 +1397,7 @@ namespace VallaVan.Fakes
             {
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(System.Web.UI.Control), "TemplateSourceDirectory", true, typeof(string)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(System.Web.UI.Control), "TemplateSourceDirectory", true, typeof(string)));
                 var stub = this.TemplateSourceDirectoryGet;
                 if (stub != null)
                     return stub();
@@ -1427,7 +1427,7 @@ namespace VallaVan.Fakes
             {
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(System.Web.UI.Control), "UniqueID", true, typeof(string)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<string>), this, typeof(System.Web.UI.Control), "UniqueID", true, typeof(string)));
                 var stub = this.UniqueIDGet;
                 if (stub != null)
                     return stub();
@@ -1444,7 +1444,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToValidateRequestMode();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.ValidateRequestMode>), this, typeof(System.Web.UI.Control), "ValidateRequestMode", true, typeof(System.Web.UI.ValidateRequestMode)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.ValidateRequestMode>), this, typeof(System.Web.UI.Control), "ValidateRequestMode", true, typeof(System.Web.UI.ValidateRequestMode)));
                 var stub = this.ValidateRequestModeGet;
                 if (stub != null)
                     return stub();
@@ -1457,7 +1457,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToValidateRequestMode();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<System.Web.UI.ValidateRequestMode>), this, typeof(System.Web.UI.Control), "ValidateRequestMode", false, typeof(System.Web.UI.ValidateRequestMode)), value);
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<System.Web.UI.ValidateRequestMode>), this, typeof(System.Web.UI.Control), "ValidateRequestMode", false, typeof(System.Web.UI.ValidateRequestMode)), value);
                 var stub = this.ValidateRequestModeSetValidateRequestMode;
                 if (stub != null)
                     stub(value);
@@ -1474,7 +1474,7 @@ namespace VallaVan.Fakes
             {
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.StateBag>), this, typeof(System.Web.UI.Control), "ViewState", true, typeof(System.Web.UI.StateBag)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.StateBag>), this, typeof(System.Web.UI.Control), "ViewState", true, typeof(System.Web.UI.StateBag)));
                 var stub = this.ViewStateGet;
                 if (stub != null)
                     return stub();
@@ -1490,7 +1490,7 @@ namespace VallaVan.Fakes
             {
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.Control), "ViewStateIgnoresCase", true, typeof(bool)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.Control), "ViewStateIgnoresCase", true, typeof(bool)));
                 var stub = this.ViewStateIgnoresCaseGet;
                 if (stub != null)
                     return stub();
@@ -1507,7 +1507,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToViewStateMode();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.ViewStateMode>), this, typeof(System.Web.UI.Control), "ViewStateMode", true, typeof(System.Web.UI.ViewStateMode)));
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<System.Web.UI.ViewStateMode>), this, typeof(System.Web.UI.Control), "ViewStateMode", true, typeof(System.Web.UI.ViewStateMode)));
                 var stub = this.ViewStateModeGet;
                 if (stub != null)
                     return stub();
@@ -1520,7 +1520,7 @@ namespace VallaVan.Fakes
                 this.AttachBackingFieldToViewStateMode();
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(System.Web.UI.Control), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<System.Web.UI.ViewStateMode>), this, typeof(System.Web.UI.Control), "ViewStateMode", false, typeof(System.Web.UI.ViewStateMode)), value);
+                    observer.Enter(typeof(System.Web.UI.Control), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Action<System.Web.UI.ViewStateMode>), this, typeof(System.Web.UI.Control), "ViewStateMode", false, typeof(System.Web.UI.ViewStateMode)), value);
                 var stub = this.ViewStateModeSetViewStateMode;
                 if (stub != null)
                     stub(value);
@@ -1537,7 +1537,7 @@ namespace VallaVan.Fakes
             {
                 var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "Visible", true, typeof(bool)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), mqttf.Stubs.StubRuntime.BindProperty(typeof(mqttf.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "Visible", true, typeof(bool)));
                 var stub = this.VisibleGet;
                 if (stub != null)
                     return stub();

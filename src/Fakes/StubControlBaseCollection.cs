@@ -53,7 +53,7 @@ namespace VallaVan.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, VallaVan.ControlBase> action = this.InsertItem;
                     // The observer is notified before the delegate, CallBase or InstanceBehavior
                     // runs, so every call is recorded whichever path handles it.
-                    instanceObserver.Enter(typeof(VallaVan.BaseCollection<VallaVan.ControlBase>), (Delegate)action, (object)index, (object)item);
+                    instanceObserver.Enter(typeof(VallaVan.BaseCollection<VallaVan.ControlBase>), action, (object)index, (object)item);
                 }
                 // Copied to a local so that, if the field is set to null between the check and the
                 // call, the call still uses a non-null delegate.
@@ -80,7 +80,7 @@ namespace VallaVan.Fakes
                 if ((object)instanceObserver != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.ClearItems;
-                    instanceObserver.Enter(typeof(VallaVan.BaseCollection<VallaVan.ControlBase>), (Delegate)action);
+                    instanceObserver.Enter(typeof(VallaVan.BaseCollection<VallaVan.ControlBase>), action);
                 }
                 // Same order as InsertItem: observer, then delegate, then CallBase, then
                 // InstanceBehavior.
@@ -105,7 +105,7 @@ namespace VallaVan.Fakes
                 if ((object)instanceObserver != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> action = this.RemoveItem;
-                    instanceObserver.Enter(typeof(VallaVan.BaseCollection<VallaVan.ControlBase>), (Delegate)action, (object)index);
+                    instanceObserver.Enter(typeof(VallaVan.BaseCollection<VallaVan.ControlBase>), action, (object)index);
                 }
                 // Same order as InsertItem; the index is passed on as given, not checked here.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> inB = this.RemoveItemInt32;
@@ -130,7 +130,7 @@ namespace VallaVan.Fakes
                 if ((object)instanceObserver != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, VallaVan.ControlBase> action = this.SetItem;
-                    instanceObserver.Enter(typeof(Collection<VallaVan.ControlBase>), (Delegate)action, (object)index, (object)item);
+                    instanceObserver.Enter(typeof(Collection<VallaVan.ControlBase>), action, (object)index, (object)item);
                 }
                 // Same order as InsertItem; the delegate gets the index and the new item.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, VallaVan.ControlBase> inB = this.SetItemInt32ControlBase;

@@ -607,7 +607,7 @@ namespace VallaVan.Fakes
                 var innerDelegate = new FakesDelegates.Action<object>(this.AddParsedSubObject);
                 // The type argument is the declaring type reported to the observer, here Control.
                 // The arguments follow in parameter order.
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, obj);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, obj);
             }
 
             // Copying the field into a local before the null check means a delegate cleared by
@@ -642,7 +642,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<global::System.Web.UI.Control, int>(this.AddedControl);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, control, index);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, control, index);
             }
 
             var stubField = AddedControlControlInt32;
@@ -670,7 +670,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<global::System.Web.UI.Page>(this.ApplyStyleSheetSkin);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, page);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, page);
             }
 
             var stubField = ApplyStyleSheetSkinPage;
@@ -992,7 +992,7 @@ namespace VallaVan.Fakes
                     // The true argument selects the getter of Attributes as declared on
                     // ControlBase. The resulting delegate identifies the call for the observer.
                     var innerDelegate = (FakesDelegates.Func<global::Newtonsoft.Json.Linq.JObject>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Newtonsoft.Json.Linq.JObject>), this, typeof(global::VallaVan.ControlBase), "Attributes", true, typeof(global::Newtonsoft.Json.Linq.JObject));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate);
                 }
 
                 var stubField = AttributesGet;
@@ -1021,7 +1021,7 @@ namespace VallaVan.Fakes
                     // False selects the setter. The value being written is passed to the observer
                     // after the delegate.
                     var innerDelegate = (FakesDelegates.Action<global::Newtonsoft.Json.Linq.JObject>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Newtonsoft.Json.Linq.JObject>), this, typeof(global::VallaVan.ControlBase), "Attributes", false, typeof(global::Newtonsoft.Json.Linq.JObject));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate, value);
                 }
 
                 // Read after attaching, so this holds the holder's setter when a backing field was
@@ -1116,7 +1116,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ClientID", true, typeof(string));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate);
                 }
 
                 var stubField = ClientIDGet;
@@ -1150,7 +1150,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<global::System.Web.UI.ClientIDMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.ClientIDMode>), this, typeof(global::System.Web.UI.Control), "ClientIDMode", true, typeof(global::System.Web.UI.ClientIDMode));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = ClientIDModeGet;
@@ -1175,7 +1175,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<global::System.Web.UI.ClientIDMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Web.UI.ClientIDMode>), this, typeof(global::System.Web.UI.Control), "ClientIDMode", false, typeof(global::System.Web.UI.ClientIDMode));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, value);
                 }
 
                 var stubField = ClientIDModeSetClientIDMode;
@@ -1209,7 +1209,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<global::System.Web.HttpContext>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.HttpContext>), this, typeof(global::System.Web.UI.Control), "Context", true, typeof(global::System.Web.HttpContext));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = ContextGet;
@@ -1243,7 +1243,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<global::System.Web.UI.ControlCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.ControlCollection>), this, typeof(global::System.Web.UI.Control), "Controls", true, typeof(global::System.Web.UI.ControlCollection));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = ControlsGet;
@@ -1271,7 +1271,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action(this.CreateChildControls);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
             }
 
             // With a delegate set, the real child-control creation does not run, so children the
@@ -1303,7 +1303,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Func<global::System.Web.UI.ControlCollection>(this.CreateControlCollection);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
             }
 
             var stubField = CreateControlCollection01;
@@ -1334,7 +1334,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::VallaVan.Component), "CssClass", true, typeof(string));
-                    guard.Enter(typeof(global::VallaVan.Component), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.Component), innerDelegate);
                 }
 
                 var stubField = CssClassGet;
@@ -1359,7 +1359,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::VallaVan.Component), "CssClass", false, typeof(string));
-                    guard.Enter(typeof(global::VallaVan.Component), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::VallaVan.Component), innerDelegate, value);
                 }
 
                 var stubField = CssClassSetString;
@@ -1393,7 +1393,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::VallaVan.Component), "CssStyle", true, typeof(string));
-                    guard.Enter(typeof(global::VallaVan.Component), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.Component), innerDelegate);
                 }
 
                 var stubField = CssStyleGet;
@@ -1418,7 +1418,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::VallaVan.Component), "CssStyle", false, typeof(string));
-                    guard.Enter(typeof(global::VallaVan.Component), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::VallaVan.Component), innerDelegate, value);
                 }
 
                 var stubField = CssStyleSetString;
@@ -1448,7 +1448,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action(this.DataBind);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
             }
 
             // With a delegate set, the real DataBind does not run. Any data binding the base would
@@ -1481,7 +1481,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<bool>(this.DataBind);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, raiseOnDataBinding);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, raiseOnDataBinding);
             }
 
             var stubField = DataBindBoolean;
@@ -1511,7 +1511,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action(this.DataBindChildren);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
             }
 
             var stubField = DataBindChildren01;
@@ -1541,7 +1541,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action(this.Dispose);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
             }
 
             var stubField = Dispose01;
@@ -1574,7 +1574,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::VallaVan.DropDownBox), "EmptyText", true, typeof(string));
-                    guard.Enter(typeof(global::VallaVan.DropDownBox), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.DropDownBox), innerDelegate);
                 }
 
                 var stubField = EmptyTextGet;
@@ -1598,7 +1598,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::VallaVan.DropDownBox), "EmptyText", false, typeof(string));
-                    guard.Enter(typeof(global::VallaVan.DropDownBox), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::VallaVan.DropDownBox), innerDelegate, value);
                 }
 
                 var stubField = EmptyTextSetString;
@@ -1632,7 +1632,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "EnableAjax", true, typeof(bool));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate);
                 }
 
                 var stubField = EnableAjaxGet;
@@ -1657,7 +1657,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::VallaVan.ControlBase), "EnableAjax", false, typeof(bool));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate, value);
                 }
 
                 var stubField = EnableAjaxSetBoolean;
@@ -1690,7 +1690,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Control), "EnableTheming", true, typeof(bool));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = EnableThemingGet;
@@ -1713,7 +1713,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::System.Web.UI.Control), "EnableTheming", false, typeof(bool));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, value);
                 }
 
                 var stubField = EnableThemingSetBoolean;
@@ -1746,7 +1746,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "EnableViewState", true, typeof(bool));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate);
                 }
 
                 var stubField = EnableViewStateGet;
@@ -1778,7 +1778,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "Enabled", true, typeof(bool));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate);
                 }
 
                 var stubField = EnabledGet;
@@ -1801,7 +1801,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::VallaVan.ControlBase), "Enabled", false, typeof(bool));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate, value);
                 }
 
                 var stubField = EnabledSetBoolean;
@@ -1832,7 +1832,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action(this.EnsureChildControls);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
             }
 
             var stubField = EnsureChildControls01;
@@ -1862,7 +1862,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Func<string, global::System.Web.UI.Control>(this.FindControl);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, id);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, id);
             }
 
             var stubField = FindControlString;
@@ -1893,7 +1893,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Func<string, int, global::System.Web.UI.Control>(this.FindControl);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, id, pathOffset);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, id, pathOffset);
             }
 
             var stubField = FindControlStringInt32;
@@ -1923,7 +1923,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::VallaVan.Component), "FocusOnPageLoad", true, typeof(bool));
-                    guard.Enter(typeof(global::VallaVan.Component), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.Component), innerDelegate);
                 }
 
                 var stubField = FocusOnPageLoadGet;
@@ -1946,7 +1946,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::VallaVan.Component), "FocusOnPageLoad", false, typeof(bool));
-                    guard.Enter(typeof(global::VallaVan.Component), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::VallaVan.Component), innerDelegate, value);
                 }
 
                 var stubField = FocusOnPageLoadSetBoolean;
@@ -1977,7 +1977,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Func<global::System.Collections.IDictionary>(this.GetDesignModeState);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
             }
 
             var stubField = GetDesignModeState01;
@@ -2005,7 +2005,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Func<bool>(this.HasControls);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
             }
 
             var stubField = HasControls01;
@@ -2036,7 +2036,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "Hidden", true, typeof(bool));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate);
                 }
 
                 var stubField = HiddenGet;
@@ -2061,7 +2061,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::VallaVan.ControlBase), "Hidden", false, typeof(bool));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate, value);
                 }
 
                 var stubField = HiddenSetBoolean;
@@ -2095,7 +2095,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<global::VallaVan.HideMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::VallaVan.HideMode>), this, typeof(global::VallaVan.ControlBase), "HideMode", true, typeof(global::VallaVan.HideMode));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate);
                 }
 
                 var stubField = HideModeGet;
@@ -2118,7 +2118,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<global::VallaVan.HideMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::VallaVan.HideMode>), this, typeof(global::VallaVan.ControlBase), "HideMode", false, typeof(global::VallaVan.HideMode));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate, value);
                 }
 
                 var stubField = HideModeSetHideMode;
@@ -2152,7 +2152,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ID", true, typeof(string));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate);
                 }
 
                 var stubField = IDGet;
@@ -2177,7 +2177,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::VallaVan.ControlBase), "ID", false, typeof(string));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate, value);
                 }
 
                 var stubField = IDSetString;
@@ -2257,7 +2257,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<global::VallaVan.ListenerCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::VallaVan.ListenerCollection>), this, typeof(global::VallaVan.ControlBase), "Listeners", true, typeof(global::VallaVan.ListenerCollection));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate);
                 }
 
                 var stubField = ListenersGet;
@@ -2286,7 +2286,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<object>(this.LoadControlState);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, savedState);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, savedState);
             }
 
             var stubField = LoadControlStateObject;
@@ -2316,7 +2316,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<object>(this.LoadViewState);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, savedState);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, savedState);
             }
 
             var stubField = LoadViewStateObject;
@@ -2348,7 +2348,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<global::System.Web.UI.Control>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.Control>), this, typeof(global::System.Web.UI.Control), "NamingContainer", true, typeof(global::System.Web.UI.Control));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = NamingContainerGet;
@@ -2379,7 +2379,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::VallaVan.TextField), "NextClickControl", true, typeof(string));
-                    guard.Enter(typeof(global::VallaVan.TextField), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.TextField), innerDelegate);
                 }
 
                 var stubField = NextClickControlGet;
@@ -2403,7 +2403,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::VallaVan.TextField), "NextClickControl", false, typeof(string));
-                    guard.Enter(typeof(global::VallaVan.TextField), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::VallaVan.TextField), innerDelegate, value);
                 }
 
                 var stubField = NextClickControlSetString;
@@ -2437,7 +2437,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::VallaVan.TextField), "NextFocusControl", true, typeof(string));
-                    guard.Enter(typeof(global::VallaVan.TextField), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.TextField), innerDelegate);
                 }
 
                 var stubField = NextFocusControlGet;
@@ -2460,7 +2460,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::VallaVan.TextField), "NextFocusControl", false, typeof(string));
-                    guard.Enter(typeof(global::VallaVan.TextField), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::VallaVan.TextField), innerDelegate, value);
                 }
 
                 var stubField = NextFocusControlSetString;
@@ -2490,7 +2490,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<global::System.EventArgs>(this.OnBlur);
-                guard.Enter(typeof(global::VallaVan.DropDownBox), (global::System.Delegate)innerDelegate, e);
+                guard.Enter(typeof(global::VallaVan.DropDownBox), innerDelegate, e);
             }
 
             // With a delegate set, the real OnBlur does not run. Handlers in BlurEvent are invoked
@@ -2522,7 +2522,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Func<object, global::System.EventArgs, bool>(this.OnBubbleEvent);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, source, args);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, source, args);
             }
 
             var stubField = OnBubbleEventObjectEventArgs;
@@ -2550,7 +2550,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<global::System.EventArgs>(this.OnClearIconClick);
-                guard.Enter(typeof(global::VallaVan.DropDownBox), (global::System.Delegate)innerDelegate, e);
+                guard.Enter(typeof(global::VallaVan.DropDownBox), innerDelegate, e);
             }
 
             var stubField = OnClearIconClickEventArgs;
@@ -2579,7 +2579,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<global::System.EventArgs>(this.OnDataBinding);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, e);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, e);
             }
 
             var stubField = OnDataBindingEventArgs;
@@ -2610,7 +2610,7 @@ namespace VallaVan.Fakes
                 // The observer is told this member is declared on ControlBase, while OnLoad and
                 // OnUnload report Control and OnBlur reports DropDownBox. An observer filtering by
                 // declaring type must match these exact types.
-                guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate, e);
+                guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate, e);
             }
 
             var stubField = OnInitEventArgs;
@@ -2640,7 +2640,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<global::System.EventArgs>(this.OnLoad);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, e);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, e);
             }
 
             var stubField = OnLoadEventArgs;
@@ -2669,7 +2669,7 @@ namespace VallaVan.Fakes
             {
                 var innerDelegate = new FakesDelegates.Action<global::System.EventArgs>(this.OnPreRender);
                 // Reported to the observer as declared on ControlBase, like OnInit.
-                guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate, e);
+                guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate, e);
             }
 
             var stubField = OnPreRenderEventArgs;
@@ -2699,7 +2699,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<global::System.EventArgs>(this.OnTextChanged);
-                guard.Enter(typeof(global::VallaVan.DropDownBox), (global::System.Delegate)innerDelegate, e);
+                guard.Enter(typeof(global::VallaVan.DropDownBox), innerDelegate, e);
             }
 
             var stubField = OnTextChangedEventArgs;
@@ -2728,7 +2728,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<global::System.EventArgs>(this.OnUnload);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, e);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, e);
             }
 
             var stubField = OnUnloadEventArgs;
@@ -2761,7 +2761,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<global::System.Web.UI.Page>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.Page>), this, typeof(global::System.Web.UI.Control), "Page", true, typeof(global::System.Web.UI.Page));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = PageGet;
@@ -2785,7 +2785,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<global::System.Web.UI.Page>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Web.UI.Page>), this, typeof(global::System.Web.UI.Control), "Page", false, typeof(global::System.Web.UI.Page));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, value);
                 }
 
                 var stubField = PageSetPage;
@@ -2818,7 +2818,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<global::System.Web.UI.Control>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.Control>), this, typeof(global::System.Web.UI.Control), "Parent", true, typeof(global::System.Web.UI.Control));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = ParentGet;
@@ -2849,7 +2849,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<global::VallaVan.ControlBaseCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::VallaVan.ControlBaseCollection>), this, typeof(global::VallaVan.DropDownBox), "PopPanel", true, typeof(global::VallaVan.ControlBaseCollection));
-                    guard.Enter(typeof(global::VallaVan.DropDownBox), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.DropDownBox), innerDelegate);
                 }
 
                 var stubField = PopPanelGet;
@@ -2880,7 +2880,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ProductVersion", true, typeof(string));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate);
                 }
 
                 var stubField = ProductVersionGet;
@@ -2909,7 +2909,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action(this.RaisePostDataChangedEvent);
-                guard.Enter(typeof(global::VallaVan.DropDownBox), (global::System.Delegate)innerDelegate);
+                guard.Enter(typeof(global::VallaVan.DropDownBox), innerDelegate);
             }
 
             var stubField = RaisePostDataChangedEvent01;
@@ -2941,7 +2941,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::VallaVan.Field), "Readonly", true, typeof(bool));
-                    guard.Enter(typeof(global::VallaVan.Field), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.Field), innerDelegate);
                 }
 
                 var stubField = ReadonlyGet;
@@ -2965,7 +2965,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::VallaVan.Field), "Readonly", false, typeof(bool));
-                    guard.Enter(typeof(global::VallaVan.Field), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::VallaVan.Field), innerDelegate, value);
                 }
 
                 var stubField = ReadonlySetBoolean;
@@ -2996,7 +2996,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<global::System.Web.UI.Control>(this.RemovedControl);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, control);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, control);
             }
 
             var stubField = RemovedControlControl;
@@ -3025,7 +3025,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<global::System.Web.UI.HtmlTextWriter>(this.Render);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, writer);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, writer);
             }
 
             var stubField = RenderHtmlTextWriter;
@@ -3054,7 +3054,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<global::System.Web.UI.HtmlTextWriter>(this.RenderChildren);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, writer);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, writer);
             }
 
             var stubField = RenderChildrenHtmlTextWriter;
@@ -3084,7 +3084,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<global::System.Web.UI.HtmlTextWriter>(this.RenderControl);
-                guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate, writer);
+                guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate, writer);
             }
 
             var stubField = RenderControlHtmlTextWriter;
@@ -3117,7 +3117,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<global::System.Version>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Version>), this, typeof(global::System.Web.UI.Control), "RenderingCompatibility", true, typeof(global::System.Version));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = RenderingCompatibilityGet;
@@ -3141,7 +3141,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<global::System.Version>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Version>), this, typeof(global::System.Web.UI.Control), "RenderingCompatibility", false, typeof(global::System.Version));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, value);
                 }
 
                 var stubField = RenderingCompatibilitySetVersion;
@@ -3171,7 +3171,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Func<global::System.Web.UI.Adapters.ControlAdapter>(this.ResolveAdapter);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
             }
 
             var stubField = ResolveAdapter01;
@@ -3199,7 +3199,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Func<object>(this.SaveControlState);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
             }
 
             var stubField = SaveControlState01;
@@ -3227,7 +3227,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Func<object>(this.SaveViewState);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
             }
 
             var stubField = SaveViewState01;
@@ -3255,7 +3255,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action<global::System.Collections.IDictionary>(this.SetDesignModeState);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, data);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, data);
             }
 
             var stubField = SetDesignModeStateIDictionary;
@@ -3287,7 +3287,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Web.UI.Control), "SkinID", true, typeof(string));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = SkinIDGet;
@@ -3311,7 +3311,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::System.Web.UI.Control), "SkinID", false, typeof(string));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, value);
                 }
 
                 var stubField = SkinIDSetString;
@@ -3345,7 +3345,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<short?>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<short?>), this, typeof(global::VallaVan.Field), "TabIndex", true, typeof(short?));
-                    guard.Enter(typeof(global::VallaVan.Field), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.Field), innerDelegate);
                 }
 
                 var stubField = TabIndexGet;
@@ -3370,7 +3370,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<short?>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<short?>), this, typeof(global::VallaVan.Field), "TabIndex", false, typeof(short?));
-                    guard.Enter(typeof(global::VallaVan.Field), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::VallaVan.Field), innerDelegate, value);
                 }
 
                 var stubField = TabIndexSetNullableOfInt16;
@@ -3402,7 +3402,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Web.UI.Control), "TemplateSourceDirectory", true, typeof(string));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = TemplateSourceDirectoryGet;
@@ -3448,7 +3448,7 @@ namespace VallaVan.Fakes
             if (guard != null)
             {
                 var innerDelegate = new FakesDelegates.Action(this.TrackViewState);
-                guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
             }
 
             var stubField = TrackViewState01;
@@ -3480,7 +3480,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Web.UI.Control), "UniqueID", true, typeof(string));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = UniqueIDGet;
@@ -3512,7 +3512,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<global::System.Web.UI.ValidateRequestMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.ValidateRequestMode>), this, typeof(global::System.Web.UI.Control), "ValidateRequestMode", true, typeof(global::System.Web.UI.ValidateRequestMode));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = ValidateRequestModeGet;
@@ -3536,7 +3536,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<global::System.Web.UI.ValidateRequestMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Web.UI.ValidateRequestMode>), this, typeof(global::System.Web.UI.Control), "ValidateRequestMode", false, typeof(global::System.Web.UI.ValidateRequestMode));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, value);
                 }
 
                 var stubField = ValidateRequestModeSetValidateRequestMode;
@@ -3570,7 +3570,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<global::System.Web.UI.StateBag>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.StateBag>), this, typeof(global::System.Web.UI.Control), "ViewState", true, typeof(global::System.Web.UI.StateBag));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = ViewStateGet;
@@ -3601,7 +3601,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Control), "ViewStateIgnoresCase", true, typeof(bool));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = ViewStateIgnoresCaseGet;
@@ -3633,7 +3633,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<global::System.Web.UI.ViewStateMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.ViewStateMode>), this, typeof(global::System.Web.UI.Control), "ViewStateMode", true, typeof(global::System.Web.UI.ViewStateMode));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate);
                 }
 
                 var stubField = ViewStateModeGet;
@@ -3657,7 +3657,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Action<global::System.Web.UI.ViewStateMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Web.UI.ViewStateMode>), this, typeof(global::System.Web.UI.Control), "ViewStateMode", false, typeof(global::System.Web.UI.ViewStateMode));
-                    guard.Enter(typeof(global::System.Web.UI.Control), (global::System.Delegate)innerDelegate, value);
+                    guard.Enter(typeof(global::System.Web.UI.Control), innerDelegate, value);
                 }
 
                 var stubField = ViewStateModeSetViewStateMode;
@@ -3689,7 +3689,7 @@ namespace VallaVan.Fakes
                 if (guard != null)
                 {
                     var innerDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "Visible", true, typeof(bool));
-                    guard.Enter(typeof(global::VallaVan.ControlBase), (global::System.Delegate)innerDelegate);
+                    guard.Enter(typeof(global::VallaVan.ControlBase), innerDelegate);
                 }
 
                 var stubField = VisibleGet;

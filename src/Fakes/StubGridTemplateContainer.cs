@@ -313,7 +313,7 @@ namespace VallaVan.Fakes
                     // BindProperty builds a fresh delegate for the WebControl getter on every
                     // observed read; true marks the getter. No delegate is built while no observer
                     // is set.
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.WebControls.WebControl), "AccessKey", true, typeof(string)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.WebControls.WebControl), "AccessKey", true, typeof(string)));
                 }
                 // The field is read once into a local. A hook that clears or replaces AccessKeyGet
                 // while it runs still completes as the delegate that was in place when this call
@@ -351,7 +351,7 @@ namespace VallaVan.Fakes
                     // A write is reported with false for the setter and with the assigned value.
                     // The observer sees that value even when a hook or holder then takes it
                     // instead of base.
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(System.Web.UI.WebControls.WebControl), "AccessKey", false, typeof(string)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(System.Web.UI.WebControls.WebControl), "AccessKey", false, typeof(string)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> hook = this.AccessKeySetString;
                 if (hook != null)
@@ -771,7 +771,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(System.Web.UI.WebControls.WebControl), "BackColor", true, typeof(System.Drawing.Color)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(System.Web.UI.WebControls.WebControl), "BackColor", true, typeof(System.Drawing.Color)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> hook = this.BackColorGet;
                 if (hook != null)
@@ -793,7 +793,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(System.Web.UI.WebControls.WebControl), "BackColor", false, typeof(System.Drawing.Color)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(System.Web.UI.WebControls.WebControl), "BackColor", false, typeof(System.Drawing.Color)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> hook = this.BackColorSetColor;
                 if (hook != null)
@@ -829,7 +829,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(System.Web.UI.WebControls.WebControl), "BorderColor", true, typeof(System.Drawing.Color)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(System.Web.UI.WebControls.WebControl), "BorderColor", true, typeof(System.Drawing.Color)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> hook = this.BorderColorGet;
                 if (hook != null)
@@ -851,7 +851,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(System.Web.UI.WebControls.WebControl), "BorderColor", false, typeof(System.Drawing.Color)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(System.Web.UI.WebControls.WebControl), "BorderColor", false, typeof(System.Drawing.Color)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> hook = this.BorderColorSetColor;
                 if (hook != null)
@@ -885,7 +885,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.BorderStyle>), this, typeof(System.Web.UI.WebControls.WebControl), "BorderStyle", true, typeof(System.Web.UI.WebControls.BorderStyle)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.BorderStyle>), this, typeof(System.Web.UI.WebControls.WebControl), "BorderStyle", true, typeof(System.Web.UI.WebControls.BorderStyle)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.BorderStyle> hook = this.BorderStyleGet;
                 if (hook != null)
@@ -907,7 +907,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.BorderStyle>), this, typeof(System.Web.UI.WebControls.WebControl), "BorderStyle", false, typeof(System.Web.UI.WebControls.BorderStyle)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.BorderStyle>), this, typeof(System.Web.UI.WebControls.WebControl), "BorderStyle", false, typeof(System.Web.UI.WebControls.BorderStyle)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.BorderStyle> hook = this.BorderStyleSetBorderStyle;
                 if (hook != null)
@@ -941,7 +941,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.Unit>), this, typeof(System.Web.UI.WebControls.WebControl), "BorderWidth", true, typeof(System.Web.UI.WebControls.Unit)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.Unit>), this, typeof(System.Web.UI.WebControls.WebControl), "BorderWidth", true, typeof(System.Web.UI.WebControls.Unit)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.Unit> hook = this.BorderWidthGet;
                 if (hook != null)
@@ -963,7 +963,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.Unit>), this, typeof(System.Web.UI.WebControls.WebControl), "BorderWidth", false, typeof(System.Web.UI.WebControls.Unit)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.Unit>), this, typeof(System.Web.UI.WebControls.WebControl), "BorderWidth", false, typeof(System.Web.UI.WebControls.Unit)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.Unit> hook = this.BorderWidthSetUnit;
                 if (hook != null)
@@ -996,7 +996,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.Control), "ClientID", true, typeof(string)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.Control), "ClientID", true, typeof(string)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ClientIDGet;
                 if (hook != null)
@@ -1027,7 +1027,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ClientIDMode>), this, typeof(System.Web.UI.Control), "ClientIDMode", true, typeof(System.Web.UI.ClientIDMode)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ClientIDMode>), this, typeof(System.Web.UI.Control), "ClientIDMode", true, typeof(System.Web.UI.ClientIDMode)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ClientIDMode> hook = this.ClientIDModeGet;
                 if (hook != null)
@@ -1049,7 +1049,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ClientIDMode>), this, typeof(System.Web.UI.Control), "ClientIDMode", false, typeof(System.Web.UI.ClientIDMode)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ClientIDMode>), this, typeof(System.Web.UI.Control), "ClientIDMode", false, typeof(System.Web.UI.ClientIDMode)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ClientIDMode> hook = this.ClientIDModeSetClientIDMode;
                 if (hook != null)
@@ -1083,7 +1083,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.HttpContext>), this, typeof(System.Web.UI.Control), "Context", true, typeof(System.Web.HttpContext)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.HttpContext>), this, typeof(System.Web.UI.Control), "Context", true, typeof(System.Web.HttpContext)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.HttpContext> hook = this.ContextGet;
                 if (hook != null)
@@ -1114,7 +1114,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ControlCollection>), this, typeof(System.Web.UI.Control), "Controls", true, typeof(System.Web.UI.ControlCollection)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ControlCollection>), this, typeof(System.Web.UI.Control), "Controls", true, typeof(System.Web.UI.ControlCollection)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ControlCollection> hook = this.ControlsGet;
                 if (hook != null)
@@ -1145,7 +1145,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.WebControls.WebControl), "CssClass", true, typeof(string)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.WebControls.WebControl), "CssClass", true, typeof(string)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.CssClassGet;
                 if (hook != null)
@@ -1167,7 +1167,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(System.Web.UI.WebControls.WebControl), "CssClass", false, typeof(string)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(System.Web.UI.WebControls.WebControl), "CssClass", false, typeof(string)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> hook = this.CssClassSetString;
                 if (hook != null)
@@ -1201,7 +1201,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.WebControls.WebControl), "EnableTheming", true, typeof(bool)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.WebControls.WebControl), "EnableTheming", true, typeof(bool)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.EnableThemingGet;
                 if (hook != null)
@@ -1223,7 +1223,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(System.Web.UI.WebControls.WebControl), "EnableTheming", false, typeof(bool)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(System.Web.UI.WebControls.WebControl), "EnableTheming", false, typeof(bool)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook = this.EnableThemingSetBoolean;
                 if (hook != null)
@@ -1255,7 +1255,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.Control), "EnableViewState", true, typeof(bool)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.Control), "EnableViewState", true, typeof(bool)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.EnableViewStateGet;
                 if (hook != null)
@@ -1277,7 +1277,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(System.Web.UI.Control), "EnableViewState", false, typeof(bool)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(System.Web.UI.Control), "EnableViewState", false, typeof(bool)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook = this.EnableViewStateSetBoolean;
                 if (hook != null)
@@ -1309,7 +1309,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.WebControls.WebControl), "Enabled", true, typeof(bool)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.WebControls.WebControl), "Enabled", true, typeof(bool)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.EnabledGet;
                 if (hook != null)
@@ -1331,7 +1331,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(System.Web.UI.WebControls.WebControl), "Enabled", false, typeof(bool)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(System.Web.UI.WebControls.WebControl), "Enabled", false, typeof(bool)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook = this.EnabledSetBoolean;
                 if (hook != null)
@@ -1363,7 +1363,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(System.Web.UI.WebControls.WebControl), "ForeColor", true, typeof(System.Drawing.Color)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(System.Web.UI.WebControls.WebControl), "ForeColor", true, typeof(System.Drawing.Color)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> hook = this.ForeColorGet;
                 if (hook != null)
@@ -1385,7 +1385,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(System.Web.UI.WebControls.WebControl), "ForeColor", false, typeof(System.Drawing.Color)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(System.Web.UI.WebControls.WebControl), "ForeColor", false, typeof(System.Drawing.Color)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> hook = this.ForeColorSetColor;
                 if (hook != null)
@@ -1419,7 +1419,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.FontInfo>), this, typeof(System.Web.UI.WebControls.WebControl), "Font", true, typeof(System.Web.UI.WebControls.FontInfo)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.FontInfo>), this, typeof(System.Web.UI.WebControls.WebControl), "Font", true, typeof(System.Web.UI.WebControls.FontInfo)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.FontInfo> hook = this.FontGet;
                 if (hook != null)
@@ -1450,7 +1450,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.Unit>), this, typeof(System.Web.UI.WebControls.WebControl), "Height", true, typeof(System.Web.UI.WebControls.Unit)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.Unit>), this, typeof(System.Web.UI.WebControls.WebControl), "Height", true, typeof(System.Web.UI.WebControls.Unit)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.Unit> hook = this.HeightGet;
                 if (hook != null)
@@ -1472,7 +1472,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.Unit>), this, typeof(System.Web.UI.WebControls.WebControl), "Height", false, typeof(System.Web.UI.WebControls.Unit)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.Unit>), this, typeof(System.Web.UI.WebControls.WebControl), "Height", false, typeof(System.Web.UI.WebControls.Unit)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.Unit> hook = this.HeightSetUnit;
                 if (hook != null)
@@ -1506,7 +1506,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.Control), "ID", true, typeof(string)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.Control), "ID", true, typeof(string)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.IDGet;
                 if (hook != null)
@@ -1528,7 +1528,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(System.Web.UI.Control), "ID", false, typeof(string)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(System.Web.UI.Control), "ID", false, typeof(string)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> hook = this.IDSetString;
                 if (hook != null)
@@ -1561,7 +1561,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control>), this, typeof(System.Web.UI.Control), "NamingContainer", true, typeof(System.Web.UI.Control)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control>), this, typeof(System.Web.UI.Control), "NamingContainer", true, typeof(System.Web.UI.Control)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control> hook = this.NamingContainerGet;
                 if (hook != null)
@@ -1592,7 +1592,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Page>), this, typeof(System.Web.UI.Control), "Page", true, typeof(System.Web.UI.Page)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Page>), this, typeof(System.Web.UI.Control), "Page", true, typeof(System.Web.UI.Page)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Page> hook = this.PageGet;
                 if (hook != null)
@@ -1614,7 +1614,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Page>), this, typeof(System.Web.UI.Control), "Page", false, typeof(System.Web.UI.Page)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Page>), this, typeof(System.Web.UI.Control), "Page", false, typeof(System.Web.UI.Page)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Page> hook = this.PageSetPage;
                 if (hook != null)
@@ -1646,7 +1646,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control>), this, typeof(System.Web.UI.Control), "Parent", true, typeof(System.Web.UI.Control)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control>), this, typeof(System.Web.UI.Control), "Parent", true, typeof(System.Web.UI.Control)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control> hook = this.ParentGet;
                 if (hook != null)
@@ -1676,7 +1676,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Version>), this, typeof(System.Web.UI.Control), "RenderingCompatibility", true, typeof(System.Version)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Version>), this, typeof(System.Web.UI.Control), "RenderingCompatibility", true, typeof(System.Version)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Version> hook = this.RenderingCompatibilityGet;
                 if (hook != null)
@@ -1698,7 +1698,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Version>), this, typeof(System.Web.UI.Control), "RenderingCompatibility", false, typeof(System.Version)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Version>), this, typeof(System.Web.UI.Control), "RenderingCompatibility", false, typeof(System.Version)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Version> hook = this.RenderingCompatibilitySetVersion;
                 if (hook != null)
@@ -1730,7 +1730,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.WebControls.WebControl), "SkinID", true, typeof(string)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.WebControls.WebControl), "SkinID", true, typeof(string)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.SkinIDGet;
                 if (hook != null)
@@ -1752,7 +1752,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(System.Web.UI.WebControls.WebControl), "SkinID", false, typeof(string)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(System.Web.UI.WebControls.WebControl), "SkinID", false, typeof(string)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> hook = this.SkinIDSetString;
                 if (hook != null)
@@ -1783,7 +1783,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.WebControls.WebControl), "SupportsDisabledAttribute", true, typeof(bool)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.WebControls.WebControl), "SupportsDisabledAttribute", true, typeof(bool)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.SupportsDisabledAttributeGet;
                 if (hook != null)
@@ -1814,7 +1814,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(System.Web.UI.WebControls.WebControl), "TabIndex", true, typeof(short)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(System.Web.UI.WebControls.WebControl), "TabIndex", true, typeof(short)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> hook = this.TabIndexGet;
                 if (hook != null)
@@ -1836,7 +1836,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short>), this, typeof(System.Web.UI.WebControls.WebControl), "TabIndex", false, typeof(short)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short>), this, typeof(System.Web.UI.WebControls.WebControl), "TabIndex", false, typeof(short)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short> hook = this.TabIndexSetInt16;
                 if (hook != null)
@@ -1867,7 +1867,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.HtmlTextWriterTag>), this, typeof(System.Web.UI.WebControls.WebControl), "TagKey", true, typeof(System.Web.UI.HtmlTextWriterTag)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.HtmlTextWriterTag>), this, typeof(System.Web.UI.WebControls.WebControl), "TagKey", true, typeof(System.Web.UI.HtmlTextWriterTag)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.HtmlTextWriterTag> hook = this.TagKeyGet;
                 if (hook != null)
@@ -1897,7 +1897,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.WebControls.WebControl), "TagName", true, typeof(string)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.WebControls.WebControl), "TagName", true, typeof(string)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.TagNameGet;
                 if (hook != null)
@@ -1927,7 +1927,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.Control), "TemplateSourceDirectory", true, typeof(string)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.Control), "TemplateSourceDirectory", true, typeof(string)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.TemplateSourceDirectoryGet;
                 if (hook != null)
@@ -1956,7 +1956,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.WebControls.WebControl), "ToolTip", true, typeof(string)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.WebControls.WebControl), "ToolTip", true, typeof(string)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ToolTipGet;
                 if (hook != null)
@@ -1978,7 +1978,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(System.Web.UI.WebControls.WebControl), "ToolTip", false, typeof(string)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(System.Web.UI.WebControls.WebControl), "ToolTip", false, typeof(string)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> hook = this.ToolTipSetString;
                 if (hook != null)
@@ -2009,7 +2009,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.Control), "UniqueID", true, typeof(string)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Web.UI.Control), "UniqueID", true, typeof(string)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.UniqueIDGet;
                 if (hook != null)
@@ -2040,7 +2040,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ValidateRequestMode>), this, typeof(System.Web.UI.Control), "ValidateRequestMode", true, typeof(System.Web.UI.ValidateRequestMode)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ValidateRequestMode>), this, typeof(System.Web.UI.Control), "ValidateRequestMode", true, typeof(System.Web.UI.ValidateRequestMode)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ValidateRequestMode> hook = this.ValidateRequestModeGet;
                 if (hook != null)
@@ -2062,7 +2062,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ValidateRequestMode>), this, typeof(System.Web.UI.Control), "ValidateRequestMode", false, typeof(System.Web.UI.ValidateRequestMode)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ValidateRequestMode>), this, typeof(System.Web.UI.Control), "ValidateRequestMode", false, typeof(System.Web.UI.ValidateRequestMode)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ValidateRequestMode> hook = this.ValidateRequestModeSetValidateRequestMode;
                 if (hook != null)
@@ -2093,7 +2093,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.StateBag>), this, typeof(System.Web.UI.Control), "ViewState", true, typeof(System.Web.UI.StateBag)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.StateBag>), this, typeof(System.Web.UI.Control), "ViewState", true, typeof(System.Web.UI.StateBag)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.StateBag> hook = this.ViewStateGet;
                 if (hook != null)
@@ -2123,7 +2123,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.Control), "ViewStateIgnoresCase", true, typeof(bool)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.Control), "ViewStateIgnoresCase", true, typeof(bool)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.ViewStateIgnoresCaseGet;
                 if (hook != null)
@@ -2154,7 +2154,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ViewStateMode>), this, typeof(System.Web.UI.Control), "ViewStateMode", true, typeof(System.Web.UI.ViewStateMode)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ViewStateMode>), this, typeof(System.Web.UI.Control), "ViewStateMode", true, typeof(System.Web.UI.ViewStateMode)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ViewStateMode> hook = this.ViewStateModeGet;
                 if (hook != null)
@@ -2176,7 +2176,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ViewStateMode>), this, typeof(System.Web.UI.Control), "ViewStateMode", false, typeof(System.Web.UI.ViewStateMode)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ViewStateMode>), this, typeof(System.Web.UI.Control), "ViewStateMode", false, typeof(System.Web.UI.ViewStateMode)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ViewStateMode> hook = this.ViewStateModeSetViewStateMode;
                 if (hook != null)
@@ -2208,7 +2208,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.Control), "Visible", true, typeof(bool)));
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.Web.UI.Control), "Visible", true, typeof(bool)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.VisibleGet;
                 if (hook != null)
@@ -2230,7 +2230,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.Control), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(System.Web.UI.Control), "Visible", false, typeof(bool)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.Control), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(System.Web.UI.Control), "Visible", false, typeof(bool)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook = this.VisibleSetBoolean;
                 if (hook != null)
@@ -2264,7 +2264,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.Unit>), this, typeof(System.Web.UI.WebControls.WebControl), "Width", true, typeof(System.Web.UI.WebControls.Unit)));
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.Unit>), this, typeof(System.Web.UI.WebControls.WebControl), "Width", true, typeof(System.Web.UI.WebControls.Unit)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.WebControls.Unit> hook = this.WidthGet;
                 if (hook != null)
@@ -2286,7 +2286,7 @@ namespace VallaVan.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.Unit>), this, typeof(System.Web.UI.WebControls.WebControl), "Width", false, typeof(System.Web.UI.WebControls.Unit)), value);
+                    stubObserver.Enter(typeof(System.Web.UI.WebControls.WebControl), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.Unit>), this, typeof(System.Web.UI.WebControls.WebControl), "Width", false, typeof(System.Web.UI.WebControls.Unit)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.WebControls.Unit> hook = this.WidthSetUnit;
                 if (hook != null)

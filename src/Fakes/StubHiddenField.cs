@@ -662,7 +662,7 @@ namespace VallaVan.Fakes
                     // BindProperty builds the delegate the observer records. The true argument
                     // selects the getter, and the last argument is the property type.
                     var res = (FakesDelegates.Func<global::Newtonsoft.Json.Linq.JObject>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Newtonsoft.Json.Linq.JObject>), this, typeof(ControlBase), "Attributes", true, typeof(global::Newtonsoft.Json.Linq.JObject));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res);
+                    observer.Enter(typeof(ControlBase), res);
                 }
                 var stub = this.AttributesGet;
                 if ((object)stub != null)
@@ -687,7 +687,7 @@ namespace VallaVan.Fakes
                     // False selects the setter, and the assigned value is passed to Enter as the
                     // argument.
                     var res = (FakesDelegates.Action<global::Newtonsoft.Json.Linq.JObject>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Newtonsoft.Json.Linq.JObject>), this, typeof(ControlBase), "Attributes", false, typeof(global::Newtonsoft.Json.Linq.JObject));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(ControlBase), res, value);
                 }
                 var stub = this.AttributesSetJObject;
                 if ((object)stub != null)
@@ -750,7 +750,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ControlBase), "ClientID", true, typeof(string));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res);
+                    observer.Enter(typeof(ControlBase), res);
                 }
                 var stub = this.ClientIDGet;
                 if ((object)stub != null)
@@ -777,7 +777,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<global::System.Web.UI.ClientIDMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.ClientIDMode>), this, typeof(Control), "ClientIDMode", true, typeof(global::System.Web.UI.ClientIDMode));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.ClientIDModeGet;
                 if ((object)stub != null)
@@ -797,7 +797,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<global::System.Web.UI.ClientIDMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Web.UI.ClientIDMode>), this, typeof(Control), "ClientIDMode", false, typeof(global::System.Web.UI.ClientIDMode));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(Control), res, value);
                 }
                 var stub = this.ClientIDModeSetClientIDMode;
                 if ((object)stub != null)
@@ -823,7 +823,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<global::System.Web.HttpContext>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.HttpContext>), this, typeof(Control), "Context", true, typeof(global::System.Web.HttpContext));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.ContextGet;
                 if ((object)stub != null)
@@ -849,7 +849,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<global::System.Web.UI.ControlCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.ControlCollection>), this, typeof(Control), "Controls", true, typeof(global::System.Web.UI.ControlCollection));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.ControlsGet;
                 if ((object)stub != null)
@@ -923,7 +923,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Component), "CssClass", true, typeof(string));
-                    observer.Enter(typeof(Component), (global::System.Delegate)res);
+                    observer.Enter(typeof(Component), res);
                 }
                 var stub = this.CssClassGet;
                 if ((object)stub != null)
@@ -943,7 +943,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Component), "CssClass", false, typeof(string));
-                    observer.Enter(typeof(Component), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(Component), res, value);
                 }
                 var stub = this.CssClassSetString;
                 if ((object)stub != null)
@@ -970,7 +970,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Component), "CssStyle", true, typeof(string));
-                    observer.Enter(typeof(Component), (global::System.Delegate)res);
+                    observer.Enter(typeof(Component), res);
                 }
                 var stub = this.CssStyleGet;
                 if ((object)stub != null)
@@ -990,7 +990,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Component), "CssStyle", false, typeof(string));
-                    observer.Enter(typeof(Component), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(Component), res, value);
                 }
                 var stub = this.CssStyleSetString;
                 if ((object)stub != null)
@@ -1113,7 +1113,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(RealTextField), "EmptyText", true, typeof(string));
-                    observer.Enter(typeof(RealTextField), (global::System.Delegate)res);
+                    observer.Enter(typeof(RealTextField), res);
                 }
                 var stub = this.EmptyTextGet;
                 if ((object)stub != null)
@@ -1133,7 +1133,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(RealTextField), "EmptyText", false, typeof(string));
-                    observer.Enter(typeof(RealTextField), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(RealTextField), res, value);
                 }
                 var stub = this.EmptyTextSetString;
                 if ((object)stub != null)
@@ -1162,7 +1162,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlBase), "EnableAjax", true, typeof(bool));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res);
+                    observer.Enter(typeof(ControlBase), res);
                 }
                 var stub = this.EnableAjaxGet;
                 if ((object)stub != null)
@@ -1182,7 +1182,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlBase), "EnableAjax", false, typeof(bool));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(ControlBase), res, value);
                 }
                 var stub = this.EnableAjaxSetBoolean;
                 if ((object)stub != null)
@@ -1209,7 +1209,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "EnableTheming", true, typeof(bool));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.EnableThemingGet;
                 if ((object)stub != null)
@@ -1229,7 +1229,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Control), "EnableTheming", false, typeof(bool));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(Control), res, value);
                 }
                 var stub = this.EnableThemingSetBoolean;
                 if ((object)stub != null)
@@ -1257,7 +1257,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlBase), "EnableViewState", true, typeof(bool));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res);
+                    observer.Enter(typeof(ControlBase), res);
                 }
                 var stub = this.EnableViewStateGet;
                 if ((object)stub != null)
@@ -1282,7 +1282,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlBase), "Enabled", true, typeof(bool));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res);
+                    observer.Enter(typeof(ControlBase), res);
                 }
                 var stub = this.EnabledGet;
                 if ((object)stub != null)
@@ -1302,7 +1302,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlBase), "Enabled", false, typeof(bool));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(ControlBase), res, value);
                 }
                 var stub = this.EnabledSetBoolean;
                 if ((object)stub != null)
@@ -1398,7 +1398,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Component), "FocusOnPageLoad", true, typeof(bool));
-                    observer.Enter(typeof(Component), (global::System.Delegate)res);
+                    observer.Enter(typeof(Component), res);
                 }
                 var stub = this.FocusOnPageLoadGet;
                 if ((object)stub != null)
@@ -1418,7 +1418,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Component), "FocusOnPageLoad", false, typeof(bool));
-                    observer.Enter(typeof(Component), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(Component), res, value);
                 }
                 var stub = this.FocusOnPageLoadSetBoolean;
                 if ((object)stub != null)
@@ -1489,7 +1489,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(HiddenField), "Hidden", true, typeof(bool));
-                    observer.Enter(typeof(HiddenField), (global::System.Delegate)res);
+                    observer.Enter(typeof(HiddenField), res);
                 }
                 var stub = this.HiddenGet;
                 if ((object)stub != null)
@@ -1509,7 +1509,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(HiddenField), "Hidden", false, typeof(bool));
-                    observer.Enter(typeof(HiddenField), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(HiddenField), res, value);
                 }
                 var stub = this.HiddenSetBoolean;
                 if ((object)stub != null)
@@ -1536,7 +1536,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<global::VallaVan.HideMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::VallaVan.HideMode>), this, typeof(ControlBase), "HideMode", true, typeof(global::VallaVan.HideMode));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res);
+                    observer.Enter(typeof(ControlBase), res);
                 }
                 var stub = this.HideModeGet;
                 if ((object)stub != null)
@@ -1556,7 +1556,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<global::VallaVan.HideMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::VallaVan.HideMode>), this, typeof(ControlBase), "HideMode", false, typeof(global::VallaVan.HideMode));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(ControlBase), res, value);
                 }
                 var stub = this.HideModeSetHideMode;
                 if ((object)stub != null)
@@ -1583,7 +1583,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ControlBase), "ID", true, typeof(string));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res);
+                    observer.Enter(typeof(ControlBase), res);
                 }
                 var stub = this.IDGet;
                 if ((object)stub != null)
@@ -1603,7 +1603,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(ControlBase), "ID", false, typeof(string));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(ControlBase), res, value);
                 }
                 var stub = this.IDSetString;
                 if ((object)stub != null)
@@ -1670,7 +1670,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<global::VallaVan.ListenerCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::VallaVan.ListenerCollection>), this, typeof(ControlBase), "Listeners", true, typeof(global::VallaVan.ListenerCollection));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res);
+                    observer.Enter(typeof(ControlBase), res);
                 }
                 var stub = this.ListenersGet;
                 if ((object)stub != null)
@@ -1742,7 +1742,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<global::System.Web.UI.Control>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.Control>), this, typeof(Control), "NamingContainer", true, typeof(global::System.Web.UI.Control));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.NamingContainerGet;
                 if ((object)stub != null)
@@ -1767,7 +1767,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(TextField), "NextClickControl", true, typeof(string));
-                    observer.Enter(typeof(TextField), (global::System.Delegate)res);
+                    observer.Enter(typeof(TextField), res);
                 }
                 var stub = this.NextClickControlGet;
                 if ((object)stub != null)
@@ -1787,7 +1787,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(TextField), "NextClickControl", false, typeof(string));
-                    observer.Enter(typeof(TextField), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(TextField), res, value);
                 }
                 var stub = this.NextClickControlSetString;
                 if ((object)stub != null)
@@ -1814,7 +1814,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(TextField), "NextFocusControl", true, typeof(string));
-                    observer.Enter(typeof(TextField), (global::System.Delegate)res);
+                    observer.Enter(typeof(TextField), res);
                 }
                 var stub = this.NextFocusControlGet;
                 if ((object)stub != null)
@@ -1834,7 +1834,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(TextField), "NextFocusControl", false, typeof(string));
-                    observer.Enter(typeof(TextField), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(TextField), res, value);
                 }
                 var stub = this.NextFocusControlSetString;
                 if ((object)stub != null)
@@ -2003,7 +2003,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<global::System.Web.UI.Page>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.Page>), this, typeof(Control), "Page", true, typeof(global::System.Web.UI.Page));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.PageGet;
                 if ((object)stub != null)
@@ -2023,7 +2023,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<global::System.Web.UI.Page>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Web.UI.Page>), this, typeof(Control), "Page", false, typeof(global::System.Web.UI.Page));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(Control), res, value);
                 }
                 var stub = this.PageSetPage;
                 if ((object)stub != null)
@@ -2049,7 +2049,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<global::System.Web.UI.Control>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.Control>), this, typeof(Control), "Parent", true, typeof(global::System.Web.UI.Control));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.ParentGet;
                 if ((object)stub != null)
@@ -2073,7 +2073,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ControlBase), "ProductVersion", true, typeof(string));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res);
+                    observer.Enter(typeof(ControlBase), res);
                 }
                 var stub = this.ProductVersionGet;
                 if ((object)stub != null)
@@ -2098,7 +2098,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Field), "Readonly", true, typeof(bool));
-                    observer.Enter(typeof(Field), (global::System.Delegate)res);
+                    observer.Enter(typeof(Field), res);
                 }
                 var stub = this.ReadonlyGet;
                 if ((object)stub != null)
@@ -2118,7 +2118,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Field), "Readonly", false, typeof(bool));
-                    observer.Enter(typeof(Field), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(Field), res, value);
                 }
                 var stub = this.ReadonlySetBoolean;
                 if ((object)stub != null)
@@ -2241,7 +2241,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<global::System.Version>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Version>), this, typeof(Control), "RenderingCompatibility", true, typeof(global::System.Version));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.RenderingCompatibilityGet;
                 if ((object)stub != null)
@@ -2261,7 +2261,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<global::System.Version>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Version>), this, typeof(Control), "RenderingCompatibility", false, typeof(global::System.Version));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(Control), res, value);
                 }
                 var stub = this.RenderingCompatibilitySetVersion;
                 if ((object)stub != null)
@@ -2376,7 +2376,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Control), "SkinID", true, typeof(string));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.SkinIDGet;
                 if ((object)stub != null)
@@ -2396,7 +2396,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Control), "SkinID", false, typeof(string));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(Control), res, value);
                 }
                 var stub = this.SkinIDSetString;
                 if ((object)stub != null)
@@ -2424,7 +2424,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<global::System.Nullable<short>>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Nullable<short>>), this, typeof(Field), "TabIndex", true, typeof(global::System.Nullable<short>));
-                    observer.Enter(typeof(Field), (global::System.Delegate)res);
+                    observer.Enter(typeof(Field), res);
                 }
                 var stub = this.TabIndexGet;
                 if ((object)stub != null)
@@ -2444,7 +2444,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<global::System.Nullable<short>>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Nullable<short>>), this, typeof(Field), "TabIndex", false, typeof(global::System.Nullable<short>));
-                    observer.Enter(typeof(Field), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(Field), res, value);
                 }
                 var stub = this.TabIndexSetNullableOfInt16;
                 if ((object)stub != null)
@@ -2470,7 +2470,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Control), "TemplateSourceDirectory", true, typeof(string));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.TemplateSourceDirectoryGet;
                 if ((object)stub != null)
@@ -2497,7 +2497,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(RealTextField), "Text", true, typeof(string));
-                    observer.Enter(typeof(RealTextField), (global::System.Delegate)res);
+                    observer.Enter(typeof(RealTextField), res);
                 }
                 var stub = this.TextGet;
                 if ((object)stub != null)
@@ -2519,7 +2519,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(RealTextField), "Text", false, typeof(string));
-                    observer.Enter(typeof(RealTextField), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(RealTextField), res, value);
                 }
                 var stub = this.TextSetString;
                 if ((object)stub != null)
@@ -2583,7 +2583,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Control), "UniqueID", true, typeof(string));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.UniqueIDGet;
                 if ((object)stub != null)
@@ -2609,7 +2609,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<global::System.Web.UI.ValidateRequestMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.ValidateRequestMode>), this, typeof(Control), "ValidateRequestMode", true, typeof(global::System.Web.UI.ValidateRequestMode));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.ValidateRequestModeGet;
                 if ((object)stub != null)
@@ -2629,7 +2629,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<global::System.Web.UI.ValidateRequestMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Web.UI.ValidateRequestMode>), this, typeof(Control), "ValidateRequestMode", false, typeof(global::System.Web.UI.ValidateRequestMode));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(Control), res, value);
                 }
                 var stub = this.ValidateRequestModeSetValidateRequestMode;
                 if ((object)stub != null)
@@ -2655,7 +2655,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<global::System.Web.UI.StateBag>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.StateBag>), this, typeof(Control), "ViewState", true, typeof(global::System.Web.UI.StateBag));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.ViewStateGet;
                 if ((object)stub != null)
@@ -2681,7 +2681,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "ViewStateIgnoresCase", true, typeof(bool));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.ViewStateIgnoresCaseGet;
                 if ((object)stub != null)
@@ -2709,7 +2709,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<global::System.Web.UI.ViewStateMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Web.UI.ViewStateMode>), this, typeof(Control), "ViewStateMode", true, typeof(global::System.Web.UI.ViewStateMode));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res);
+                    observer.Enter(typeof(Control), res);
                 }
                 var stub = this.ViewStateModeGet;
                 if ((object)stub != null)
@@ -2729,7 +2729,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Action<global::System.Web.UI.ViewStateMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Web.UI.ViewStateMode>), this, typeof(Control), "ViewStateMode", false, typeof(global::System.Web.UI.ViewStateMode));
-                    observer.Enter(typeof(Control), (global::System.Delegate)res, value);
+                    observer.Enter(typeof(Control), res, value);
                 }
                 var stub = this.ViewStateModeSetViewStateMode;
                 if ((object)stub != null)
@@ -2756,7 +2756,7 @@ namespace VallaVan.Fakes
                 if ((object)observer != null)
                 {
                     var res = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlBase), "Visible", true, typeof(bool));
-                    observer.Enter(typeof(ControlBase), (global::System.Delegate)res);
+                    observer.Enter(typeof(ControlBase), res);
                 }
                 var stub = this.VisibleGet;
                 if ((object)stub != null)

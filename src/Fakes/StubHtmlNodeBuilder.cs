@@ -77,7 +77,7 @@ namespace VallaVan.Fakes
             if ((object)observer != null)
             {
                 FakesDelegates.Func<string> ___ToString_target = this.ToString;
-                observer.Enter(typeof(global::VallaVan.HtmlNodeBuilder), (Delegate)___ToString_target);
+                observer.Enter(typeof(global::VallaVan.HtmlNodeBuilder), ___ToString_target);
             }
             // Reading the field once into a local means the null check and the call use the same
             // delegate even if the field is reassigned in between.

@@ -1101,7 +1101,7 @@ namespace VallaVan.Fakes {
                 // this stub. An observer that invokes it re-enters this same override, observer
                 // call and all, rather than reaching Control.CreateChildControls directly.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.CreateChildControls));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)));
+                observer.Enter(typeof(System.Web.UI.Control), observerAction);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action func = this.CreateChildControls01;;
             if ((func != null)) {
@@ -1126,7 +1126,7 @@ namespace VallaVan.Fakes {
                 // Bound to this override, so an observer that invokes it goes through this stub
                 // again.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ControlCollection> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ControlCollection>)(this.CreateControlCollection));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)));
+                observer.Enter(typeof(System.Web.UI.Control), observerAction);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ControlCollection> func = this.CreateControlCollection01;;
             if ((func != null)) {
@@ -1147,7 +1147,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // The observer receives the parsed object along with the call.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)(this.AddParsedSubObject));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), obj);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, obj);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> func = this.AddParsedSubObjectObject;;
             if ((func != null)) {
@@ -1172,7 +1172,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // The observer receives both the control and its index.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Control, int> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Control,int>)(this.AddedControl));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), control, index);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, control, index);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Control, int> func = this.AddedControlControlInt32;;
             if ((func != null)) {
@@ -1195,7 +1195,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // Observed under System.Web.UI.Control together with the page argument.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Page> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Page>)(this.ApplyStyleSheetSkin));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), page);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, page);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Page> func = this.ApplyStyleSheetSkinPage;;
             if ((func != null)) {
@@ -1313,7 +1313,7 @@ namespace VallaVan.Fakes {
                 // The cast to a parameterless Action selects DataBind() and not DataBind(bool);
                 // with overloads, the delegate type picks the method.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.DataBind));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)));
+                observer.Enter(typeof(System.Web.UI.Control), observerAction);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action func = this.DataBind01;;
 			if (func != null) {
@@ -1339,7 +1339,7 @@ namespace VallaVan.Fakes {
                 // The Action<bool> cast selects DataBind(bool), so the observer gets a delegate of
                 // the protected overload together with raiseOnDataBinding.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(this.DataBind));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), raiseOnDataBinding);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, raiseOnDataBinding);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> func = this.DataBindBoolean;;
             if ((func != null)) {
@@ -1364,7 +1364,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.DataBindChildren));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)));
+                observer.Enter(typeof(System.Web.UI.Control), observerAction);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action func = this.DataBindChildren01;;
             if ((func != null)) {
@@ -1389,7 +1389,7 @@ namespace VallaVan.Fakes {
                 // The observer gets a delegate to this Dispose, so invoking it runs this dispatch
                 // again.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.Dispose));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)));
+                observer.Enter(typeof(System.Web.UI.Control), observerAction);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action func = this.Dispose01;;
             if ((func != null)) {
@@ -1556,7 +1556,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // Bound to this override, so an observer invoking it re-enters the stub.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.EnsureChildControls));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)));
+                observer.Enter(typeof(System.Web.UI.Control), observerAction);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action func = this.EnsureChildControls01;;
             if ((func != null)) {
@@ -1580,7 +1580,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // The cast to a one-string delegate selects the public FindControl(string).
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Web.UI.Control> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Web.UI.Control>)(this.FindControl));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), id);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, id);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Web.UI.Control> func = this.FindControlString;;
             if ((func != null)) {
@@ -1606,7 +1606,7 @@ namespace VallaVan.Fakes {
                 // The two-argument delegate type selects FindControl(string, int), not the public
                 // one-argument overload.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, System.Web.UI.Control> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string,int, System.Web.UI.Control>)(this.FindControl));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), id, pathOffset);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, id, pathOffset);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, System.Web.UI.Control> func = this.FindControlStringInt32;;
             if ((func != null)) {
@@ -1676,7 +1676,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // Observed under System.Web.UI.Control.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary>)(this.GetDesignModeState));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)));
+                observer.Enter(typeof(System.Web.UI.Control), observerAction);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary> func = this.GetDesignModeState01;;
             if ((func != null)) {
@@ -1698,7 +1698,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // Bound to this HasControls, so the observer can re-invoke the stubbed answer.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(this.HasControls));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)));
+                observer.Enter(typeof(System.Web.UI.Control), observerAction);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.HasControls01;;
             if ((func != null)) {
@@ -1930,7 +1930,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // The observer receives the saved control state object.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)(this.LoadControlState));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), savedState);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, savedState);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> func = this.LoadControlStateObject;;
             if ((func != null)) {
@@ -1954,7 +1954,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // The observer receives the saved view state object.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)(this.LoadViewState));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), savedState);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, savedState);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> func = this.LoadViewStateObject;;
             if ((func != null)) {
@@ -2002,7 +2002,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // The observer receives the source and the event args.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.EventArgs, bool> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object,System.EventArgs, bool>)(this.OnBubbleEvent));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), source, args);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, source, args);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.EventArgs, bool> func = this.OnBubbleEventObjectEventArgs;;
             if ((func != null)) {
@@ -2024,7 +2024,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // The observer receives the event args.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>)(this.OnDataBinding));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), e);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> func = this.OnDataBindingEventArgs;;
             if ((func != null)) {
@@ -2048,7 +2048,7 @@ namespace VallaVan.Fakes {
                 // Observed under VallaVan.ControlBase, unlike OnLoad and OnUnload, which are
                 // observed under System.Web.UI.Control.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>)(this.OnInit));
-                observer.Enter(typeof(VallaVan.ControlBase), ((Delegate)(observerAction)), e);
+                observer.Enter(typeof(VallaVan.ControlBase), observerAction, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> func = this.OnInitEventArgs;;
             if ((func != null)) {
@@ -2072,7 +2072,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // Observed under System.Web.UI.Control.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>)(this.OnLoad));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), e);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> func = this.OnLoadEventArgs;;
             if ((func != null)) {
@@ -2095,7 +2095,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // Observed under VallaVan.ControlBase, like OnInit.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>)(this.OnPreRender));
-                observer.Enter(typeof(VallaVan.ControlBase), ((Delegate)(observerAction)), e);
+                observer.Enter(typeof(VallaVan.ControlBase), observerAction, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> func = this.OnPreRenderEventArgs;;
             if ((func != null)) {
@@ -2118,7 +2118,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // Observed under System.Web.UI.Control.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>)(this.OnUnload));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), e);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> func = this.OnUnloadEventArgs;;
             if ((func != null)) {
@@ -2281,7 +2281,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // The observer receives the removed control.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Control> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Control>)(this.RemovedControl));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), control);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, control);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Control> func = this.RemovedControlControl;;
             if ((func != null)) {
@@ -2305,7 +2305,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // The observer receives the writer before any output is written.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.HtmlTextWriter> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.HtmlTextWriter>)(this.Render));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), writer);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, writer);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.HtmlTextWriter> func = this.RenderHtmlTextWriter;;
             if ((func != null)) {
@@ -2331,7 +2331,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // The observer receives the writer.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.HtmlTextWriter> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.HtmlTextWriter>)(this.RenderChildren));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), writer);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, writer);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.HtmlTextWriter> func = this.RenderChildrenHtmlTextWriter;;
             if ((func != null)) {
@@ -2356,7 +2356,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // Observed under VallaVan.ControlBase.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.HtmlTextWriter> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.HtmlTextWriter>)(this.RenderControl));
-                observer.Enter(typeof(VallaVan.ControlBase), ((Delegate)(observerAction)), writer);
+                observer.Enter(typeof(VallaVan.ControlBase), observerAction, writer);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.HtmlTextWriter> func = this.RenderControlHtmlTextWriter;;
             if ((func != null)) {
@@ -2427,7 +2427,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // Bound to this ResolveAdapter override.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Adapters.ControlAdapter> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Adapters.ControlAdapter>)(this.ResolveAdapter));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)));
+                observer.Enter(typeof(System.Web.UI.Control), observerAction);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Adapters.ControlAdapter> func = this.ResolveAdapter01;;
             if ((func != null)) {
@@ -2449,7 +2449,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // Bound to this SaveControlState override.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(this.SaveControlState));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)));
+                observer.Enter(typeof(System.Web.UI.Control), observerAction);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.SaveControlState01;;
             if ((func != null)) {
@@ -2472,7 +2472,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // Bound to this SaveViewState override.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(this.SaveViewState));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)));
+                observer.Enter(typeof(System.Web.UI.Control), observerAction);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.SaveViewState01;;
             if ((func != null)) {
@@ -2496,7 +2496,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // The observer receives the dictionary.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>)(this.SetDesignModeState));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)), data);
+                observer.Enter(typeof(System.Web.UI.Control), observerAction, data);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> func = this.SetDesignModeStateIDictionary;;
             if ((func != null)) {
@@ -2637,7 +2637,7 @@ namespace VallaVan.Fakes {
             if ((observer != null)) {
                 // Bound to this TrackViewState override.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observerAction = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(this.TrackViewState));
-                observer.Enter(typeof(System.Web.UI.Control), ((Delegate)(observerAction)));
+                observer.Enter(typeof(System.Web.UI.Control), observerAction);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action func = this.TrackViewState01;;
             if ((func != null)) {

@@ -89,7 +89,7 @@ namespace VallaVan.Fakes
                 // The observer receives a delegate bound to this override rather than to the base
                 // ToString. Invoking it therefore re-enters the stub.
                 FakesDelegates.Func<string> _reflectionMember = new FakesDelegates.Func<string>(this.ToString);
-                valueOrCurrent.Enter(typeof(JsArrayBuilder), (Delegate)_reflectionMember);
+                valueOrCurrent.Enter(typeof(JsArrayBuilder), _reflectionMember);
             }
             FakesDelegates.Func<string> toString01 = this.ToString01;
             // ToString01 takes precedence over CallBase. With neither set, the instance behavior

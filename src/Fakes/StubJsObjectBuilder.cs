@@ -89,7 +89,7 @@ namespace VallaVan.Fakes
                 // This delegate is bound to the override, so invoking it re-enters the stub and
                 // notifies the observer again.
                 FakesDelegates.Func<string> _reflectionMember = new FakesDelegates.Func<string>(this.ToString);
-                valueOrCurrent.Enter(typeof(JsObjectBuilder), (Delegate)_reflectionMember);
+                valueOrCurrent.Enter(typeof(JsObjectBuilder), _reflectionMember);
             }
             FakesDelegates.Func<string> toString01 = this.ToString01;
             // A set ToString01 takes precedence over CallBase. With neither set, the instance

@@ -81,7 +81,7 @@ namespace VallaVan.Fakes
                 // The observer is told before the delegate, base or behavior runs, so the call is
                 // recorded even if what follows throws. The method-group delegate names this
                 // override, and the entry is tagged with Control as the declaring type.
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(this.AddParsedSubObject), (object)obj);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(this.AddParsedSubObject), (object)obj);
             }
             // The field is read once into a local. A delegate cleared from another thread between
             // the null test and the call therefore cannot cause a null reference. Every member
@@ -112,7 +112,7 @@ namespace VallaVan.Fakes
             {
                 // index is boxed for the observer, so inserting at position 2 records the control
                 // and a boxed int 2.
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Control, int>(this.AddedControl), (object)control, (object)index);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Control, int>(this.AddedControl), (object)control, (object)index);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Control, int> addedControlControlInt32 = this.AddedControlControlInt32;
             // A delegate replaces the base notification. With CallBase on and no delegate, the
@@ -214,7 +214,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Page>(this.ApplyStyleSheetSkin), (object)page);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Page>(this.ApplyStyleSheetSkin), (object)page);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Page> styleSheetSkinPage = this.ApplyStyleSheetSkinPage;
             // A delegate takes the Page argument unchanged, including null, and the base is
@@ -391,7 +391,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.CreateChildControls));
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.CreateChildControls));
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action childControls01 = this.CreateChildControls01;
             // A delegate replaces child creation entirely; the base version runs only with
@@ -417,7 +417,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlCollection>(this.CreateControlCollection));
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlCollection>(this.CreateControlCollection));
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlCollection> controlCollection01 = this.CreateControlCollection01;
             if (controlCollection01 != null)
@@ -440,7 +440,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.DataBind));
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.DataBind));
             }
             // VoidResult gets "DataBind", the same name the DataBind(bool) overload passes, so a
             // behavior keyed by name treats both overloads alike.
@@ -466,7 +466,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.DataBind), (object)raiseOnDataBinding);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.DataBind), (object)raiseOnDataBinding);
             }
             // The flag is boxed for the observer, so raiseOnDataBinding = true arrives as a boxed
             // true. The behavior receives the plain name "DataBind" with no overload marker.
@@ -492,7 +492,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.DataBindChildren));
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.DataBindChildren));
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.DataBindChildren01;
             // Reached only if something calls it, for example a base DataBind with CallBase on.
@@ -518,7 +518,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Dispose));
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Dispose));
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Dispose01;
             // A delegate replaces base disposal completely. The real Dispose runs only with
@@ -1009,7 +1009,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.EnsureChildControls));
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.EnsureChildControls));
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action childControls01 = this.EnsureChildControls01;
             // With CallBase on and no delegate, if the base version calls CreateChildControls, the
@@ -1040,7 +1040,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, Control>(this.FindControl), (object)id);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, Control>(this.FindControl), (object)id);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, Control> controlString = this.FindControlString;
             if (controlString != null)
@@ -1058,7 +1058,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, Control>(this.FindControl), (object)id, (object)pathOffset);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, Control>(this.FindControl), (object)id, (object)pathOffset);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, Control> controlStringInt32 = this.FindControlStringInt32;
             if (controlStringInt32 != null)
@@ -1082,7 +1082,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Focus));
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Focus));
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Focus01;
             // The observer sees the call even though Focus has no arguments. A delegate fully
@@ -1123,7 +1123,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary>(this.GetDesignModeState));
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary>(this.GetDesignModeState));
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary> designModeState01 = this.GetDesignModeState01;
             // The dictionary returned here is what the caller receives. Without a delegate or
@@ -1146,7 +1146,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.HasControls));
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.HasControls));
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> action = this.HasControls01;
             if (action != null)
@@ -1479,7 +1479,7 @@ namespace VallaVan.Fakes
             {
                 // savedState is already an object, so it goes to the observer as is, and null is
                 // recorded as null.
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(this.LoadControlState), savedState);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(this.LoadControlState), savedState);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> state = this.LoadControlStateObject;
             if (state != null)
@@ -1503,7 +1503,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(this.LoadViewState), savedState);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(this.LoadViewState), savedState);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> viewStateObject = this.LoadViewStateObject;
             // A delegate receives the saved state instead of the base, so nothing from it is
@@ -1757,7 +1757,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.EventArgs, bool>(this.OnBubbleEvent), source, (object)args);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.EventArgs, bool>(this.OnBubbleEvent), source, (object)args);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.EventArgs, bool> bubbleEventObjectEventArgs = this.OnBubbleEventObjectEventArgs;
             // The caller receives this bool. With no delegate and CallBase off, the behavior's
@@ -1780,7 +1780,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnDataBinding), (object)e);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnDataBinding), (object)e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> dataBindingEventArgs = this.OnDataBindingEventArgs;
             // A delegate receives the EventArgs in place of the base, so base data-binding work
@@ -1813,7 +1813,7 @@ namespace VallaVan.Fakes
             {
                 // The observer entry names ControlBase as the declaring type, unlike OnLoad and
                 // OnUnload, which are tagged Control.
-                instanceObserver.Enter(typeof(ControlBase), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnInit), (object)e);
+                instanceObserver.Enter(typeof(ControlBase), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnInit), (object)e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onInitEventArgs = this.OnInitEventArgs;
             // A delegate replaces the base OnInit completely. Initialization done in the base runs
@@ -1839,7 +1839,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnLoad), (object)e);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnLoad), (object)e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onLoadEventArgs = this.OnLoadEventArgs;
             // A delegate replaces the base OnLoad completely, and the observer records the
@@ -1870,7 +1870,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(ControlBase), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnPreRender), (object)e);
+                instanceObserver.Enter(typeof(ControlBase), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnPreRender), (object)e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> preRenderEventArgs = this.OnPreRenderEventArgs;
             // Tagged ControlBase like OnInit. A delegate here prevents the base pre-render step
@@ -1891,7 +1891,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnUnload), (object)e);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnUnload), (object)e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onUnloadEventArgs = this.OnUnloadEventArgs;
             // A delegate replaces the base unload step. With CallBase off and no delegate, the
@@ -2041,7 +2041,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Control>(this.RemovedControl), (object)control);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Control>(this.RemovedControl), (object)control);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Control> controlControl = this.RemovedControlControl;
             // Mirrors AddedControl without an index. A delegate takes over the base notification
@@ -2077,7 +2077,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HtmlTextWriter>(this.Render), (object)writer);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HtmlTextWriter>(this.Render), (object)writer);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HtmlTextWriter> writer1 = this.RenderHtmlTextWriter;
             // With CallBase on and no delegate, the base Render runs. If it calls RenderChildren,
@@ -2103,7 +2103,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HtmlTextWriter>(this.RenderChildren), (object)writer);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HtmlTextWriter>(this.RenderChildren), (object)writer);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HtmlTextWriter> writer1 = this.RenderChildrenHtmlTextWriter;
             // Reached from the base rendering path only if the base calls it. The delegate or
@@ -2129,7 +2129,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(ControlBase), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HtmlTextWriter>(this.RenderControl), (object)writer);
+                instanceObserver.Enter(typeof(ControlBase), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HtmlTextWriter>(this.RenderControl), (object)writer);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HtmlTextWriter> writer1 = this.RenderControlHtmlTextWriter;
             // RenderControl is public and declared on ControlBase. With CallBase on, base
@@ -2224,7 +2224,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Adapters.ControlAdapter>(this.ResolveAdapter));
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Adapters.ControlAdapter>(this.ResolveAdapter));
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Adapters.ControlAdapter> adapter01 = this.ResolveAdapter01;
             if (adapter01 != null)
@@ -2247,7 +2247,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.SaveControlState));
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.SaveControlState));
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> controlState01 = this.SaveControlState01;
             if (controlState01 != null)
@@ -2270,7 +2270,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.SaveViewState));
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.SaveViewState));
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> viewState01 = this.SaveViewState01;
             if (viewState01 != null)
@@ -2293,7 +2293,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.SetDesignModeState), (object)data);
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.SetDesignModeState), (object)data);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> dictionary = this.SetDesignModeStateIDictionary;
             // The data argument is boxed for the observer as is. A delegate receives it instead of
@@ -2412,7 +2412,7 @@ namespace VallaVan.Fakes
             IStubObserver instanceObserver = this.InstanceObserver;
             if (instanceObserver != null)
             {
-                instanceObserver.Enter(typeof(Control), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.TrackViewState));
+                instanceObserver.Enter(typeof(Control), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.TrackViewState));
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.TrackViewState01;
             // A delegate replaces the base, so view-state tracking starts only if CallBase is on

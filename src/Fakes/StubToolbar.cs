@@ -504,7 +504,7 @@ namespace VallaVan.Fakes {
                 // that identifies the member being stubbed. Invoking that delegate would re-enter
                 // this method and notify the observer a second time.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__action_cast_0 = this.AddParsedSubObject;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), obj);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, obj);
             }
             // The field is copied to a local so that the null check and the call use the same
             // delegate, even if the field is reassigned in between.
@@ -532,7 +532,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Control, int> @__action_cast_0 = this.AddedControl;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), control, index);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, control, index);
             }
             // This is called for each child added to the control collection. If a delegate is set,
             // the base work for that child is skipped, so the child is not tied into this control
@@ -556,7 +556,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Page> @__action_cast_0 = this.ApplyStyleSheetSkin;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), page);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, page);
             }
             // If a delegate is set, the page's style sheet skin is not applied by the base.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Page> @__action = this.ApplyStyleSheetSkinPage;
@@ -853,7 +853,7 @@ namespace VallaVan.Fakes {
                     // The observer is told before any stub logic runs. It sees the call whether a
                     // delegate, the base, or the behavior ends up handling it, and it sees it even
                     // when the delegate then throws.
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.Linq.JObject> @__action = this.AttributesGet;
                 if ((@__action != null)) {
@@ -873,7 +873,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Linq.JObject> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Linq.JObject>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Linq.JObject>), this, typeof(global::VallaVan.ControlBase), "Attributes", false, typeof(Newtonsoft.Json.Linq.JObject))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Linq.JObject> @__action = this.AttributesSetJObject;
                 if ((@__action != null)) {
@@ -916,7 +916,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ClientID", true, typeof(string))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action = this.ClientIDGet;
                 if ((@__action != null)) {
@@ -941,7 +941,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ClientIDMode> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ClientIDMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ClientIDMode>), this, typeof(global::System.Web.UI.Control), "ClientIDMode", true, typeof(System.Web.UI.ClientIDMode))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ClientIDMode> @__action = this.ClientIDModeGet;
                 if ((@__action != null)) {
@@ -959,7 +959,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ClientIDMode> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ClientIDMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ClientIDMode>), this, typeof(global::System.Web.UI.Control), "ClientIDMode", false, typeof(System.Web.UI.ClientIDMode))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ClientIDMode> @__action = this.ClientIDModeSetClientIDMode;
                 if ((@__action != null)) {
@@ -985,7 +985,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.HttpContext> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.HttpContext>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.HttpContext>), this, typeof(global::System.Web.UI.Control), "Context", true, typeof(System.Web.HttpContext))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.HttpContext> @__action = this.ContextGet;
                 if ((@__action != null)) {
@@ -1010,7 +1010,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ControlCollection> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ControlCollection>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ControlCollection>), this, typeof(global::System.Web.UI.Control), "Controls", true, typeof(System.Web.UI.ControlCollection))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ControlCollection> @__action = this.ControlsGet;
                 if ((@__action != null)) {
@@ -1030,7 +1030,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__action_cast_0 = this.CreateChildControls;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
             }
             // If a delegate is set, the base child-building logic is skipped, so Items and
             // Controls reflect only what the delegate or other stubs provide.
@@ -1053,7 +1053,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ControlCollection> @__action_cast_0 = this.CreateControlCollection;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
             }
             // The collection returned by the delegate is the one the base keeps if it calls this
             // while building Controls. This holds only when Controls itself reaches the base
@@ -1079,7 +1079,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::VallaVan.Component), "CssClass", true, typeof(string))));
-                    @__observer.Enter(typeof(global::VallaVan.Component), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.Component), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action = this.CssClassGet;
                 if ((@__action != null)) {
@@ -1095,7 +1095,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::VallaVan.Component), "CssClass", false, typeof(string))));
-                    @__observer.Enter(typeof(global::VallaVan.Component), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::VallaVan.Component), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> @__action = this.CssClassSetString;
                 if ((@__action != null)) {
@@ -1121,7 +1121,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::VallaVan.Component), "CssStyle", true, typeof(string))));
-                    @__observer.Enter(typeof(global::VallaVan.Component), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.Component), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action = this.CssStyleGet;
                 if ((@__action != null)) {
@@ -1137,7 +1137,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::VallaVan.Component), "CssStyle", false, typeof(string))));
-                    @__observer.Enter(typeof(global::VallaVan.Component), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::VallaVan.Component), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> @__action = this.CssStyleSetString;
                 if ((@__action != null)) {
@@ -1159,7 +1159,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__action_cast_0 = this.DataBind;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
             }
             // If a delegate is set, the base DataBind does not run, so neither OnDataBinding nor
             // DataBindChildren is reached from here.
@@ -1184,7 +1184,7 @@ namespace VallaVan.Fakes {
                 // The Action<bool> target type picks the protected DataBind(bool) overload out of
                 // the method group. The parameterless overload above is picked by plain Action.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__action_cast_0 = this.DataBind;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), raiseOnDataBinding);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, raiseOnDataBinding);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__action = this.DataBindBoolean;
             if ((@__action != null)) {
@@ -1207,7 +1207,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__action_cast_0 = this.DataBindChildren;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
             }
             // If a delegate is set, children are not bound unless the delegate binds them.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__action = this.DataBindChildren01;
@@ -1231,7 +1231,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__action_cast_0 = this.Dispose;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__action = this.Dispose01;
             if ((@__action != null)) {
@@ -1258,7 +1258,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "EnableAjax", true, typeof(bool))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action = this.EnableAjaxGet;
                 if ((@__action != null)) {
@@ -1274,7 +1274,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.ControlBase), "EnableAjax", false, typeof(bool))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__action = this.EnableAjaxSetBoolean;
                 if ((@__action != null)) {
@@ -1298,7 +1298,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Control), "EnableTheming", true, typeof(bool))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action = this.EnableThemingGet;
                 if ((@__action != null)) {
@@ -1314,7 +1314,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Web.UI.Control), "EnableTheming", false, typeof(bool))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__action = this.EnableThemingSetBoolean;
                 if ((@__action != null)) {
@@ -1340,7 +1340,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "EnableViewState", true, typeof(bool))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action = this.EnableViewStateGet;
                 // No backing field is offered here, because there is no overridden setter to pair
@@ -1366,7 +1366,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "Enabled", true, typeof(bool))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action = this.EnabledGet;
                 if ((@__action != null)) {
@@ -1382,7 +1382,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.ControlBase), "Enabled", false, typeof(bool))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__action = this.EnabledSetBoolean;
                 if ((@__action != null)) {
@@ -1404,7 +1404,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__action_cast_0 = this.EnsureChildControls;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
             }
             // If a delegate is set, CreateChildControls is not reached from here unless the
             // delegate calls it.
@@ -1429,7 +1429,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Web.UI.Control> @__action_cast_0 = this.FindControl;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), id);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, id);
             }
             // Stubbing this public overload does not affect FindControl(id, pathOffset). That
             // overload has its own delegate, FindControlStringInt32, and still goes to the base or
@@ -1456,7 +1456,7 @@ namespace VallaVan.Fakes {
                 // The Func<string, int, Control> target type selects the protected overload. The
                 // public one-argument overload is selected by Func<string, Control>.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, System.Web.UI.Control> @__action_cast_0 = this.FindControl;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), id, pathOffset);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, id, pathOffset);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, System.Web.UI.Control> @__action = this.FindControlStringInt32;
             if ((@__action != null)) {
@@ -1475,7 +1475,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__action_cast_0 = this.Focus;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
             }
             // If a delegate is set, the base Focus does not run.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__action = this.Focus01;
@@ -1500,7 +1500,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.Container), "FocusOnPageLoad", true, typeof(bool))));
-                    @__observer.Enter(typeof(global::VallaVan.Container), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.Container), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action = this.FocusOnPageLoadGet;
                 if ((@__action != null)) {
@@ -1520,7 +1520,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary> @__action_cast_0 = this.GetDesignModeState;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
             }
             // This is paired with SetDesignModeState. Each has its own delegate, so a dictionary
             // passed to the setter is not returned by this getter unless both are stubbed to share
@@ -1542,7 +1542,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action_cast_0 = this.HasControls;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
             }
             // This is independent of ControlsGet. A stubbed Controls with items can still report
             // false here, because this member goes to its own delegate, the base or the behavior.
@@ -1567,7 +1567,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "Hidden", true, typeof(bool))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action = this.HiddenGet;
                 if ((@__action != null)) {
@@ -1583,7 +1583,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.ControlBase), "Hidden", false, typeof(bool))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__action = this.HiddenSetBoolean;
                 if ((@__action != null)) {
@@ -1607,7 +1607,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.HideMode> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.HideMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.HideMode>), this, typeof(global::VallaVan.ControlBase), "HideMode", true, typeof(global::VallaVan.HideMode))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.HideMode> @__action = this.HideModeGet;
                 if ((@__action != null)) {
@@ -1623,7 +1623,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.HideMode> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.HideMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.HideMode>), this, typeof(global::VallaVan.ControlBase), "HideMode", false, typeof(global::VallaVan.HideMode))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.HideMode> @__action = this.HideModeSetHideMode;
                 if ((@__action != null)) {
@@ -1649,7 +1649,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ID", true, typeof(string))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action = this.IDGet;
                 if ((@__action != null)) {
@@ -1665,7 +1665,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::VallaVan.ControlBase), "ID", false, typeof(string))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> @__action = this.IDSetString;
                 if ((@__action != null)) {
@@ -1723,7 +1723,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ControlBaseCollection> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ControlBaseCollection>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ControlBaseCollection>), this, typeof(global::VallaVan.Toolbar), "Items", true, typeof(global::VallaVan.ControlBaseCollection))));
-                    @__observer.Enter(typeof(global::VallaVan.Toolbar), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.Toolbar), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ControlBaseCollection> @__action = this.ItemsGet;
                 if ((@__action != null)) {
@@ -1746,7 +1746,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.LayoutType> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.LayoutType>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.LayoutType>), this, typeof(global::VallaVan.Container), "Layout", true, typeof(global::VallaVan.LayoutType))));
-                    @__observer.Enter(typeof(global::VallaVan.Container), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.Container), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.LayoutType> @__action = this.LayoutGet;
                 if ((@__action != null)) {
@@ -1762,7 +1762,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.LayoutType> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.LayoutType>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.LayoutType>), this, typeof(global::VallaVan.Container), "Layout", false, typeof(global::VallaVan.LayoutType))));
-                    @__observer.Enter(typeof(global::VallaVan.Container), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::VallaVan.Container), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.LayoutType> @__action = this.LayoutSetLayoutType;
                 if ((@__action != null)) {
@@ -1787,7 +1787,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ListenerCollection> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ListenerCollection>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ListenerCollection>), this, typeof(global::VallaVan.ControlBase), "Listeners", true, typeof(global::VallaVan.ListenerCollection))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ListenerCollection> @__action = this.ListenersGet;
                 if ((@__action != null)) {
@@ -1807,7 +1807,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__action_cast_0 = this.LoadControlState;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), savedState);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, savedState);
             }
             // If a delegate is set, savedState is not restored by the base. The delegate receives
             // it exactly as it was passed in, and it may be null.
@@ -1830,7 +1830,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__action_cast_0 = this.LoadViewState;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), savedState);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, savedState);
             }
             // If a delegate is set, the saved view state is not loaded by the base, so later
             // ViewState reads under CallBase will not see it unless the delegate loads it.
@@ -1856,7 +1856,7 @@ namespace VallaVan.Fakes {
                     // This is get-only and has no holder. Without NamingContainerGet or CallBase,
                     // the behavior supplies the container, which may differ from Parent.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control>), this, typeof(global::System.Web.UI.Control), "NamingContainer", true, typeof(System.Web.UI.Control))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control> @__action = this.NamingContainerGet;
                 if ((@__action != null)) {
@@ -1876,7 +1876,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.EventArgs, bool> @__action_cast_0 = this.OnBubbleEvent;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), source, args);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, source, args);
             }
             // The bool result says whether the event was handled. Without a delegate or CallBase,
             // the behavior's bool is returned, which may stop or continue bubbling contrary to
@@ -1898,7 +1898,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> @__action_cast_0 = this.OnDataBinding;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), e);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, e);
             }
             // If a delegate is set, base.OnDataBinding is skipped, so DataBinding handlers are
             // raised only if the delegate raises them.
@@ -1921,7 +1921,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> @__action_cast_0 = this.OnInit;
-                @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0), e);
+                @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0, e);
             }
             // If a delegate is set, base.OnInit is not called, so Init handlers are not raised
             // from here unless the delegate does it.
@@ -1946,7 +1946,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> @__action_cast_0 = this.OnLoad;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), e);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, e);
             }
             // If a delegate is set, base.OnLoad is skipped, and Load handlers are raised only if
             // the delegate raises them.
@@ -1969,7 +1969,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> @__action_cast_0 = this.OnPreRender;
-                @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0), e);
+                @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0, e);
             }
             // If a delegate is set, base.OnPreRender is skipped, together with any PreRender
             // handlers it would raise.
@@ -1992,7 +1992,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> @__action_cast_0 = this.OnUnload;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), e);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, e);
             }
             // If a delegate is set, base.OnUnload is skipped, together with any Unload handlers it
             // would raise.
@@ -2019,7 +2019,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Page> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Page>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Page>), this, typeof(global::System.Web.UI.Control), "Page", true, typeof(System.Web.UI.Page))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Page> @__action = this.PageGet;
                 if ((@__action != null)) {
@@ -2035,7 +2035,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Page> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Page>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Page>), this, typeof(global::System.Web.UI.Control), "Page", false, typeof(System.Web.UI.Page))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Page> @__action = this.PageSetPage;
                 if ((@__action != null)) {
@@ -2062,7 +2062,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control>), this, typeof(global::System.Web.UI.Control), "Parent", true, typeof(System.Web.UI.Control))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control> @__action = this.ParentGet;
                 if ((@__action != null)) {
@@ -2085,7 +2085,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ToolbarPosition> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ToolbarPosition>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ToolbarPosition>), this, typeof(global::VallaVan.Toolbar), "Position", true, typeof(global::VallaVan.ToolbarPosition))));
-                    @__observer.Enter(typeof(global::VallaVan.Toolbar), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.Toolbar), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ToolbarPosition> @__action = this.PositionGet;
                 if ((@__action != null)) {
@@ -2101,7 +2101,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ToolbarPosition> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ToolbarPosition>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ToolbarPosition>), this, typeof(global::VallaVan.Toolbar), "Position", false, typeof(global::VallaVan.ToolbarPosition))));
-                    @__observer.Enter(typeof(global::VallaVan.Toolbar), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::VallaVan.Toolbar), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.ToolbarPosition> @__action = this.PositionSetToolbarPosition;
                 if ((@__action != null)) {
@@ -2126,7 +2126,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ProductVersion", true, typeof(string))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action = this.ProductVersionGet;
                 if ((@__action != null)) {
@@ -2146,7 +2146,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Control> @__action_cast_0 = this.RemovedControl;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), control);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, control);
             }
             // If a delegate is set, the base cleanup for the removed child is skipped.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Control> @__action = this.RemovedControlControl;
@@ -2168,7 +2168,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.HtmlTextWriter> @__action_cast_0 = this.Render;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), writer);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, writer);
             }
             // If a delegate is set, nothing is written by the base, so RenderChildren is reached
             // only if the delegate arranges it.
@@ -2191,7 +2191,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.HtmlTextWriter> @__action_cast_0 = this.RenderChildren;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), writer);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, writer);
             }
             // If a delegate is set, child controls are not written to the writer by the base.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.HtmlTextWriter> @__action = this.RenderChildrenHtmlTextWriter;
@@ -2213,7 +2213,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.HtmlTextWriter> @__action_cast_0 = this.RenderControl;
-                @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0), writer);
+                @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0, writer);
             }
             // This is the public entry point for rendering. If a delegate is set,
             // base.RenderControl is skipped, so the protected Render and RenderChildren are not
@@ -2243,7 +2243,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Version> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Version>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Version>), this, typeof(global::System.Web.UI.Control), "RenderingCompatibility", true, typeof(System.Version))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Version> @__action = this.RenderingCompatibilityGet;
                 if ((@__action != null)) {
@@ -2259,7 +2259,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Version> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Version>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Version>), this, typeof(global::System.Web.UI.Control), "RenderingCompatibility", false, typeof(System.Version))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Version> @__action = this.RenderingCompatibilitySetVersion;
                 if ((@__action != null)) {
@@ -2281,7 +2281,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Adapters.ControlAdapter> @__action_cast_0 = this.ResolveAdapter;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
             }
             // Without a delegate or CallBase, the behavior supplies the adapter, which may be
             // null.
@@ -2302,7 +2302,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> @__action_cast_0 = this.SaveControlState;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
             }
             // Whatever the delegate or the behavior returns is what gets passed back to
             // LoadControlState. A null return means there is no control state to restore.
@@ -2323,7 +2323,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> @__action_cast_0 = this.SaveViewState;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
             }
             // The returned object is what LoadViewState later receives. If the two are stubbed
             // differently, a round trip may not restore anything.
@@ -2346,7 +2346,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> @__action_cast_0 = this.SetDesignModeState;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), data);
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, data);
             }
             // If a delegate is set, the dictionary is not stored by the base.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> @__action = this.SetDesignModeStateIDictionary;
@@ -2371,7 +2371,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Web.UI.Control), "SkinID", true, typeof(string))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action = this.SkinIDGet;
                 if ((@__action != null)) {
@@ -2387,7 +2387,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::System.Web.UI.Control), "SkinID", false, typeof(string))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> @__action = this.SkinIDSetString;
                 if ((@__action != null)) {
@@ -2412,7 +2412,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Web.UI.Control), "TemplateSourceDirectory", true, typeof(string))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action = this.TemplateSourceDirectoryGet;
                 if ((@__action != null)) {
@@ -2432,7 +2432,7 @@ namespace VallaVan.Fakes {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
             if ((@__observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__action_cast_0 = this.TrackViewState;
-                @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
             }
             // If a delegate is set, the base does not start tracking, so view state changes made
             // afterwards may not be saved by SaveViewState under CallBase.
@@ -2458,7 +2458,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Web.UI.Control), "UniqueID", true, typeof(string))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__action = this.UniqueIDGet;
                 if ((@__action != null)) {
@@ -2482,7 +2482,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ValidateRequestMode> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ValidateRequestMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ValidateRequestMode>), this, typeof(global::System.Web.UI.Control), "ValidateRequestMode", true, typeof(System.Web.UI.ValidateRequestMode))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ValidateRequestMode> @__action = this.ValidateRequestModeGet;
                 if ((@__action != null)) {
@@ -2498,7 +2498,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ValidateRequestMode> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ValidateRequestMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ValidateRequestMode>), this, typeof(global::System.Web.UI.Control), "ValidateRequestMode", false, typeof(System.Web.UI.ValidateRequestMode))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ValidateRequestMode> @__action = this.ValidateRequestModeSetValidateRequestMode;
                 if ((@__action != null)) {
@@ -2524,7 +2524,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.StateBag> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.StateBag>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.StateBag>), this, typeof(global::System.Web.UI.Control), "ViewState", true, typeof(System.Web.UI.StateBag))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.StateBag> @__action = this.ViewStateGet;
                 if ((@__action != null)) {
@@ -2548,7 +2548,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Control), "ViewStateIgnoresCase", true, typeof(bool))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action = this.ViewStateIgnoresCaseGet;
                 if ((@__action != null)) {
@@ -2571,7 +2571,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ViewStateMode> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ViewStateMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ViewStateMode>), this, typeof(global::System.Web.UI.Control), "ViewStateMode", true, typeof(System.Web.UI.ViewStateMode))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.ViewStateMode> @__action = this.ViewStateModeGet;
                 if ((@__action != null)) {
@@ -2587,7 +2587,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ViewStateMode> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ViewStateMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ViewStateMode>), this, typeof(global::System.Web.UI.Control), "ViewStateMode", false, typeof(System.Web.UI.ViewStateMode))));
-                    @__observer.Enter(typeof(global::System.Web.UI.Control), (System.Delegate)(@__action_cast_0), value);
+                    @__observer.Enter(typeof(global::System.Web.UI.Control), @__action_cast_0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.ViewStateMode> @__action = this.ViewStateModeSetViewStateMode;
                 if ((@__action != null)) {
@@ -2615,7 +2615,7 @@ namespace VallaVan.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__observer = this.InstanceObserver;
                 if ((@__observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__action_cast_0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "Visible", true, typeof(bool))));
-                    @__observer.Enter(typeof(global::VallaVan.ControlBase), (System.Delegate)(@__action_cast_0));
+                    @__observer.Enter(typeof(global::VallaVan.ControlBase), @__action_cast_0);
                 }
                 // Visible is separate from Hidden. Stubbing one leaves the other on its own
                 // delegate, holder, base or behavior.

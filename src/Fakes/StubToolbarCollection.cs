@@ -79,7 +79,7 @@ namespace VallaVan.Fakes
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ___base;
                 ___base = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(base.ClearItems);
-                observer.Enter( (typeof(BaseCollection<Toolbar>)), (Delegate)(___base));
+                observer.Enter( (typeof(BaseCollection<Toolbar>)), ___base);
             }
             // A delegate set by the test wins over CallBase, and the real clearing is then skipped
             // entirely.
@@ -117,7 +117,7 @@ namespace VallaVan.Fakes
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Int32, Toolbar> ___base;
                 ___base = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Int32, Toolbar>(base.InsertItem);
-                observer.Enter( (typeof(BaseCollection<Toolbar>)), (Delegate)(___base), (System.Object)(index), (System.Object)(item));
+                observer.Enter( (typeof(BaseCollection<Toolbar>)), ___base, (System.Object)(index), (System.Object)(item));
             }
             // Nothing is inserted here unless the delegate itself changes the collection.
             if ((this.InsertItemInt32Toolbar) != null)
@@ -184,7 +184,7 @@ namespace VallaVan.Fakes
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Int32> ___base;
                 ___base = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Int32>(base.RemoveItem);
-                observer.Enter( (typeof(BaseCollection<Toolbar>)), (Delegate)(___base), (System.Object)(index));
+                observer.Enter( (typeof(BaseCollection<Toolbar>)), ___base, (System.Object)(index));
             }
             if ((this.RemoveItemInt32) != null)
             {
@@ -214,7 +214,7 @@ namespace VallaVan.Fakes
                 ___base = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Int32, Toolbar>(base.SetItem);
                 // Collection<Toolbar> is named here, not BaseCollection<Toolbar>, because SetItem
                 // is declared there, and observers key the call on that type.
-                observer.Enter( (typeof(Collection<Toolbar>)), (Delegate)(___base), (System.Object)(index), (System.Object)(item));
+                observer.Enter( (typeof(Collection<Toolbar>)), ___base, (System.Object)(index), (System.Object)(item));
             }
             if ((this.SetItemInt32Toolbar) != null)
             {

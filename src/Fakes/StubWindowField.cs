@@ -808,7 +808,7 @@ namespace VallaVan.Fakes
                     // getter and false the setter. The observer receives it with no further
                     // arguments.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.Linq.JObject> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.Linq.JObject>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.Linq.JObject>), this, typeof(global::VallaVan.GridColumn), "Attributes", true, typeof(global::Newtonsoft.Json.Linq.JObject))));
-                    observer.Enter(typeof(global::VallaVan.GridColumn), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.GridColumn), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.Linq.JObject> l1 = this.AttributesGet;
                 if ((l1 != null))
@@ -837,7 +837,7 @@ namespace VallaVan.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Newtonsoft.Json.Linq.JObject> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Newtonsoft.Json.Linq.JObject>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Newtonsoft.Json.Linq.JObject>), this, typeof(global::VallaVan.GridColumn), "Attributes", false, typeof(global::Newtonsoft.Json.Linq.JObject))));
                     // The new value is the single argument passed to the observer.
-                    observer.Enter(typeof(global::VallaVan.GridColumn), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::VallaVan.GridColumn), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Newtonsoft.Json.Linq.JObject> l1 = this.AttributesSetJObject;
                 if ((l1 != null))
@@ -888,7 +888,7 @@ namespace VallaVan.Fakes
                 {
                     // The getter is reported as declared on ControlBase, not on Control.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ClientID", true, typeof(string))));
-                    observer.Enter(typeof(global::VallaVan.ControlBase), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> l1 = this.ClientIDGet;
                 if ((l1 != null))
@@ -917,7 +917,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ClientIDMode> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ClientIDMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ClientIDMode>), this, typeof(global::System.Web.UI.Control), "ClientIDMode", true, typeof(global::System.Web.UI.ClientIDMode))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ClientIDMode> l1 = this.ClientIDModeGet;
                 if ((l1 != null))
@@ -941,7 +941,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.ClientIDMode> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.ClientIDMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.ClientIDMode>), this, typeof(global::System.Web.UI.Control), "ClientIDMode", false, typeof(global::System.Web.UI.ClientIDMode))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.ClientIDMode> l1 = this.ClientIDModeSetClientIDMode;
                 if ((l1 != null))
@@ -970,7 +970,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.HttpContext> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.HttpContext>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.HttpContext>), this, typeof(global::System.Web.UI.Control), "Context", true, typeof(global::System.Web.HttpContext))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.HttpContext> l1 = this.ContextGet;
                 if ((l1 != null))
@@ -998,7 +998,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ControlCollection> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ControlCollection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ControlCollection>), this, typeof(global::System.Web.UI.Control), "Controls", true, typeof(global::System.Web.UI.ControlCollection))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ControlCollection> l1 = this.ControlsGet;
                 if ((l1 != null))
@@ -1181,7 +1181,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "EnableAjax", true, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.ControlBase), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> l1 = this.EnableAjaxGet;
                 if ((l1 != null))
@@ -1203,7 +1203,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.ControlBase), "EnableAjax", false, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.ControlBase), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::VallaVan.ControlBase), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> l1 = this.EnableAjaxSetBoolean;
                 if ((l1 != null))
@@ -1235,7 +1235,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.WindowField), "EnableColumnHide", true, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.WindowField), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.WindowField), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> l1 = this.EnableColumnHideGet;
                 if ((l1 != null))
@@ -1257,7 +1257,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.WindowField), "EnableColumnHide", false, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.WindowField), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::VallaVan.WindowField), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> l1 = this.EnableColumnHideSetBoolean;
                 if ((l1 != null))
@@ -1286,7 +1286,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.WindowField), "EnableHeaderMenu", true, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.WindowField), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.WindowField), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> l1 = this.EnableHeaderMenuGet;
                 if ((l1 != null))
@@ -1308,7 +1308,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.WindowField), "EnableHeaderMenu", false, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.WindowField), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::VallaVan.WindowField), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> l1 = this.EnableHeaderMenuSetBoolean;
                 if ((l1 != null))
@@ -1338,7 +1338,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<bool>> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<bool>>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<bool>>), this, typeof(global::VallaVan.GridColumn), "EnableLock", true, typeof(global::System.Nullable<bool>))));
-                    observer.Enter(typeof(global::VallaVan.GridColumn), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.GridColumn), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<bool>> l1 = this.EnableLockGet;
                 if ((l1 != null))
@@ -1362,7 +1362,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Nullable<bool>> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Nullable<bool>>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Nullable<bool>>), this, typeof(global::VallaVan.GridColumn), "EnableLock", false, typeof(global::System.Nullable<bool>))));
-                    observer.Enter(typeof(global::VallaVan.GridColumn), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::VallaVan.GridColumn), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Nullable<bool>> l1 = this.EnableLockSetNullableOfBoolean;
                 if ((l1 != null))
@@ -1391,7 +1391,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.GridColumn), "EnableResize", true, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.GridColumn), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.GridColumn), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> l1 = this.EnableResizeGet;
                 if ((l1 != null))
@@ -1413,7 +1413,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.GridColumn), "EnableResize", false, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.GridColumn), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::VallaVan.GridColumn), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> l1 = this.EnableResizeSetBoolean;
                 if ((l1 != null))
@@ -1442,7 +1442,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Control), "EnableTheming", true, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> l1 = this.EnableThemingGet;
                 if ((l1 != null))
@@ -1464,7 +1464,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Web.UI.Control), "EnableTheming", false, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> l1 = this.EnableThemingSetBoolean;
                 if ((l1 != null))
@@ -1492,7 +1492,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "EnableViewState", true, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.ControlBase), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> l1 = this.EnableViewStateGet;
                 if ((l1 != null))
@@ -1521,7 +1521,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.WindowField), "Enabled", true, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.WindowField), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.WindowField), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> l1 = this.EnabledGet;
                 if ((l1 != null))
@@ -1543,7 +1543,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.WindowField), "Enabled", false, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.WindowField), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::VallaVan.WindowField), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> l1 = this.EnabledSetBoolean;
                 if ((l1 != null))
@@ -1726,7 +1726,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "Hidden", true, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.ControlBase), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> l1 = this.HiddenGet;
                 if ((l1 != null))
@@ -1748,7 +1748,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.ControlBase), "Hidden", false, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.ControlBase), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::VallaVan.ControlBase), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> l1 = this.HiddenSetBoolean;
                 if ((l1 != null))
@@ -1777,7 +1777,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.HideMode> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.HideMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.HideMode>), this, typeof(global::VallaVan.ControlBase), "HideMode", true, typeof(global::VallaVan.HideMode))));
-                    observer.Enter(typeof(global::VallaVan.ControlBase), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.HideMode> l1 = this.HideModeGet;
                 if ((l1 != null))
@@ -1799,7 +1799,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.HideMode> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.HideMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.HideMode>), this, typeof(global::VallaVan.ControlBase), "HideMode", false, typeof(global::VallaVan.HideMode))));
-                    observer.Enter(typeof(global::VallaVan.ControlBase), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::VallaVan.ControlBase), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.HideMode> l1 = this.HideModeSetHideMode;
                 if ((l1 != null))
@@ -1831,7 +1831,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ID", true, typeof(string))));
-                    observer.Enter(typeof(global::VallaVan.ControlBase), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> l1 = this.IDGet;
                 if ((l1 != null))
@@ -1853,7 +1853,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::VallaVan.ControlBase), "ID", false, typeof(string))));
-                    observer.Enter(typeof(global::VallaVan.ControlBase), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::VallaVan.ControlBase), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> l1 = this.IDSetString;
                 if ((l1 != null))
@@ -1919,7 +1919,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ListenerCollection> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ListenerCollection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ListenerCollection>), this, typeof(global::VallaVan.ControlBase), "Listeners", true, typeof(global::VallaVan.ListenerCollection))));
-                    observer.Enter(typeof(global::VallaVan.ControlBase), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.ListenerCollection> l1 = this.ListenersGet;
                 if ((l1 != null))
@@ -1997,7 +1997,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.GridColumn), "Locked", true, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.GridColumn), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.GridColumn), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> l1 = this.LockedGet;
                 if ((l1 != null))
@@ -2019,7 +2019,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::VallaVan.GridColumn), "Locked", false, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.GridColumn), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::VallaVan.GridColumn), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> l1 = this.LockedSetBoolean;
                 if ((l1 != null))
@@ -2047,7 +2047,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.WebControls.Unit> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.WebControls.Unit>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.WebControls.Unit>), this, typeof(global::VallaVan.GridColumn), "MaxWidth", true, typeof(global::System.Web.UI.WebControls.Unit))));
-                    observer.Enter(typeof(global::VallaVan.GridColumn), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.GridColumn), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.WebControls.Unit> l1 = this.MaxWidthGet;
                 if ((l1 != null))
@@ -2069,7 +2069,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.WebControls.Unit> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.WebControls.Unit>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.WebControls.Unit>), this, typeof(global::VallaVan.GridColumn), "MaxWidth", false, typeof(global::System.Web.UI.WebControls.Unit))));
-                    observer.Enter(typeof(global::VallaVan.GridColumn), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::VallaVan.GridColumn), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.WebControls.Unit> l1 = this.MaxWidthSetUnit;
                 if ((l1 != null))
@@ -2097,7 +2097,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.WebControls.Unit> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.WebControls.Unit>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.WebControls.Unit>), this, typeof(global::VallaVan.GridColumn), "MinWidth", true, typeof(global::System.Web.UI.WebControls.Unit))));
-                    observer.Enter(typeof(global::VallaVan.GridColumn), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.GridColumn), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.WebControls.Unit> l1 = this.MinWidthGet;
                 if ((l1 != null))
@@ -2119,7 +2119,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.WebControls.Unit> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.WebControls.Unit>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.WebControls.Unit>), this, typeof(global::VallaVan.GridColumn), "MinWidth", false, typeof(global::System.Web.UI.WebControls.Unit))));
-                    observer.Enter(typeof(global::VallaVan.GridColumn), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::VallaVan.GridColumn), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.WebControls.Unit> l1 = this.MinWidthSetUnit;
                 if ((l1 != null))
@@ -2147,7 +2147,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Control> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Control>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Control>), this, typeof(global::System.Web.UI.Control), "NamingContainer", true, typeof(global::System.Web.UI.Control))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Control> l1 = this.NamingContainerGet;
                 if ((l1 != null))
@@ -2326,7 +2326,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Page> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Page>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Page>), this, typeof(global::System.Web.UI.Control), "Page", true, typeof(global::System.Web.UI.Page))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Page> l1 = this.PageGet;
                 if ((l1 != null))
@@ -2348,7 +2348,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Page> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Page>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Page>), this, typeof(global::System.Web.UI.Control), "Page", false, typeof(global::System.Web.UI.Page))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Page> l1 = this.PageSetPage;
                 if ((l1 != null))
@@ -2376,7 +2376,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Control> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Control>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Control>), this, typeof(global::System.Web.UI.Control), "Parent", true, typeof(global::System.Web.UI.Control))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Control> l1 = this.ParentGet;
                 if ((l1 != null))
@@ -2403,7 +2403,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::VallaVan.ControlBase), "ProductVersion", true, typeof(string))));
-                    observer.Enter(typeof(global::VallaVan.ControlBase), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> l1 = this.ProductVersionGet;
                 if ((l1 != null))
@@ -2531,7 +2531,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Version> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Version>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Version>), this, typeof(global::System.Web.UI.Control), "RenderingCompatibility", true, typeof(global::System.Version))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Version> l1 = this.RenderingCompatibilityGet;
                 if ((l1 != null))
@@ -2553,7 +2553,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Version> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Version>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Version>), this, typeof(global::System.Web.UI.Control), "RenderingCompatibility", false, typeof(global::System.Version))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Version> l1 = this.RenderingCompatibilitySetVersion;
                 if ((l1 != null))
@@ -2677,7 +2677,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Web.UI.Control), "SkinID", true, typeof(string))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> l1 = this.SkinIDGet;
                 if ((l1 != null))
@@ -2699,7 +2699,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::System.Web.UI.Control), "SkinID", false, typeof(string))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> l1 = this.SkinIDSetString;
                 if ((l1 != null))
@@ -2728,7 +2728,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Web.UI.Control), "TemplateSourceDirectory", true, typeof(string))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> l1 = this.TemplateSourceDirectoryGet;
                 if ((l1 != null))
@@ -2779,7 +2779,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Web.UI.Control), "UniqueID", true, typeof(string))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> l1 = this.UniqueIDGet;
                 if ((l1 != null))
@@ -2808,7 +2808,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ValidateRequestMode> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ValidateRequestMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ValidateRequestMode>), this, typeof(global::System.Web.UI.Control), "ValidateRequestMode", true, typeof(global::System.Web.UI.ValidateRequestMode))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ValidateRequestMode> l1 = this.ValidateRequestModeGet;
                 if ((l1 != null))
@@ -2830,7 +2830,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.ValidateRequestMode> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.ValidateRequestMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.ValidateRequestMode>), this, typeof(global::System.Web.UI.Control), "ValidateRequestMode", false, typeof(global::System.Web.UI.ValidateRequestMode))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.ValidateRequestMode> l1 = this.ValidateRequestModeSetValidateRequestMode;
                 if ((l1 != null))
@@ -2858,7 +2858,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.StateBag> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.StateBag>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.StateBag>), this, typeof(global::System.Web.UI.Control), "ViewState", true, typeof(global::System.Web.UI.StateBag))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.StateBag> l1 = this.ViewStateGet;
                 if ((l1 != null))
@@ -2885,7 +2885,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Control), "ViewStateIgnoresCase", true, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> l1 = this.ViewStateIgnoresCaseGet;
                 if ((l1 != null))
@@ -2914,7 +2914,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ViewStateMode> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ViewStateMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ViewStateMode>), this, typeof(global::System.Web.UI.Control), "ViewStateMode", true, typeof(global::System.Web.UI.ViewStateMode))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.ViewStateMode> l1 = this.ViewStateModeGet;
                 if ((l1 != null))
@@ -2936,7 +2936,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.ViewStateMode> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.ViewStateMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.ViewStateMode>), this, typeof(global::System.Web.UI.Control), "ViewStateMode", false, typeof(global::System.Web.UI.ViewStateMode))));
-                    observer.Enter(typeof(global::System.Web.UI.Control), ((global::System.Delegate)(eHandler)), value);
+                    observer.Enter(typeof(global::System.Web.UI.Control), eHandler, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.ViewStateMode> l1 = this.ViewStateModeSetViewStateMode;
                 if ((l1 != null))
@@ -2965,7 +2965,7 @@ namespace VallaVan.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> eHandler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::VallaVan.ControlBase), "Visible", true, typeof(bool))));
-                    observer.Enter(typeof(global::VallaVan.ControlBase), ((global::System.Delegate)(eHandler)));
+                    observer.Enter(typeof(global::VallaVan.ControlBase), eHandler);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> l1 = this.VisibleGet;
                 if ((l1 != null))

@@ -64,7 +64,7 @@ namespace VallaVan.Design.Fakes {
                 // replaces this constructor for every object built while the shim is active. The
                 // delegate receives the object under construction and the IComponent argument. The
                 // one-element type array picks the overload that takes IComponent.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(global::System.ComponentModel.IComponent)});
             }
         }
@@ -80,7 +80,7 @@ namespace VallaVan.Design.Fakes {
                 // Uncurrify turns the receiver-less Func into the instance-first form the runtime
                 // calls. Passing base.Instance limits the shim to the wrapped object, so other
                 // action lists keep their own behavior.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, global::VallaVan.CollapsablePanel>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "get_CurrentControl", typeof(global::VallaVan.CollapsablePanel), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, global::VallaVan.CollapsablePanel>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "get_CurrentControl", typeof(global::VallaVan.CollapsablePanel), new global::System.Type[] {});
             }
         }
         
@@ -93,7 +93,7 @@ namespace VallaVan.Design.Fakes {
                 // The empty type array and the Icon return type together select the parameterless
                 // getter. If the property type changes on the target, this registration has to
                 // change with it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, global::VallaVan.Icon>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "get_Icon", typeof(global::VallaVan.Icon), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, global::VallaVan.Icon>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "get_Icon", typeof(global::VallaVan.Icon), new global::System.Type[] {});
             }
         }
         
@@ -105,7 +105,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // The registration is for a void member taking one Icon. The delegate receives the
                 // assigned value and runs instead of the real assignment.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, global::VallaVan.Icon>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "set_Icon", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, global::VallaVan.Icon>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "set_Icon", typeof(void), new global::System.Type[] {
                         typeof(global::VallaVan.Icon)});
             }
         }
@@ -118,7 +118,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // The delegate's return value is what callers see as IconUrl for this instance.
                 // That includes null, which is passed through unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, string>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "get_IconUrl", typeof(string), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, string>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "get_IconUrl", typeof(string), new global::System.Type[] {});
             }
         }
         
@@ -130,7 +130,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // The assigned string, null included, reaches the delegate as is. Nothing is
                 // stored on the target unless the delegate does it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, string>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "set_IconUrl", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, string>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "set_IconUrl", typeof(void), new global::System.Type[] {
                         typeof(string)});
             }
         }
@@ -143,7 +143,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // The delegate replaces the whole PrepareActionItems body for the wrapped
                 // instance. None of the real item preparation runs while the shim is set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "PrepareActionItems", typeof(void), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "PrepareActionItems", typeof(void), new global::System.Type[] {});
             }
         }
         
@@ -155,7 +155,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // Only the getter is replaced. A shim on ShowHeaderSetBoolean is registered
                 // separately, so faking one side leaves the other real.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, bool>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "get_ShowHeader", typeof(bool), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, bool>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "get_ShowHeader", typeof(bool), new global::System.Type[] {});
             }
         }
         
@@ -167,7 +167,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // The bool parameter is listed in the type array so that the runtime finds the
                 // setter by its exact signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, bool>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "set_ShowHeader", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, bool>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "set_ShowHeader", typeof(void), new global::System.Type[] {
                         typeof(bool)});
             }
         }
@@ -180,7 +180,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // The Title getter is faked for this instance only. AllInstances.TitleGet is the
                 // form that covers every action list.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, string>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "get_Title", typeof(string), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, string>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "get_Title", typeof(string), new global::System.Type[] {});
             }
         }
         
@@ -192,7 +192,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // The two-part registration mirrors the getter: the name set_Title, a void return,
                 // and one string parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, string>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "set_Title", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelActionList, string>(value), typeof(global::VallaVan.Design.CollapsablePanelActionList), base.Instance, "set_Title", typeof(void), new global::System.Type[] {
                         typeof(string)});
             }
         }
@@ -212,7 +212,7 @@ namespace VallaVan.Design.Fakes {
                 set {
                     // Null means the shim is not tied to one object. The registration is still
                     // NonPublic, matching the per-instance CurrentControl getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "get_CurrentControl", typeof(global::VallaVan.CollapsablePanel), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "get_CurrentControl", typeof(global::VallaVan.CollapsablePanel), new global::System.Type[] {});
                 }
             }
             
@@ -224,7 +224,7 @@ namespace VallaVan.Design.Fakes {
                 set {
                     // The delegate receives the action list being asked and returns the Icon for
                     // that call.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "get_Icon", typeof(global::VallaVan.Icon), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "get_Icon", typeof(global::VallaVan.Icon), new global::System.Type[] {});
                 }
             }
             
@@ -236,7 +236,7 @@ namespace VallaVan.Design.Fakes {
                 set {
                     // The delegate gets the target instance first and the assigned Icon second, in
                     // the same order as the Action type arguments.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "set_Icon", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "set_Icon", typeof(void), new global::System.Type[] {
                             typeof(global::VallaVan.Icon)});
                 }
             }
@@ -247,7 +247,7 @@ namespace VallaVan.Design.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Design.CollapsablePanelActionList, string> IconUrlGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IconUrl", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "get_IconUrl", typeof(string), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "get_IconUrl", typeof(string), new global::System.Type[] {});
                 }
             }
             
@@ -257,7 +257,7 @@ namespace VallaVan.Design.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Design.CollapsablePanelActionList, string> IconUrlSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IconUrl", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "set_IconUrl", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "set_IconUrl", typeof(void), new global::System.Type[] {
                             typeof(string)});
                 }
             }
@@ -270,7 +270,7 @@ namespace VallaVan.Design.Fakes {
                 set {
                     // The delegate replaces PrepareActionItems on every instance at once. It is
                     // given the instance so that it can tell them apart.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "PrepareActionItems", typeof(void), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "PrepareActionItems", typeof(void), new global::System.Type[] {});
                 }
             }
             
@@ -280,7 +280,7 @@ namespace VallaVan.Design.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Design.CollapsablePanelActionList, bool> ShowHeaderGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowHeader", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "get_ShowHeader", typeof(bool), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "get_ShowHeader", typeof(bool), new global::System.Type[] {});
                 }
             }
             
@@ -292,7 +292,7 @@ namespace VallaVan.Design.Fakes {
                 set {
                     // The receiver comes first and the assigned bool second. Swapping them would
                     // not match the Action type the runtime invokes.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "set_ShowHeader", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "set_ShowHeader", typeof(void), new global::System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -303,7 +303,7 @@ namespace VallaVan.Design.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Design.CollapsablePanelActionList, string> TitleGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Title", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "get_Title", typeof(string), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "get_Title", typeof(string), new global::System.Type[] {});
                 }
             }
             
@@ -315,7 +315,7 @@ namespace VallaVan.Design.Fakes {
                 set {
                     // The type array holds only string, because the receiver is implied by the
                     // instance member and is not a declared parameter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "set_Title", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelActionList), null, "set_Title", typeof(void), new global::System.Type[] {
                             typeof(string)});
                 }
             }

@@ -118,7 +118,7 @@ namespace VallaVan.Design.Fakes {
                 // The empty type array picks the parameterless constructor. The delegate receives
                 // only the instance being built, and it applies to every designer created while
                 // active.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelDesigner), null, ".ctor", typeof(void), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelDesigner), null, ".ctor", typeof(void), new global::System.Type[] {});
             }
         }
         
@@ -130,7 +130,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // Here the CurrentControl getter is registered as public, unlike the getter on the
                 // action lists. Its flag value and SetShim form must stay paired.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelDesigner, global::VallaVan.CollapsablePanel>(value), typeof(global::VallaVan.Design.CollapsablePanelDesigner), base.Instance, "get_CurrentControl", typeof(global::VallaVan.CollapsablePanel), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelDesigner, global::VallaVan.CollapsablePanel>(value), typeof(global::VallaVan.Design.CollapsablePanelDesigner), base.Instance, "get_CurrentControl", typeof(global::VallaVan.CollapsablePanel), new global::System.Type[] {});
             }
         }
         
@@ -143,7 +143,7 @@ namespace VallaVan.Design.Fakes {
                 // The delegate receives the DesignerRegionCollection and returns the markup in
                 // place of GetDesignTimeHtml. Regions are added to the collection only if the
                 // delegate adds them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelDesigner, global::System.Web.UI.Design.DesignerRegionCollection, string>(value), typeof(global::VallaVan.Design.CollapsablePanelDesigner), base.Instance, "GetDesignTimeHtml", typeof(string), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelDesigner, global::System.Web.UI.Design.DesignerRegionCollection, string>(value), typeof(global::VallaVan.Design.CollapsablePanelDesigner), base.Instance, "GetDesignTimeHtml", typeof(string), new global::System.Type[] {
                         typeof(global::System.Web.UI.Design.DesignerRegionCollection)});
             }
         }
@@ -156,7 +156,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // The delegate receives the region and returns its content string. The real region
                 // content is not read while this is set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelDesigner, global::System.Web.UI.Design.EditableDesignerRegion, string>(value), typeof(global::VallaVan.Design.CollapsablePanelDesigner), base.Instance, "GetEditableDesignerRegionContent", typeof(string), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelDesigner, global::System.Web.UI.Design.EditableDesignerRegion, string>(value), typeof(global::VallaVan.Design.CollapsablePanelDesigner), base.Instance, "GetEditableDesignerRegionContent", typeof(string), new global::System.Type[] {
                         typeof(global::System.Web.UI.Design.EditableDesignerRegion)});
             }
         }
@@ -169,7 +169,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // GetTitleDesignTimeHtml is not public, so it uses the NonPublic registration. It
                 // takes no parameters, hence the empty type array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelDesigner, string>(value), typeof(global::VallaVan.Design.CollapsablePanelDesigner), base.Instance, "GetTitleDesignTimeHtml", typeof(string), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelDesigner, string>(value), typeof(global::VallaVan.Design.CollapsablePanelDesigner), base.Instance, "GetTitleDesignTimeHtml", typeof(string), new global::System.Type[] {});
             }
         }
         
@@ -181,7 +181,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // The type array has two entries, region then string, and its order must match the
                 // target's parameter order for the overload to be found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelDesigner, global::System.Web.UI.Design.EditableDesignerRegion, string>(value), typeof(global::VallaVan.Design.CollapsablePanelDesigner), base.Instance, "SetEditableDesignerRegionContent", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.CollapsablePanelDesigner, global::System.Web.UI.Design.EditableDesignerRegion, string>(value), typeof(global::VallaVan.Design.CollapsablePanelDesigner), base.Instance, "SetEditableDesignerRegionContent", typeof(void), new global::System.Type[] {
                         typeof(global::System.Web.UI.Design.EditableDesignerRegion),
                         typeof(string)});
             }
@@ -199,7 +199,7 @@ namespace VallaVan.Design.Fakes {
                 set {
                     // This applies to every designer instance. The delegate receives the designer
                     // as its first argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelDesigner), null, "get_CurrentControl", typeof(global::VallaVan.CollapsablePanel), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelDesigner), null, "get_CurrentControl", typeof(global::VallaVan.CollapsablePanel), new global::System.Type[] {});
                 }
             }
             
@@ -211,7 +211,7 @@ namespace VallaVan.Design.Fakes {
                 set {
                     // The delegate receives the designer first and the region collection second,
                     // and returns the markup for that designer.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelDesigner), null, "GetDesignTimeHtml", typeof(string), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelDesigner), null, "GetDesignTimeHtml", typeof(string), new global::System.Type[] {
                             typeof(global::System.Web.UI.Design.DesignerRegionCollection)});
                 }
             }
@@ -222,7 +222,7 @@ namespace VallaVan.Design.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Design.CollapsablePanelDesigner, global::System.Web.UI.Design.EditableDesignerRegion, string> GetEditableDesignerRegionContentEditableDesignerRegion {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEditableDesignerRegionContent", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelDesigner), null, "GetEditableDesignerRegionContent", typeof(string), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelDesigner), null, "GetEditableDesignerRegionContent", typeof(string), new global::System.Type[] {
                             typeof(global::System.Web.UI.Design.EditableDesignerRegion)});
                 }
             }
@@ -235,7 +235,7 @@ namespace VallaVan.Design.Fakes {
                 set {
                     // The non-public title method is replaced for all designers. The delegate gets
                     // the designer and returns the title markup.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelDesigner), null, "GetTitleDesignTimeHtml", typeof(string), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelDesigner), null, "GetTitleDesignTimeHtml", typeof(string), new global::System.Type[] {});
                 }
             }
             
@@ -247,7 +247,7 @@ namespace VallaVan.Design.Fakes {
                 set {
                     // The delegate takes the designer, the region, and the new content in that
                     // order. Anything the real method would persist is skipped.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.CollapsablePanelDesigner), null, "SetEditableDesignerRegionContent", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.CollapsablePanelDesigner), null, "SetEditableDesignerRegionContent", typeof(void), new global::System.Type[] {
                             typeof(global::System.Web.UI.Design.EditableDesignerRegion),
                             typeof(string)});
                 }

@@ -56,7 +56,7 @@ namespace VallaVan.Design.Fakes {
                 // This is static with a null instance, so it replaces the IComponent constructor
                 // for every ContainerActionList built while active. The delegate receives the new
                 // object and the component.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.ContainerActionList), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.ContainerActionList), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(global::System.ComponentModel.IComponent)});
             }
         }
@@ -69,7 +69,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // CurrentControl is not public here, so it pairs 36 with SetShimNonPublicInstance.
                 // Uncurrify and base.Instance confine the shim to the wrapped object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.ContainerActionList, global::VallaVan.Container>(value), typeof(global::VallaVan.Design.ContainerActionList), base.Instance, "get_CurrentControl", typeof(global::VallaVan.Container), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.ContainerActionList, global::VallaVan.Container>(value), typeof(global::VallaVan.Design.ContainerActionList), base.Instance, "get_CurrentControl", typeof(global::VallaVan.Container), new global::System.Type[] {});
             }
         }
         
@@ -80,7 +80,7 @@ namespace VallaVan.Design.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Layout", 20)]
             set {
                 // The delegate's LayoutType is returned as the Layout of this instance only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.ContainerActionList, global::VallaVan.LayoutType>(value), typeof(global::VallaVan.Design.ContainerActionList), base.Instance, "get_Layout", typeof(global::VallaVan.LayoutType), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.ContainerActionList, global::VallaVan.LayoutType>(value), typeof(global::VallaVan.Design.ContainerActionList), base.Instance, "get_Layout", typeof(global::VallaVan.LayoutType), new global::System.Type[] {});
             }
         }
         
@@ -92,7 +92,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // The assigned LayoutType reaches the delegate. Nothing is stored on the container
                 // unless the delegate does it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.ContainerActionList, global::VallaVan.LayoutType>(value), typeof(global::VallaVan.Design.ContainerActionList), base.Instance, "set_Layout", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.ContainerActionList, global::VallaVan.LayoutType>(value), typeof(global::VallaVan.Design.ContainerActionList), base.Instance, "set_Layout", typeof(void), new global::System.Type[] {
                         typeof(global::VallaVan.LayoutType)});
             }
         }
@@ -104,7 +104,7 @@ namespace VallaVan.Design.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareActionItems", 20)]
             set {
                 // The whole PrepareActionItems body is replaced for this instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.ContainerActionList>(value), typeof(global::VallaVan.Design.ContainerActionList), base.Instance, "PrepareActionItems", typeof(void), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.ContainerActionList>(value), typeof(global::VallaVan.Design.ContainerActionList), base.Instance, "PrepareActionItems", typeof(void), new global::System.Type[] {});
             }
         }
         
@@ -120,7 +120,7 @@ namespace VallaVan.Design.Fakes {
                 set {
                     // This covers every instance. The delegate takes the receiver explicitly, so
                     // the value is passed without Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.ContainerActionList), null, "get_CurrentControl", typeof(global::VallaVan.Container), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.Design.ContainerActionList), null, "get_CurrentControl", typeof(global::VallaVan.Container), new global::System.Type[] {});
                 }
             }
             
@@ -131,7 +131,7 @@ namespace VallaVan.Design.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Layout", 20)]
                 set {
                     // The delegate receives each action list and returns its LayoutType.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.ContainerActionList), null, "get_Layout", typeof(global::VallaVan.LayoutType), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.ContainerActionList), null, "get_Layout", typeof(global::VallaVan.LayoutType), new global::System.Type[] {});
                 }
             }
             
@@ -143,7 +143,7 @@ namespace VallaVan.Design.Fakes {
                 set {
                     // The receiver comes first and the assigned LayoutType second, matching the
                     // Action type the runtime invokes.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.ContainerActionList), null, "set_Layout", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.ContainerActionList), null, "set_Layout", typeof(void), new global::System.Type[] {
                             typeof(global::VallaVan.LayoutType)});
                 }
             }
@@ -155,7 +155,7 @@ namespace VallaVan.Design.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareActionItems", 20)]
                 set {
                     // PrepareActionItems is replaced on every ContainerActionList at once.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::VallaVan.Design.ContainerActionList), null, "PrepareActionItems", typeof(void), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.ContainerActionList), null, "PrepareActionItems", typeof(void), new global::System.Type[] {});
                 }
             }
         }

@@ -173,7 +173,7 @@ namespace VallaVan.Design.Fakes
             // the constructor body.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(GridDesigner), null, ".ctor", typeof(void), new System.Type[] {  }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(GridDesigner), null, ".ctor", typeof(void), new System.Type[] {  }); }
         }
 
         /// <summary>
@@ -190,7 +190,7 @@ namespace VallaVan.Design.Fakes
             // through SetShimNonPublicStatic, and its attribute carries 40 to match.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".cctor", 40)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((System.Delegate)value, typeof(GridDesigner), ".cctor", typeof(void), new System.Type[] {  }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(GridDesigner), ".cctor", typeof(void), new System.Type[] {  }); }
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace VallaVan.Design.Fakes
             // SetShimPublicInstance.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ActionLists", 20)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GridDesigner, System.ComponentModel.Design.DesignerActionListCollection>(value)), typeof(GridDesigner), this.Instance, "get_ActionLists", typeof(System.ComponentModel.Design.DesignerActionListCollection), new System.Type[] {  }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GridDesigner, System.ComponentModel.Design.DesignerActionListCollection>(value), typeof(GridDesigner), this.Instance, "get_ActionLists", typeof(System.ComponentModel.Design.DesignerActionListCollection), new System.Type[] {  }); }
         }
 
         /// <summary>
@@ -219,7 +219,7 @@ namespace VallaVan.Design.Fakes
             // SetShimNonPublicInstance rather than 20 and the public setter.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GenerateGridPanelDesignTimeHtml", 36)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GridDesigner, System.String, System.String, System.String, System.String, System.String>(value)), typeof(GridDesigner), this.Instance, "GenerateGridPanelDesignTimeHtml", typeof(string), new System.Type[] { typeof(string), typeof(string), typeof(string), typeof(string) }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GridDesigner, System.String, System.String, System.String, System.String, System.String>(value), typeof(GridDesigner), this.Instance, "GenerateGridPanelDesignTimeHtml", typeof(string), new System.Type[] { typeof(string), typeof(string), typeof(string), typeof(string) }); }
         }
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace VallaVan.Design.Fakes
             // between types.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_CurrentControl", 20)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GridDesigner, VallaVan.Grid>(value)), typeof(GridDesigner), this.Instance, "get_CurrentControl", typeof(VallaVan.Grid), new System.Type[] {  }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GridDesigner, VallaVan.Grid>(value), typeof(GridDesigner), this.Instance, "get_CurrentControl", typeof(VallaVan.Grid), new System.Type[] {  }); }
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace VallaVan.Design.Fakes
             // other GetDesignTimeHtml overload is not detoured by this setter.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetDesignTimeHtml", 20)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GridDesigner, System.Web.UI.Design.DesignerRegionCollection, System.String>(value)), typeof(GridDesigner), this.Instance, "GetDesignTimeHtml", typeof(string), new System.Type[] { typeof(System.Web.UI.Design.DesignerRegionCollection) }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GridDesigner, System.Web.UI.Design.DesignerRegionCollection, System.String>(value), typeof(GridDesigner), this.Instance, "GetDesignTimeHtml", typeof(string), new System.Type[] { typeof(System.Web.UI.Design.DesignerRegionCollection) }); }
         }
 
         /// <summary>
@@ -256,7 +256,7 @@ namespace VallaVan.Design.Fakes
             // and the setter of region content are detoured separately.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetEditableDesignerRegionContent", 20)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GridDesigner, System.Web.UI.Design.EditableDesignerRegion, System.String>(value)), typeof(GridDesigner), this.Instance, "GetEditableDesignerRegionContent", typeof(string), new System.Type[] { typeof(System.Web.UI.Design.EditableDesignerRegion) }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GridDesigner, System.Web.UI.Design.EditableDesignerRegion, System.String>(value), typeof(GridDesigner), this.Instance, "GetEditableDesignerRegionContent", typeof(string), new System.Type[] { typeof(System.Web.UI.Design.EditableDesignerRegion) }); }
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace VallaVan.Design.Fakes
             // entries follow the parameter order: region first, then string.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SetEditableDesignerRegionContent", 20)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GridDesigner, System.Web.UI.Design.EditableDesignerRegion, System.String>(value)), typeof(GridDesigner), this.Instance, "SetEditableDesignerRegionContent", typeof(void), new System.Type[] { typeof(System.Web.UI.Design.EditableDesignerRegion), typeof(string) }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GridDesigner, System.Web.UI.Design.EditableDesignerRegion, System.String>(value), typeof(GridDesigner), this.Instance, "SetEditableDesignerRegionContent", typeof(void), new System.Type[] { typeof(System.Web.UI.Design.EditableDesignerRegion), typeof(string) }); }
         }
 
         /// <summary>
@@ -282,7 +282,7 @@ namespace VallaVan.Design.Fakes
             // non-public setter used here.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("uKPDpMntCCCKWBtjcGYLjYcOYGDv", 36)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GridDesigner, System.String>(value)), typeof(GridDesigner), this.Instance, "uKPDpMntCCCKWBtjcGYLjYcOYGDv", typeof(string), new System.Type[] {  }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GridDesigner, System.String>(value), typeof(GridDesigner), this.Instance, "uKPDpMntCCCKWBtjcGYLjYcOYGDv", typeof(string), new System.Type[] {  }); }
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace VallaVan.Design.Fakes
                 // type rather than one.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ActionLists", 20)]
                 set
-                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(GridDesigner), null, "get_ActionLists", typeof(System.ComponentModel.Design.DesignerActionListCollection), new System.Type[] {  }); }
+                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(GridDesigner), null, "get_ActionLists", typeof(System.ComponentModel.Design.DesignerActionListCollection), new System.Type[] {  }); }
             }
 
             /// <summary>
@@ -313,7 +313,7 @@ namespace VallaVan.Design.Fakes
                 // per-instance setter above, or the two will target different methods.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GenerateGridPanelDesignTimeHtml", 36)]
                 set
-                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(GridDesigner), null, "GenerateGridPanelDesignTimeHtml", typeof(string), new System.Type[] { typeof(string), typeof(string), typeof(string), typeof(string) }); }
+                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(GridDesigner), null, "GenerateGridPanelDesignTimeHtml", typeof(string), new System.Type[] { typeof(string), typeof(string), typeof(string), typeof(string) }); }
             }
 
             /// <summary>
@@ -325,7 +325,7 @@ namespace VallaVan.Design.Fakes
                 // receiver comes first in the delegate.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_CurrentControl", 20)]
                 set
-                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(GridDesigner), null, "get_CurrentControl", typeof(VallaVan.Grid), new System.Type[] {  }); }
+                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(GridDesigner), null, "get_CurrentControl", typeof(VallaVan.Grid), new System.Type[] {  }); }
             }
 
             /// <summary>
@@ -337,7 +337,7 @@ namespace VallaVan.Design.Fakes
                 // overload.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetDesignTimeHtml", 20)]
                 set
-                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(GridDesigner), null, "GetDesignTimeHtml", typeof(string), new System.Type[] { typeof(System.Web.UI.Design.DesignerRegionCollection) }); }
+                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(GridDesigner), null, "GetDesignTimeHtml", typeof(string), new System.Type[] { typeof(System.Web.UI.Design.DesignerRegionCollection) }); }
             }
 
             /// <summary>
@@ -349,7 +349,7 @@ namespace VallaVan.Design.Fakes
                 // result.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetEditableDesignerRegionContent", 20)]
                 set
-                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(GridDesigner), null, "GetEditableDesignerRegionContent", typeof(string), new System.Type[] { typeof(System.Web.UI.Design.EditableDesignerRegion) }); }
+                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(GridDesigner), null, "GetEditableDesignerRegionContent", typeof(string), new System.Type[] { typeof(System.Web.UI.Design.EditableDesignerRegion) }); }
             }
 
             /// <summary>
@@ -361,7 +361,7 @@ namespace VallaVan.Design.Fakes
                 // in the order of the Type array.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SetEditableDesignerRegionContent", 20)]
                 set
-                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(GridDesigner), null, "SetEditableDesignerRegionContent", typeof(void), new System.Type[] { typeof(System.Web.UI.Design.EditableDesignerRegion), typeof(string) }); }
+                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(GridDesigner), null, "SetEditableDesignerRegionContent", typeof(void), new System.Type[] { typeof(System.Web.UI.Design.EditableDesignerRegion), typeof(string) }); }
             }
 
             /// <summary>
@@ -375,7 +375,7 @@ namespace VallaVan.Design.Fakes
                 // delegate's first argument.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("uKPDpMntCCCKWBtjcGYLjYcOYGDv", 36)]
                 set
-                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(GridDesigner), null, "uKPDpMntCCCKWBtjcGYLjYcOYGDv", typeof(string), new System.Type[] {  }); }
+                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(GridDesigner), null, "uKPDpMntCCCKWBtjcGYLjYcOYGDv", typeof(string), new System.Type[] {  }); }
             }
         }
     }

@@ -67,7 +67,7 @@ namespace VallaVan.Design.Fakes
             // receives both the new object and the component.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(GroupPanelActionList), null, ".ctor", typeof(void), new System.Type[] { typeof(System.ComponentModel.IComponent) }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(GroupPanelActionList), null, ".ctor", typeof(void), new System.Type[] { typeof(System.ComponentModel.IComponent) }); }
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace VallaVan.Design.Fakes
             // getter's visibility. The return type must be exactly GroupPanel.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_CurrentControl", 36)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GroupPanelActionList, VallaVan.GroupPanel>(value)), typeof(GroupPanelActionList), this.Instance, "get_CurrentControl", typeof(VallaVan.GroupPanel), new System.Type[] {  }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GroupPanelActionList, VallaVan.GroupPanel>(value), typeof(GroupPanelActionList), this.Instance, "get_CurrentControl", typeof(VallaVan.GroupPanel), new System.Type[] {  }); }
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace VallaVan.Design.Fakes
             // receiver-less Action to take the action list, and only this.Instance is affected.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PrepareActionItems", 20)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GroupPanelActionList>(value)), typeof(GroupPanelActionList), this.Instance, "PrepareActionItems", typeof(void), new System.Type[] {  }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GroupPanelActionList>(value), typeof(GroupPanelActionList), this.Instance, "PrepareActionItems", typeof(void), new System.Type[] {  }); }
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace VallaVan.Design.Fakes
                 // This keeps the non-public pairing (36) of the per-instance getter.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_CurrentControl", 36)]
                 set
-                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(GroupPanelActionList), null, "get_CurrentControl", typeof(VallaVan.GroupPanel), new System.Type[] {  }); }
+                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(GroupPanelActionList), null, "get_CurrentControl", typeof(VallaVan.GroupPanel), new System.Type[] {  }); }
             }
 
             /// <summary>
@@ -121,7 +121,7 @@ namespace VallaVan.Design.Fakes
                 // every object of the type.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PrepareActionItems", 20)]
                 set
-                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(GroupPanelActionList), null, "PrepareActionItems", typeof(void), new System.Type[] {  }); }
+                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(GroupPanelActionList), null, "PrepareActionItems", typeof(void), new System.Type[] {  }); }
             }
         }
     }

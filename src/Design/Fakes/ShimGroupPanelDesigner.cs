@@ -165,7 +165,7 @@ namespace VallaVan.Design.Fakes
             // GroupPanelDesigner built this way runs the delegate.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(GroupPanelDesigner), null, ".ctor", typeof(void), new System.Type[] {  }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(GroupPanelDesigner), null, ".ctor", typeof(void), new System.Type[] {  }); }
         }
 
         /// <summary>
@@ -177,7 +177,7 @@ namespace VallaVan.Design.Fakes
             // Behavior.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ActionLists", 20)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GroupPanelDesigner, System.ComponentModel.Design.DesignerActionListCollection>(value)), typeof(GroupPanelDesigner), this.Instance, "get_ActionLists", typeof(System.ComponentModel.Design.DesignerActionListCollection), new System.Type[] {  }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.GroupPanelDesigner, System.ComponentModel.Design.DesignerActionListCollection>(value), typeof(GroupPanelDesigner), this.Instance, "get_ActionLists", typeof(System.ComponentModel.Design.DesignerActionListCollection), new System.Type[] {  }); }
         }
 
         /// <summary>
@@ -195,7 +195,7 @@ namespace VallaVan.Design.Fakes
                 // GroupPanelDesigner objects.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ActionLists", 20)]
                 set
-                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(GroupPanelDesigner), null, "get_ActionLists", typeof(System.ComponentModel.Design.DesignerActionListCollection), new System.Type[] {  }); }
+                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(GroupPanelDesigner), null, "get_ActionLists", typeof(System.ComponentModel.Design.DesignerActionListCollection), new System.Type[] {  }); }
             }
         }
     }

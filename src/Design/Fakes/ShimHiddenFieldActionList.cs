@@ -66,7 +66,7 @@ namespace VallaVan.Design.Fakes
             // instance applies the delegate to every HiddenFieldActionList constructed.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(HiddenFieldActionList), null, ".ctor", typeof(void), new System.Type[] { typeof(System.ComponentModel.IComponent) }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(HiddenFieldActionList), null, ".ctor", typeof(void), new System.Type[] { typeof(System.ComponentModel.IComponent) }); }
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace VallaVan.Design.Fakes
             // non-public setter. The return type must be exactly HiddenField.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_CurrentControl", 36)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.HiddenFieldActionList, VallaVan.HiddenField>(value)), typeof(HiddenFieldActionList), this.Instance, "get_CurrentControl", typeof(VallaVan.HiddenField), new System.Type[] {  }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.HiddenFieldActionList, VallaVan.HiddenField>(value), typeof(HiddenFieldActionList), this.Instance, "get_CurrentControl", typeof(VallaVan.HiddenField), new System.Type[] {  }); }
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace VallaVan.Design.Fakes
             // limits the detour to one object.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PrepareActionItems", 20)]
             set
-            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.HiddenFieldActionList>(value)), typeof(HiddenFieldActionList), this.Instance, "PrepareActionItems", typeof(void), new System.Type[] {  }); }
+            { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<VallaVan.Design.HiddenFieldActionList>(value), typeof(HiddenFieldActionList), this.Instance, "PrepareActionItems", typeof(void), new System.Type[] {  }); }
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace VallaVan.Design.Fakes
                 // first in the delegate.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_CurrentControl", 36)]
                 set
-                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(HiddenFieldActionList), null, "get_CurrentControl", typeof(VallaVan.HiddenField), new System.Type[] {  }); }
+                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(HiddenFieldActionList), null, "get_CurrentControl", typeof(VallaVan.HiddenField), new System.Type[] {  }); }
             }
 
             /// <summary>
@@ -120,7 +120,7 @@ namespace VallaVan.Design.Fakes
                 // receiver passed in.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PrepareActionItems", 20)]
                 set
-                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(HiddenFieldActionList), null, "PrepareActionItems", typeof(void), new System.Type[] {  }); }
+                { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(HiddenFieldActionList), null, "PrepareActionItems", typeof(void), new System.Type[] {  }); }
             }
         }
     }

@@ -42,7 +42,7 @@ namespace VallaVan.Design.Fakes
                 // does, because that is the form the runtime calls. Passing this.Instance scopes
                 // the hook to the wrapped object. The last argument is the return type used to
                 // find get_ActionLists.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HiddenFieldDesigner, global::System.ComponentModel.Design.DesignerActionListCollection>(value), typeof(global::VallaVan.Design.HiddenFieldDesigner), this.Instance, "get_ActionLists", typeof(global::System.ComponentModel.Design.DesignerActionListCollection));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HiddenFieldDesigner, global::System.ComponentModel.Design.DesignerActionListCollection>(value), typeof(global::VallaVan.Design.HiddenFieldDesigner), this.Instance, "get_ActionLists", typeof(global::System.ComponentModel.Design.DesignerActionListCollection));
             }
         }
         
@@ -182,7 +182,7 @@ namespace VallaVan.Design.Fakes
             {
                 // This is a per-instance hook for GetDesignTimeHtml. Its delegate returns the HTML
                 // without being given the designer, so it can only use what it captured.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HiddenFieldDesigner, string>(value), typeof(global::VallaVan.Design.HiddenFieldDesigner), this.Instance, "GetDesignTimeHtml", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HiddenFieldDesigner, string>(value), typeof(global::VallaVan.Design.HiddenFieldDesigner), this.Instance, "GetDesignTimeHtml", typeof(string));
             }
         }
         

@@ -38,7 +38,7 @@ namespace VallaVan.Design.Fakes
                 // The getter hook for BasePath returns the value directly. Setting BasePath
                 // through BasePathSetString does not change what this hook returns unless the test
                 // links them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList, string>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "get_BasePath", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList, string>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "get_BasePath", typeof(string));
             }
         }
         
@@ -53,7 +53,7 @@ namespace VallaVan.Design.Fakes
                 // The type array with string picks set_BasePath(string), and void is its return
                 // type. The suffix "String" in the property name reflects that parameter type,
                 // which separates it from the getter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList, string>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "set_BasePath", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList, string>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "set_BasePath", typeof(void), new global::System.Type[] {
                         typeof(string)});
             }
         }
@@ -119,7 +119,7 @@ namespace VallaVan.Design.Fakes
             {
                 // SetShimNonPublicInstance is used here instead of the public variant. The member
                 // must be looked up as non-public, or the getter would not be found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList, global::VallaVan.HtmlEditor>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "get_CurrentControl", typeof(global::VallaVan.HtmlEditor));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList, global::VallaVan.HtmlEditor>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "get_CurrentControl", typeof(global::VallaVan.HtmlEditor));
             }
         }
         
@@ -133,7 +133,7 @@ namespace VallaVan.Design.Fakes
             {
                 // The Editor getter hook returns a VallaVan.Editor. It is independent of
                 // CurrentControlGet, which returns an HtmlEditor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList, global::VallaVan.Editor>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "get_Editor", typeof(global::VallaVan.Editor));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList, global::VallaVan.Editor>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "get_Editor", typeof(global::VallaVan.Editor));
             }
         }
         
@@ -147,7 +147,7 @@ namespace VallaVan.Design.Fakes
             {
                 // The type array with VallaVan.Editor picks set_Editor. Hooking the setter alone
                 // leaves the getter running its normal logic.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList, global::VallaVan.Editor>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "set_Editor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList, global::VallaVan.Editor>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "set_Editor", typeof(void), new global::System.Type[] {
                         typeof(global::VallaVan.Editor)});
             }
         }
@@ -162,7 +162,7 @@ namespace VallaVan.Design.Fakes
             {
                 // PrepareActionItems takes no arguments and returns nothing. That is why Uncurrify
                 // gets only the target type and the return type given is void.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "PrepareActionItems", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "PrepareActionItems", typeof(void));
             }
         }
         
@@ -176,7 +176,7 @@ namespace VallaVan.Design.Fakes
             {
                 // The getter hook for Text on this instance only. A matching TextSetString hook is
                 // needed if the test also wants writes intercepted.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList, string>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "get_Text", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList, string>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "get_Text", typeof(string));
             }
         }
         
@@ -190,7 +190,7 @@ namespace VallaVan.Design.Fakes
             {
                 // The type array with string selects set_Text. Without it the runtime could not
                 // tell which parameter list to match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList, string>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "set_Text", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorActionList, string>(value), typeof(global::VallaVan.Design.HtmlEditorActionList), this.Instance, "set_Text", typeof(void), new global::System.Type[] {
                         typeof(string)});
             }
         }

@@ -37,7 +37,7 @@ namespace VallaVan.Design.Fakes
             {
                 // Per-instance ActionLists hook. Because of Uncurrify, the delegate is not given
                 // the designer.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorDesigner, global::System.ComponentModel.Design.DesignerActionListCollection>(value), typeof(global::VallaVan.Design.HtmlEditorDesigner), this.Instance, "get_ActionLists", typeof(global::System.ComponentModel.Design.DesignerActionListCollection));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorDesigner, global::System.ComponentModel.Design.DesignerActionListCollection>(value), typeof(global::VallaVan.Design.HtmlEditorDesigner), this.Instance, "get_ActionLists", typeof(global::System.ComponentModel.Design.DesignerActionListCollection));
             }
         }
         
@@ -171,7 +171,7 @@ namespace VallaVan.Design.Fakes
             {
                 // The delegate returns the design-time HTML for this instance only, without
                 // receiving the designer.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorDesigner, string>(value), typeof(global::VallaVan.Design.HtmlEditorDesigner), this.Instance, "GetDesignTimeHtml", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.HtmlEditorDesigner, string>(value), typeof(global::VallaVan.Design.HtmlEditorDesigner), this.Instance, "GetDesignTimeHtml", typeof(string));
             }
         }
         

@@ -80,7 +80,7 @@ namespace VallaVan.Design.Fakes
                 // Uncurrify turns the parameterless delegate into one that also takes the
                 // instance. The shim is registered for base.Instance only, so other
                 // PanelBaseActionList objects keep their own behaviour.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<PanelBaseActionList, string>(), typeof(PanelBaseActionList), base.Instance, "get_BodyPadding", typeof(string), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<PanelBaseActionList, string>(), typeof(PanelBaseActionList), base.Instance, "get_BodyPadding", typeof(string), new Type[0]);
             }
         }
 
@@ -96,7 +96,7 @@ namespace VallaVan.Design.Fakes
                 // The name, return type and parameter types together identify the member being
                 // replaced. A setter is matched as returning void and taking one string, so these
                 // must stay in step with the property's real signature.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<PanelBaseActionList, string>(), typeof(PanelBaseActionList), base.Instance, "set_BodyPadding", typeof(void), new Type[] { typeof(string) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<PanelBaseActionList, string>(), typeof(PanelBaseActionList), base.Instance, "set_BodyPadding", typeof(void), new Type[] { typeof(string) });
             }
         }
 
@@ -112,7 +112,7 @@ namespace VallaVan.Design.Fakes
                 // This is static but registered with a null instance, so it replaces the
                 // constructor for every object built while it is set. The delegate receives the
                 // object under construction first, then the IComponent argument.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(PanelBaseActionList), null, ".ctor", typeof(void), new Type[] { typeof(System.ComponentModel.IComponent) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(PanelBaseActionList), null, ".ctor", typeof(void), new Type[] { typeof(System.ComponentModel.IComponent) });
             }
         }
 
@@ -129,7 +129,7 @@ namespace VallaVan.Design.Fakes
             {
                 // CurrentControl is not public, so it goes through the non-public registration.
                 // Using SetShimPublicInstance here would not match the member.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<PanelBaseActionList, VallaVan.PanelBase>(), typeof(PanelBaseActionList), base.Instance, "get_CurrentControl", typeof(VallaVan.PanelBase), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<PanelBaseActionList, VallaVan.PanelBase>(), typeof(PanelBaseActionList), base.Instance, "get_CurrentControl", typeof(VallaVan.PanelBase), new Type[0]);
             }
         }
 
@@ -144,7 +144,7 @@ namespace VallaVan.Design.Fakes
             {
                 // A getter is matched as taking no parameters, so the type array is empty, and its
                 // return type is bool.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<PanelBaseActionList, bool>(), typeof(PanelBaseActionList), base.Instance, "get_EnableIFrame", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<PanelBaseActionList, bool>(), typeof(PanelBaseActionList), base.Instance, "get_EnableIFrame", typeof(bool), new Type[0]);
             }
         }
 
@@ -157,7 +157,7 @@ namespace VallaVan.Design.Fakes
             [ShimMethodAttribute("set_EnableIFrame", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<PanelBaseActionList, bool>(), typeof(PanelBaseActionList), base.Instance, "set_EnableIFrame", typeof(void), new Type[] { typeof(bool) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<PanelBaseActionList, bool>(), typeof(PanelBaseActionList), base.Instance, "set_EnableIFrame", typeof(void), new Type[] { typeof(bool) });
             }
         }
 
@@ -170,7 +170,7 @@ namespace VallaVan.Design.Fakes
             [ShimMethodAttribute("get_IFrameUrl", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<PanelBaseActionList, string>(), typeof(PanelBaseActionList), base.Instance, "get_IFrameUrl", typeof(string), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<PanelBaseActionList, string>(), typeof(PanelBaseActionList), base.Instance, "get_IFrameUrl", typeof(string), new Type[0]);
             }
         }
 
@@ -183,7 +183,7 @@ namespace VallaVan.Design.Fakes
             [ShimMethodAttribute("set_IFrameUrl", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<PanelBaseActionList, string>(), typeof(PanelBaseActionList), base.Instance, "set_IFrameUrl", typeof(void), new Type[] { typeof(string) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<PanelBaseActionList, string>(), typeof(PanelBaseActionList), base.Instance, "set_IFrameUrl", typeof(void), new Type[] { typeof(string) });
             }
         }
 
@@ -198,7 +198,7 @@ namespace VallaVan.Design.Fakes
             {
                 // PrepareActionItems takes nothing and returns nothing. Uncurrify with one type
                 // argument only adds the instance parameter.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<PanelBaseActionList>(), typeof(PanelBaseActionList), base.Instance, "PrepareActionItems", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<PanelBaseActionList>(), typeof(PanelBaseActionList), base.Instance, "PrepareActionItems", typeof(void), new Type[0]);
             }
         }
 
@@ -211,7 +211,7 @@ namespace VallaVan.Design.Fakes
             [ShimMethodAttribute("get_ShowBorder", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<PanelBaseActionList, bool>(), typeof(PanelBaseActionList), base.Instance, "get_ShowBorder", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<PanelBaseActionList, bool>(), typeof(PanelBaseActionList), base.Instance, "get_ShowBorder", typeof(bool), new Type[0]);
             }
         }
 
@@ -224,7 +224,7 @@ namespace VallaVan.Design.Fakes
             [ShimMethodAttribute("set_ShowBorder", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<PanelBaseActionList, bool>(), typeof(PanelBaseActionList), base.Instance, "set_ShowBorder", typeof(void), new Type[] { typeof(bool) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<PanelBaseActionList, bool>(), typeof(PanelBaseActionList), base.Instance, "set_ShowBorder", typeof(void), new Type[] { typeof(bool) });
             }
         }
 
@@ -245,7 +245,7 @@ namespace VallaVan.Design.Fakes
                     // Here the instance argument is null, so the delegate replaces the getter on
                     // every PanelBaseActionList. The delegate receives the object being called on
                     // as its first argument, which means no Uncurrify is needed.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(PanelBaseActionList), null, "get_BodyPadding", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(PanelBaseActionList), null, "get_BodyPadding", typeof(string), new Type[0]);
                 }
             }
 
@@ -258,7 +258,7 @@ namespace VallaVan.Design.Fakes
                 [ShimMethodAttribute("set_BodyPadding", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(PanelBaseActionList), null, "set_BodyPadding", typeof(void), new Type[] { typeof(string) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(PanelBaseActionList), null, "set_BodyPadding", typeof(void), new Type[] { typeof(string) });
                 }
             }
 
@@ -275,7 +275,7 @@ namespace VallaVan.Design.Fakes
                 {
                     // This is the all-instances form of the non-public CurrentControl getter. Like
                     // the per-instance one, it must use the non-public registration.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(PanelBaseActionList), null, "get_CurrentControl", typeof(VallaVan.PanelBase), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(PanelBaseActionList), null, "get_CurrentControl", typeof(VallaVan.PanelBase), new Type[0]);
                 }
             }
 
@@ -288,7 +288,7 @@ namespace VallaVan.Design.Fakes
                 [ShimMethodAttribute("get_EnableIFrame", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(PanelBaseActionList), null, "get_EnableIFrame", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(PanelBaseActionList), null, "get_EnableIFrame", typeof(bool), new Type[0]);
                 }
             }
 
@@ -301,7 +301,7 @@ namespace VallaVan.Design.Fakes
                 [ShimMethodAttribute("set_EnableIFrame", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(PanelBaseActionList), null, "set_EnableIFrame", typeof(void), new Type[] { typeof(bool) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(PanelBaseActionList), null, "set_EnableIFrame", typeof(void), new Type[] { typeof(bool) });
                 }
             }
 
@@ -314,7 +314,7 @@ namespace VallaVan.Design.Fakes
                 [ShimMethodAttribute("get_IFrameUrl", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(PanelBaseActionList), null, "get_IFrameUrl", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(PanelBaseActionList), null, "get_IFrameUrl", typeof(string), new Type[0]);
                 }
             }
 
@@ -327,7 +327,7 @@ namespace VallaVan.Design.Fakes
                 [ShimMethodAttribute("set_IFrameUrl", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(PanelBaseActionList), null, "set_IFrameUrl", typeof(void), new Type[] { typeof(string) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(PanelBaseActionList), null, "set_IFrameUrl", typeof(void), new Type[] { typeof(string) });
                 }
             }
 
@@ -342,7 +342,7 @@ namespace VallaVan.Design.Fakes
                 {
                     // Every PanelBaseActionList gets this replacement for PrepareActionItems. The
                     // delegate's only argument is the object the call was made on.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(PanelBaseActionList), null, "PrepareActionItems", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(PanelBaseActionList), null, "PrepareActionItems", typeof(void), new Type[0]);
                 }
             }
 
@@ -355,7 +355,7 @@ namespace VallaVan.Design.Fakes
                 [ShimMethodAttribute("get_ShowBorder", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(PanelBaseActionList), null, "get_ShowBorder", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(PanelBaseActionList), null, "get_ShowBorder", typeof(bool), new Type[0]);
                 }
             }
 
@@ -368,7 +368,7 @@ namespace VallaVan.Design.Fakes
                 [ShimMethodAttribute("set_ShowBorder", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(PanelBaseActionList), null, "set_ShowBorder", typeof(void), new Type[] { typeof(bool) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(PanelBaseActionList), null, "set_ShowBorder", typeof(void), new Type[] { typeof(bool) });
                 }
             }
         }

@@ -39,7 +39,7 @@ namespace VallaVan.Design.Fakes {
                 // The member name, return type and empty parameter array together select
                 // get_AutoPostBack. If they do not match the real signature, the shim is not
                 // matched.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<RadioButtonActionList, bool>(value))), typeof(RadioButtonActionList), ((object)(base.Instance)), "get_AutoPostBack", typeof(bool), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RadioButtonActionList, bool>(value)), typeof(RadioButtonActionList), base.Instance, "get_AutoPostBack", typeof(bool), new System.Type[] {
                     });
             }
         }
@@ -49,7 +49,7 @@ namespace VallaVan.Design.Fakes {
             set {
                 // The single bool in the type array selects the setter that takes one bool. The
                 // delegate receives the value being assigned.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<RadioButtonActionList, bool>(value))), typeof(RadioButtonActionList), ((object)(base.Instance)), "set_AutoPostBack", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RadioButtonActionList, bool>(value)), typeof(RadioButtonActionList), base.Instance, "set_AutoPostBack", typeof(void), new System.Type[] {
                         typeof(bool)});
             }
         }
@@ -57,7 +57,7 @@ namespace VallaVan.Design.Fakes {
         public FakesDelegates.Func<bool> CheckedGet {
             [ShimMethodAttribute("get_Checked", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<RadioButtonActionList, bool>(value))), typeof(RadioButtonActionList), ((object)(base.Instance)), "get_Checked", typeof(bool), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RadioButtonActionList, bool>(value)), typeof(RadioButtonActionList), base.Instance, "get_Checked", typeof(bool), new System.Type[] {
                     });
             }
         }
@@ -65,7 +65,7 @@ namespace VallaVan.Design.Fakes {
         public FakesDelegates.Action<bool> CheckedSetBoolean {
             [ShimMethodAttribute("set_Checked", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<RadioButtonActionList, bool>(value))), typeof(RadioButtonActionList), ((object)(base.Instance)), "set_Checked", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RadioButtonActionList, bool>(value)), typeof(RadioButtonActionList), base.Instance, "set_Checked", typeof(void), new System.Type[] {
                         typeof(bool)});
             }
         }
@@ -78,7 +78,7 @@ namespace VallaVan.Design.Fakes {
         public static FakesDelegates.Action<RadioButtonActionList, IComponent> ConstructorIComponent {
             [ShimMethodAttribute(".ctor", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(RadioButtonActionList), ((object)(null)), ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((value), typeof(RadioButtonActionList), null, ".ctor", typeof(void), new System.Type[] {
                         typeof(IComponent)});
             }
         }
@@ -90,7 +90,7 @@ namespace VallaVan.Design.Fakes {
         public FakesDelegates.Func<VallaVan.RadioButton> CurrentControlGet {
             [ShimMethodAttribute("get_CurrentControl", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<RadioButtonActionList, VallaVan.RadioButton>(value))), typeof(RadioButtonActionList), ((object)(base.Instance)), "get_CurrentControl", typeof(VallaVan.RadioButton), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RadioButtonActionList, VallaVan.RadioButton>(value)), typeof(RadioButtonActionList), base.Instance, "get_CurrentControl", typeof(VallaVan.RadioButton), new System.Type[] {
                     });
             }
         }
@@ -98,7 +98,7 @@ namespace VallaVan.Design.Fakes {
         public FakesDelegates.Func<string> GroupNameGet {
             [ShimMethodAttribute("get_GroupName", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<RadioButtonActionList, string>(value))), typeof(RadioButtonActionList), ((object)(base.Instance)), "get_GroupName", typeof(string), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RadioButtonActionList, string>(value)), typeof(RadioButtonActionList), base.Instance, "get_GroupName", typeof(string), new System.Type[] {
                     });
             }
         }
@@ -106,7 +106,7 @@ namespace VallaVan.Design.Fakes {
         public FakesDelegates.Action<string> GroupNameSetString {
             [ShimMethodAttribute("set_GroupName", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<RadioButtonActionList, string>(value))), typeof(RadioButtonActionList), ((object)(base.Instance)), "set_GroupName", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RadioButtonActionList, string>(value)), typeof(RadioButtonActionList), base.Instance, "set_GroupName", typeof(void), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -118,7 +118,7 @@ namespace VallaVan.Design.Fakes {
         public FakesDelegates.Action PrepareActionItems {
             [ShimMethodAttribute("PrepareActionItems", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<RadioButtonActionList>(value))), typeof(RadioButtonActionList), ((object)(base.Instance)), "PrepareActionItems", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RadioButtonActionList>(value)), typeof(RadioButtonActionList), base.Instance, "PrepareActionItems", typeof(void), new System.Type[] {
                     });
             }
         }
@@ -126,7 +126,7 @@ namespace VallaVan.Design.Fakes {
         public FakesDelegates.Func<string> TextGet {
             [ShimMethodAttribute("get_Text", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<RadioButtonActionList, string>(value))), typeof(RadioButtonActionList), ((object)(base.Instance)), "get_Text", typeof(string), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RadioButtonActionList, string>(value)), typeof(RadioButtonActionList), base.Instance, "get_Text", typeof(string), new System.Type[] {
                     });
             }
         }
@@ -134,7 +134,7 @@ namespace VallaVan.Design.Fakes {
         public FakesDelegates.Action<string> TextSetString {
             [ShimMethodAttribute("set_Text", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<RadioButtonActionList, string>(value))), typeof(RadioButtonActionList), ((object)(base.Instance)), "set_Text", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RadioButtonActionList, string>(value)), typeof(RadioButtonActionList), base.Instance, "set_Text", typeof(void), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -175,7 +175,7 @@ namespace VallaVan.Design.Fakes {
             public static FakesDelegates.Func<RadioButtonActionList, bool> AutoPostBackGet {
                 [ShimMethodAttribute("get_AutoPostBack", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(RadioButtonActionList), ((object)(null)), "get_AutoPostBack", typeof(bool), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(RadioButtonActionList), null, "get_AutoPostBack", typeof(bool), new System.Type[] {
                         });
                 }
             }
@@ -183,7 +183,7 @@ namespace VallaVan.Design.Fakes {
             public static FakesDelegates.Action<RadioButtonActionList, bool> AutoPostBackSetBoolean {
                 [ShimMethodAttribute("set_AutoPostBack", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(RadioButtonActionList), ((object)(null)), "set_AutoPostBack", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(RadioButtonActionList), null, "set_AutoPostBack", typeof(void), new System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -191,7 +191,7 @@ namespace VallaVan.Design.Fakes {
             public static FakesDelegates.Func<RadioButtonActionList, bool> CheckedGet {
                 [ShimMethodAttribute("get_Checked", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(RadioButtonActionList), ((object)(null)), "get_Checked", typeof(bool), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(RadioButtonActionList), null, "get_Checked", typeof(bool), new System.Type[] {
                         });
                 }
             }
@@ -199,7 +199,7 @@ namespace VallaVan.Design.Fakes {
             public static FakesDelegates.Action<RadioButtonActionList, bool> CheckedSetBoolean {
                 [ShimMethodAttribute("set_Checked", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(RadioButtonActionList), ((object)(null)), "set_Checked", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(RadioButtonActionList), null, "set_Checked", typeof(void), new System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -211,7 +211,7 @@ namespace VallaVan.Design.Fakes {
             public static FakesDelegates.Func<RadioButtonActionList, VallaVan.RadioButton> CurrentControlGet {
                 [ShimMethodAttribute("get_CurrentControl", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(RadioButtonActionList), ((object)(null)), "get_CurrentControl", typeof(VallaVan.RadioButton), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(RadioButtonActionList), null, "get_CurrentControl", typeof(VallaVan.RadioButton), new System.Type[] {
                         });
                 }
             }
@@ -219,7 +219,7 @@ namespace VallaVan.Design.Fakes {
             public static FakesDelegates.Func<RadioButtonActionList, string> GroupNameGet {
                 [ShimMethodAttribute("get_GroupName", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(RadioButtonActionList), ((object)(null)), "get_GroupName", typeof(string), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(RadioButtonActionList), null, "get_GroupName", typeof(string), new System.Type[] {
                         });
                 }
             }
@@ -227,7 +227,7 @@ namespace VallaVan.Design.Fakes {
             public static FakesDelegates.Action<RadioButtonActionList, string> GroupNameSetString {
                 [ShimMethodAttribute("set_GroupName", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(RadioButtonActionList), ((object)(null)), "set_GroupName", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(RadioButtonActionList), null, "set_GroupName", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -239,7 +239,7 @@ namespace VallaVan.Design.Fakes {
             public static FakesDelegates.Action<RadioButtonActionList> PrepareActionItems {
                 [ShimMethodAttribute("PrepareActionItems", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(RadioButtonActionList), ((object)(null)), "PrepareActionItems", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(RadioButtonActionList), null, "PrepareActionItems", typeof(void), new System.Type[] {
                         });
                 }
             }
@@ -247,7 +247,7 @@ namespace VallaVan.Design.Fakes {
             public static FakesDelegates.Func<RadioButtonActionList, string> TextGet {
                 [ShimMethodAttribute("get_Text", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(RadioButtonActionList), ((object)(null)), "get_Text", typeof(string), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(RadioButtonActionList), null, "get_Text", typeof(string), new System.Type[] {
                         });
                 }
             }
@@ -255,7 +255,7 @@ namespace VallaVan.Design.Fakes {
             public static FakesDelegates.Action<RadioButtonActionList, string> TextSetString {
                 [ShimMethodAttribute("set_Text", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(RadioButtonActionList), ((object)(null)), "set_Text", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(RadioButtonActionList), null, "set_Text", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }

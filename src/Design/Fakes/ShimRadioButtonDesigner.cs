@@ -33,7 +33,7 @@ namespace VallaVan.Design.Fakes {
         public FakesDelegates.Func<DesignerActionListCollection> ActionListsGet {
             [ShimMethodAttribute("get_ActionLists", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<RadioButtonDesigner, DesignerActionListCollection>(value))), typeof(RadioButtonDesigner), ((object)(base.Instance)), "get_ActionLists", typeof(DesignerActionListCollection), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RadioButtonDesigner, DesignerActionListCollection>(value)), typeof(RadioButtonDesigner), base.Instance, "get_ActionLists", typeof(DesignerActionListCollection), new System.Type[] {
                     });
             }
         }
@@ -44,7 +44,7 @@ namespace VallaVan.Design.Fakes {
         public FakesDelegates.Func<string> GetDesignTimeHtml {
             [ShimMethodAttribute("GetDesignTimeHtml", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<RadioButtonDesigner, string>(value))), typeof(RadioButtonDesigner), ((object)(base.Instance)), "GetDesignTimeHtml", typeof(string), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RadioButtonDesigner, string>(value)), typeof(RadioButtonDesigner), base.Instance, "GetDesignTimeHtml", typeof(string), new System.Type[] {
                     });
             }
         }
@@ -113,7 +113,7 @@ namespace VallaVan.Design.Fakes {
         public static FakesDelegates.Action<RadioButtonDesigner> Constructor {
             [ShimMethodAttribute(".ctor", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(RadioButtonDesigner), ((object)(null)), ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((value), typeof(RadioButtonDesigner), null, ".ctor", typeof(void), new System.Type[] {
                     });
             }
         }
@@ -149,7 +149,7 @@ namespace VallaVan.Design.Fakes {
             public static FakesDelegates.Func<RadioButtonDesigner, DesignerActionListCollection> ActionListsGet {
                 [ShimMethodAttribute("get_ActionLists", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(RadioButtonDesigner), ((object)(null)), "get_ActionLists", typeof(DesignerActionListCollection), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(RadioButtonDesigner), null, "get_ActionLists", typeof(DesignerActionListCollection), new System.Type[] {
                         });
                 }
             }
@@ -157,7 +157,7 @@ namespace VallaVan.Design.Fakes {
             public static FakesDelegates.Func<RadioButtonDesigner, string> GetDesignTimeHtml {
                 [ShimMethodAttribute("GetDesignTimeHtml", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(RadioButtonDesigner), ((object)(null)), "GetDesignTimeHtml", typeof(string), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(RadioButtonDesigner), null, "GetDesignTimeHtml", typeof(string), new System.Type[] {
                         });
                 }
             }

@@ -38,7 +38,7 @@ namespace VallaVan.Design.Fakes
                 // takes the TextAreaActionList, and passing Instance limits the detour to the
                 // object this shim was bound to. The bool return type and the empty parameter
                 // array pick the getter rather than the setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, bool>(value), typeof(global::VallaVan.Design.TextAreaActionList), (object)Instance, "get_AutoGrowHeight", typeof(bool), new System.Type[] {} );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, bool>(value), typeof(global::VallaVan.Design.TextAreaActionList), Instance, "get_AutoGrowHeight", typeof(bool), new System.Type[] {} );
             }
         }
     
@@ -53,7 +53,7 @@ namespace VallaVan.Design.Fakes
                 // Only the return type, Unit, differs from the AutoGrowHeight getter. If the
                 // target property's type changes, this typeof and the Uncurrify type argument must
                 // change with it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, global::System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Design.TextAreaActionList), (object)Instance, "get_AutoGrowHeightMax", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[] {} );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, global::System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Design.TextAreaActionList), Instance, "get_AutoGrowHeightMax", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[] {} );
             }
         }
     
@@ -67,7 +67,7 @@ namespace VallaVan.Design.Fakes
             {
                 // A setter is matched by a void return and a one-element parameter array holding
                 // the property type. The delegate receives the Unit being assigned.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, global::System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Design.TextAreaActionList), (object)Instance, "set_AutoGrowHeightMax", typeof(void), new System.Type[] { typeof(global::System.Web.UI.WebControls.Unit) } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, global::System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Design.TextAreaActionList), Instance, "set_AutoGrowHeightMax", typeof(void), new System.Type[] { typeof(global::System.Web.UI.WebControls.Unit) } );
             }
         }
     
@@ -80,7 +80,7 @@ namespace VallaVan.Design.Fakes
             set
             {
                 // This mirrors AutoGrowHeightMax with the name get_AutoGrowHeightMin.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, global::System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Design.TextAreaActionList), (object)Instance, "get_AutoGrowHeightMin", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[] {} );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, global::System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Design.TextAreaActionList), Instance, "get_AutoGrowHeightMin", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[] {} );
             }
         }
     
@@ -94,7 +94,7 @@ namespace VallaVan.Design.Fakes
             {
                 // The Unit argument the code under test assigns is handed to the delegate
                 // unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, global::System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Design.TextAreaActionList), (object)Instance, "set_AutoGrowHeightMin", typeof(void), new System.Type[] { typeof(global::System.Web.UI.WebControls.Unit) } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, global::System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Design.TextAreaActionList), Instance, "set_AutoGrowHeightMin", typeof(void), new System.Type[] { typeof(global::System.Web.UI.WebControls.Unit) } );
             }
         }
     
@@ -108,7 +108,7 @@ namespace VallaVan.Design.Fakes
             {
                 // The bool in the parameter array is what separates this setter from the getter
                 // registered under the same property.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, bool>(value), typeof(global::VallaVan.Design.TextAreaActionList), (object)Instance, "set_AutoGrowHeight", typeof(void), new System.Type[] { typeof(bool) } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, bool>(value), typeof(global::VallaVan.Design.TextAreaActionList), Instance, "set_AutoGrowHeight", typeof(void), new System.Type[] { typeof(bool) } );
             }
         }
     
@@ -126,7 +126,7 @@ namespace VallaVan.Design.Fakes
                 // The delegate is passed without Uncurrify because its first parameter already is
                 // the instance. The null instance applies it to every construction. The IComponent
                 // entry selects the one-argument constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextAreaActionList), null, ".ctor", typeof(void), new System.Type[] { typeof(global::System.ComponentModel.IComponent) } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextAreaActionList), null, ".ctor", typeof(void), new System.Type[] { typeof(global::System.ComponentModel.IComponent) } );
             }
         }
     
@@ -143,7 +143,7 @@ namespace VallaVan.Design.Fakes
             {
                 // The returned TextArea replaces whatever the real getter would produce, for this
                 // bound instance only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, global::VallaVan.TextArea>(value), typeof(global::VallaVan.Design.TextAreaActionList), (object)Instance, "get_CurrentControl", typeof(global::VallaVan.TextArea), new System.Type[] {} );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, global::VallaVan.TextArea>(value), typeof(global::VallaVan.Design.TextAreaActionList), Instance, "get_CurrentControl", typeof(global::VallaVan.TextArea), new System.Type[] {} );
             }
         }
     
@@ -157,7 +157,7 @@ namespace VallaVan.Design.Fakes
             {
                 // Height is matched on name, Unit return and no parameters, like the
                 // AutoGrowHeight bounds.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, global::System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Design.TextAreaActionList), (object)Instance, "get_Height", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[] {} );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, global::System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Design.TextAreaActionList), Instance, "get_Height", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[] {} );
             }
         }
     
@@ -170,7 +170,7 @@ namespace VallaVan.Design.Fakes
             set
             {
                 // The delegate receives the Unit being assigned to Height on the bound instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, global::System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Design.TextAreaActionList), (object)Instance, "set_Height", typeof(void), new System.Type[] { typeof(global::System.Web.UI.WebControls.Unit) } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList, global::System.Web.UI.WebControls.Unit>(value), typeof(global::VallaVan.Design.TextAreaActionList), Instance, "set_Height", typeof(void), new System.Type[] { typeof(global::System.Web.UI.WebControls.Unit) } );
             }
         }
     
@@ -184,7 +184,7 @@ namespace VallaVan.Design.Fakes
             {
                 // Uncurrify takes only the target type argument here, because PrepareActionItems
                 // has no parameters and no return value.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList>(value), typeof(global::VallaVan.Design.TextAreaActionList), (object)Instance, "PrepareActionItems", typeof(void), new System.Type[] {} );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaActionList>(value), typeof(global::VallaVan.Design.TextAreaActionList), Instance, "PrepareActionItems", typeof(void), new System.Type[] {} );
             }
         }
     
@@ -239,7 +239,7 @@ namespace VallaVan.Design.Fakes
                 {
                     // No Uncurrify is needed, since the delegate already has the instance
                     // parameter the runtime supplies.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextAreaActionList), null, "get_AutoGrowHeight", typeof(bool), new System.Type[] {} );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextAreaActionList), null, "get_AutoGrowHeight", typeof(bool), new System.Type[] {} );
                 }
             }
         
@@ -251,7 +251,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AutoGrowHeightMax", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextAreaActionList), null, "get_AutoGrowHeightMax", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[] {} );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextAreaActionList), null, "get_AutoGrowHeightMax", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[] {} );
                 }
             }
         
@@ -264,7 +264,7 @@ namespace VallaVan.Design.Fakes
                 set
                 {
                     // The delegate receives the instance followed by the Unit being assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextAreaActionList), null, "set_AutoGrowHeightMax", typeof(void), new System.Type[] { typeof(global::System.Web.UI.WebControls.Unit) } );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextAreaActionList), null, "set_AutoGrowHeightMax", typeof(void), new System.Type[] { typeof(global::System.Web.UI.WebControls.Unit) } );
                 }
             }
         
@@ -276,7 +276,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AutoGrowHeightMin", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextAreaActionList), null, "get_AutoGrowHeightMin", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[] {} );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextAreaActionList), null, "get_AutoGrowHeightMin", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[] {} );
                 }
             }
         
@@ -288,7 +288,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoGrowHeightMin", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextAreaActionList), null, "set_AutoGrowHeightMin", typeof(void), new System.Type[] { typeof(global::System.Web.UI.WebControls.Unit) } );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextAreaActionList), null, "set_AutoGrowHeightMin", typeof(void), new System.Type[] { typeof(global::System.Web.UI.WebControls.Unit) } );
                 }
             }
         
@@ -300,7 +300,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoGrowHeight", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextAreaActionList), null, "set_AutoGrowHeight", typeof(void), new System.Type[] { typeof(bool) } );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextAreaActionList), null, "set_AutoGrowHeight", typeof(void), new System.Type[] { typeof(bool) } );
                 }
             }
         
@@ -314,7 +314,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CurrentControl", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextAreaActionList), null, "get_CurrentControl", typeof(global::VallaVan.TextArea), new System.Type[] {} );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.Design.TextAreaActionList), null, "get_CurrentControl", typeof(global::VallaVan.TextArea), new System.Type[] {} );
                 }
             }
         
@@ -326,7 +326,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Height", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextAreaActionList), null, "get_Height", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[] {} );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextAreaActionList), null, "get_Height", typeof(global::System.Web.UI.WebControls.Unit), new System.Type[] {} );
                 }
             }
         
@@ -338,7 +338,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Height", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextAreaActionList), null, "set_Height", typeof(void), new System.Type[] { typeof(global::System.Web.UI.WebControls.Unit) } );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextAreaActionList), null, "set_Height", typeof(void), new System.Type[] { typeof(global::System.Web.UI.WebControls.Unit) } );
                 }
             }
         
@@ -352,7 +352,7 @@ namespace VallaVan.Design.Fakes
                 {
                     // This replaces PrepareActionItems on every instance. A test that needs the
                     // real items on some objects must call the original from within the delegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextAreaActionList), null, "PrepareActionItems", typeof(void), new System.Type[] {} );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextAreaActionList), null, "PrepareActionItems", typeof(void), new System.Type[] {} );
                 }
             }
         }

@@ -35,7 +35,7 @@ namespace VallaVan.Design.Fakes
             {
                 // Passing Instance limits this detour to the TextAreaDesigner the shim was bound
                 // to.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaDesigner, global::System.ComponentModel.Design.DesignerActionListCollection>(value), typeof(global::VallaVan.Design.TextAreaDesigner), (object)Instance, "get_ActionLists", typeof(global::System.ComponentModel.Design.DesignerActionListCollection), new System.Type[] {} );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaDesigner, global::System.ComponentModel.Design.DesignerActionListCollection>(value), typeof(global::VallaVan.Design.TextAreaDesigner), Instance, "get_ActionLists", typeof(global::System.ComponentModel.Design.DesignerActionListCollection), new System.Type[] {} );
             }
         }
     
@@ -50,7 +50,7 @@ namespace VallaVan.Design.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextAreaDesigner), null, ".ctor", typeof(void), new System.Type[] {} );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextAreaDesigner), null, ".ctor", typeof(void), new System.Type[] {} );
             }
         }
     
@@ -64,7 +64,7 @@ namespace VallaVan.Design.Fakes
             {
                 // GetDesignTimeHtml is selected by its name, its string return and the absence of
                 // parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaDesigner, string>(value), typeof(global::VallaVan.Design.TextAreaDesigner), (object)Instance, "GetDesignTimeHtml", typeof(string), new System.Type[] {} );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextAreaDesigner, string>(value), typeof(global::VallaVan.Design.TextAreaDesigner), Instance, "GetDesignTimeHtml", typeof(string), new System.Type[] {} );
             }
         }
     
@@ -201,7 +201,7 @@ namespace VallaVan.Design.Fakes
                 {
                     // The delegate takes the designer as its first parameter. The null instance
                     // makes it apply to every TextAreaDesigner.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextAreaDesigner), null, "get_ActionLists", typeof(global::System.ComponentModel.Design.DesignerActionListCollection), new System.Type[] {} );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextAreaDesigner), null, "get_ActionLists", typeof(global::System.ComponentModel.Design.DesignerActionListCollection), new System.Type[] {} );
                 }
             }
         
@@ -215,7 +215,7 @@ namespace VallaVan.Design.Fakes
                 {
                     // This applies to every instance. Per-instance delegates set through a shim
                     // object are registered separately.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextAreaDesigner), null, "GetDesignTimeHtml", typeof(string), new System.Type[] {} );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextAreaDesigner), null, "GetDesignTimeHtml", typeof(string), new System.Type[] {} );
                 }
             }
         }

@@ -36,7 +36,7 @@ namespace VallaVan.Design.Fakes
             {
                 // The delegate is passed without Uncurrify, and the null instance makes it apply
                 // to every construction of the type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextBoxActionList), null, ".ctor", typeof(void), new System.Type[] { typeof(global::System.ComponentModel.IComponent) } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextBoxActionList), null, ".ctor", typeof(void), new System.Type[] { typeof(global::System.ComponentModel.IComponent) } );
             }
         }
     
@@ -52,7 +52,7 @@ namespace VallaVan.Design.Fakes
             {
                 // The returned TextBox replaces the real getter's result, for the bound instance
                 // only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextBoxActionList, global::VallaVan.TextBox>(value), typeof(global::VallaVan.Design.TextBoxActionList), (object)Instance, "get_CurrentControl", typeof(global::VallaVan.TextBox), new System.Type[] {} );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextBoxActionList, global::VallaVan.TextBox>(value), typeof(global::VallaVan.Design.TextBoxActionList), Instance, "get_CurrentControl", typeof(global::VallaVan.TextBox), new System.Type[] {} );
             }
         }
     
@@ -66,7 +66,7 @@ namespace VallaVan.Design.Fakes
             {
                 // Uncurrify gets only the target type, since PrepareActionItems takes nothing and
                 // returns void.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextBoxActionList>(value), typeof(global::VallaVan.Design.TextBoxActionList), (object)Instance, "PrepareActionItems", typeof(void), new System.Type[] {} );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextBoxActionList>(value), typeof(global::VallaVan.Design.TextBoxActionList), Instance, "PrepareActionItems", typeof(void), new System.Type[] {} );
             }
         }
     
@@ -79,7 +79,7 @@ namespace VallaVan.Design.Fakes
             set
             {
                 // The getter is matched by the TextMode return type and no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextBoxActionList, global::VallaVan.TextMode>(value), typeof(global::VallaVan.Design.TextBoxActionList), (object)Instance, "get_TextMode", typeof(global::VallaVan.TextMode), new System.Type[] {} );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextBoxActionList, global::VallaVan.TextMode>(value), typeof(global::VallaVan.Design.TextBoxActionList), Instance, "get_TextMode", typeof(global::VallaVan.TextMode), new System.Type[] {} );
             }
         }
     
@@ -93,7 +93,7 @@ namespace VallaVan.Design.Fakes
             {
                 // The setter is matched by a void return and a single TextMode parameter. The
                 // delegate receives the value being assigned.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextBoxActionList, global::VallaVan.TextMode>(value), typeof(global::VallaVan.Design.TextBoxActionList), (object)Instance, "set_TextMode", typeof(void), new System.Type[] { typeof(global::VallaVan.TextMode) } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TextBoxActionList, global::VallaVan.TextMode>(value), typeof(global::VallaVan.Design.TextBoxActionList), Instance, "set_TextMode", typeof(void), new System.Type[] { typeof(global::VallaVan.TextMode) } );
             }
         }
     
@@ -143,7 +143,7 @@ namespace VallaVan.Design.Fakes
                 {
                     // A null instance with an explicit instance parameter makes the detour apply
                     // to every TextBoxActionList.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextBoxActionList), null, "get_CurrentControl", typeof(global::VallaVan.TextBox), new System.Type[] {} );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVan.Design.TextBoxActionList), null, "get_CurrentControl", typeof(global::VallaVan.TextBox), new System.Type[] {} );
                 }
             }
         
@@ -155,7 +155,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareActionItems", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextBoxActionList), null, "PrepareActionItems", typeof(void), new System.Type[] {} );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextBoxActionList), null, "PrepareActionItems", typeof(void), new System.Type[] {} );
                 }
             }
         
@@ -169,7 +169,7 @@ namespace VallaVan.Design.Fakes
                 {
                     // The delegate receives the instance being read from and returns the TextMode
                     // to report.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextBoxActionList), null, "get_TextMode", typeof(global::VallaVan.TextMode), new System.Type[] {} );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextBoxActionList), null, "get_TextMode", typeof(global::VallaVan.TextMode), new System.Type[] {} );
                 }
             }
         
@@ -182,7 +182,7 @@ namespace VallaVan.Design.Fakes
                 set
                 {
                     // The delegate receives the instance followed by the TextMode being assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::VallaVan.Design.TextBoxActionList), null, "set_TextMode", typeof(void), new System.Type[] { typeof(global::VallaVan.TextMode) } );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVan.Design.TextBoxActionList), null, "set_TextMode", typeof(void), new System.Type[] { typeof(global::VallaVan.TextMode) } );
                 }
             }
         }

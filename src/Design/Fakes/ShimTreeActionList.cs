@@ -21,7 +21,7 @@ namespace VallaVan.Design.Fakes
                 // TreeActionList, which is the form the runtime expects. Passing Instance limits
                 // the detour to that object, and the empty Type array selects the overload with no
                 // parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList>(value), typeof (global::VallaVan.Design.TreeActionList), (object)Instance, "PrepareActionItems", typeof (void), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList>(value), typeof (global::VallaVan.Design.TreeActionList), Instance, "PrepareActionItems", typeof (void), new Type[0]);
             }
         }
         /// <summary>
@@ -37,7 +37,7 @@ namespace VallaVan.Design.Fakes
                 // A null instance applies the detour to all instances. No Uncurrify is needed
                 // because the delegate already takes the object. The single IComponent entry names
                 // the one-argument constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof (global::VallaVan.Design.TreeActionList), null, ".ctor", typeof (void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::VallaVan.Design.TreeActionList), null, ".ctor", typeof (void), new Type[] {
                     typeof (global::System.ComponentModel.IComponent)});
             }
         }
@@ -51,7 +51,7 @@ namespace VallaVan.Design.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableIcons", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), (object)Instance, "get_EnableIcons", typeof (bool), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), Instance, "get_EnableIcons", typeof (bool), new Type[0]);
             }
         }
         /// <summary>
@@ -63,7 +63,7 @@ namespace VallaVan.Design.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableIcons", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), (object)Instance, "set_EnableIcons", typeof (void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), Instance, "set_EnableIcons", typeof (void), new Type[] {
                     typeof (bool)});
             }
         }
@@ -78,7 +78,7 @@ namespace VallaVan.Design.Fakes
             {
                 // For example, CurrentControlGet = () => tree makes only this Instance return
                 // tree. Other TreeActionList objects keep their own result.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, global::VallaVan.Tree>(value), typeof (global::VallaVan.Design.TreeActionList), (object)Instance, "get_CurrentControl", typeof (global::VallaVan.Tree), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, global::VallaVan.Tree>(value), typeof (global::VallaVan.Design.TreeActionList), Instance, "get_CurrentControl", typeof (global::VallaVan.Tree), new Type[0]);
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> AutoLeafIdentificationGet
@@ -86,7 +86,7 @@ namespace VallaVan.Design.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AutoLeafIdentification", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), (object)Instance, "get_AutoLeafIdentification", typeof (bool), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), Instance, "get_AutoLeafIdentification", typeof (bool), new Type[0]);
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> AutoLeafIdentificationSetBoolean
@@ -94,7 +94,7 @@ namespace VallaVan.Design.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoLeafIdentification", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), (object)Instance, "set_AutoLeafIdentification", typeof (void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), Instance, "set_AutoLeafIdentification", typeof (void), new Type[] {
                     typeof (bool)});
             }
         }
@@ -103,7 +103,7 @@ namespace VallaVan.Design.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableMultiSelect", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), (object)Instance, "get_EnableMultiSelect", typeof (bool), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), Instance, "get_EnableMultiSelect", typeof (bool), new Type[0]);
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnableMultiSelectSetBoolean
@@ -111,7 +111,7 @@ namespace VallaVan.Design.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableMultiSelect", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), (object)Instance, "set_EnableMultiSelect", typeof (void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), Instance, "set_EnableMultiSelect", typeof (void), new Type[] {
                     typeof (bool)});
             }
         }
@@ -120,7 +120,7 @@ namespace VallaVan.Design.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableSingleExpand", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), (object)Instance, "get_EnableSingleExpand", typeof (bool), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), Instance, "get_EnableSingleExpand", typeof (bool), new Type[0]);
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnableSingleExpandSetBoolean
@@ -128,7 +128,7 @@ namespace VallaVan.Design.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableSingleExpand", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), (object)Instance, "set_EnableSingleExpand", typeof (void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeActionList, bool>(value), typeof (global::VallaVan.Design.TreeActionList), Instance, "set_EnableSingleExpand", typeof (void), new Type[] {
                     typeof (bool)});
             }
         }
@@ -186,7 +186,7 @@ namespace VallaVan.Design.Fakes
                 {
                     // Null in the instance slot is what makes this detour apply to every
                     // TreeActionList.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof (global::VallaVan.Design.TreeActionList), (object)(null), "PrepareActionItems", typeof (void), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::VallaVan.Design.TreeActionList), null, "PrepareActionItems", typeof (void), new Type[0]);
                 }
             }
             /// <summary>
@@ -198,7 +198,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableIcons", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof (global::VallaVan.Design.TreeActionList), (object)(null), "get_EnableIcons", typeof (bool), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::VallaVan.Design.TreeActionList), null, "get_EnableIcons", typeof (bool), new Type[0]);
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Design.TreeActionList, bool> EnableIconsSetBoolean
@@ -206,7 +206,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableIcons", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof (global::VallaVan.Design.TreeActionList), (object)(null), "set_EnableIcons", typeof (void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::VallaVan.Design.TreeActionList), null, "set_EnableIcons", typeof (void), new Type[] {
                             typeof (bool)});
                 }
             }
@@ -217,7 +217,7 @@ namespace VallaVan.Design.Fakes
                 {
                     // Uses the non-public setter, like the per-instance CurrentControlGet, because
                     // get_CurrentControl is registered as non-public.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof (global::VallaVan.Design.TreeActionList), (object)(null), "get_CurrentControl", typeof (global::VallaVan.Tree), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof (global::VallaVan.Design.TreeActionList), null, "get_CurrentControl", typeof (global::VallaVan.Tree), new Type[0]);
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVan.Design.TreeActionList, bool> AutoLeafIdentificationGet
@@ -225,7 +225,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AutoLeafIdentification", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof (global::VallaVan.Design.TreeActionList), (object)(null), "get_AutoLeafIdentification", typeof (bool), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::VallaVan.Design.TreeActionList), null, "get_AutoLeafIdentification", typeof (bool), new Type[0]);
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Design.TreeActionList, bool> AutoLeafIdentificationSetBoolean
@@ -233,7 +233,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoLeafIdentification", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof (global::VallaVan.Design.TreeActionList), (object)(null), "set_AutoLeafIdentification", typeof (void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::VallaVan.Design.TreeActionList), null, "set_AutoLeafIdentification", typeof (void), new Type[] {
                             typeof (bool)});
                 }
             }
@@ -242,7 +242,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableMultiSelect", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof (global::VallaVan.Design.TreeActionList), (object)(null), "get_EnableMultiSelect", typeof (bool), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::VallaVan.Design.TreeActionList), null, "get_EnableMultiSelect", typeof (bool), new Type[0]);
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Design.TreeActionList, bool> EnableMultiSelectSetBoolean
@@ -250,7 +250,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableMultiSelect", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof (global::VallaVan.Design.TreeActionList), (object)(null), "set_EnableMultiSelect", typeof (void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::VallaVan.Design.TreeActionList), null, "set_EnableMultiSelect", typeof (void), new Type[] {
                             typeof (bool)});
                 }
             }
@@ -259,7 +259,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnableSingleExpand", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof (global::VallaVan.Design.TreeActionList), (object)(null), "get_EnableSingleExpand", typeof (bool), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::VallaVan.Design.TreeActionList), null, "get_EnableSingleExpand", typeof (bool), new Type[0]);
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVan.Design.TreeActionList, bool> EnableSingleExpandSetBoolean
@@ -267,7 +267,7 @@ namespace VallaVan.Design.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnableSingleExpand", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof (global::VallaVan.Design.TreeActionList), (object)(null), "set_EnableSingleExpand", typeof (void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (global::VallaVan.Design.TreeActionList), null, "set_EnableSingleExpand", typeof (void), new Type[] {
                             typeof (bool)});
                 }
             }

@@ -98,7 +98,7 @@ namespace VallaVan.Design.Fakes
                 // Uncurrify adds the TreeDesigner parameter the runtime expects, and passing
                 // Instance limits the detour to this object. For example, GetDesignTimeHtml = ()
                 // => "<div/>" changes the HTML of this designer only.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeDesigner, string>(value), typeof (TreeDesigner), (object)Instance, "GetDesignTimeHtml", typeof (string), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeDesigner, string>(value), typeof (TreeDesigner), Instance, "GetDesignTimeHtml", typeof (string), new System.Type[0]);
             }
         }
 
@@ -112,7 +112,7 @@ namespace VallaVan.Design.Fakes
             {
                 // The name get_ActionLists and the empty Type array select the ActionLists getter.
                 // They must match the attribute above.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeDesigner, global::System.ComponentModel.Design.DesignerActionListCollection>(value), typeof (global::VallaVan.Design.TreeDesigner), (object)Instance, "get_ActionLists", typeof (global::System.ComponentModel.Design.DesignerActionListCollection), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TreeDesigner, global::System.ComponentModel.Design.DesignerActionListCollection>(value), typeof (global::VallaVan.Design.TreeDesigner), Instance, "get_ActionLists", typeof (global::System.ComponentModel.Design.DesignerActionListCollection), new System.Type[0]);
             }
         }
 
@@ -127,7 +127,7 @@ namespace VallaVan.Design.Fakes
                 // With a null instance, the delegate runs for every new TreeDesigner in place of
                 // the parameterless constructor body, and it receives the object under
                 // construction.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof (global::VallaVan.Design.TreeDesigner), (object)null, ".ctor", typeof (void), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof (global::VallaVan.Design.TreeDesigner), null, ".ctor", typeof (void), new System.Type[0]);
             }
         }
 
@@ -196,7 +196,7 @@ namespace VallaVan.Design.Fakes
                 {
                     // The delegate already takes the TreeDesigner, so it is passed on unchanged.
                     // Null in the instance slot applies it to all instances.
-                    ShimRuntime.SetShimPublicInstance(value, typeof (TreeDesigner), (object)null, "GetDesignTimeHtml", typeof (string), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof (TreeDesigner), null, "GetDesignTimeHtml", typeof (string), new System.Type[0]);
                 }
             }
 
@@ -208,7 +208,7 @@ namespace VallaVan.Design.Fakes
                 [ShimMethodAttribute("get_ActionLists", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof (global::VallaVan.Design.TreeDesigner), (object)(null), "get_ActionLists", typeof (global::System.ComponentModel.Design.DesignerActionListCollection), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof (global::VallaVan.Design.TreeDesigner), null, "get_ActionLists", typeof (global::System.ComponentModel.Design.DesignerActionListCollection), new System.Type[0]);
                 }
             }
         }

@@ -108,7 +108,7 @@ namespace VallaVan.Design.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
                             Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TriggerBoxActionList, global::VallaVan.TriggerBox>(value),
                             typeof(global::VallaVan.Design.TriggerBoxActionList),
-                            ((object)(this.Instance)),
+                            this.Instance,
                             "get_CurrentControl",
                             typeof(global::VallaVan.TriggerBox),
                             new Type[0]);
@@ -129,7 +129,7 @@ namespace VallaVan.Design.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                             Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TriggerBoxActionList, bool>(value),
                             typeof(global::VallaVan.Design.TriggerBoxActionList),
-                            ((object)(this.Instance)),
+                            this.Instance,
                             "get_EnableEdit",
                             typeof(bool),
                             new Type[0]);
@@ -149,7 +149,7 @@ namespace VallaVan.Design.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                             Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TriggerBoxActionList, bool>(value),
                             typeof(global::VallaVan.Design.TriggerBoxActionList),
-                            ((object)(this.Instance)),
+                            this.Instance,
                             "set_EnableEdit",
                             typeof(void),
                             new Type[] {
@@ -171,7 +171,7 @@ namespace VallaVan.Design.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                             Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TriggerBoxActionList, bool>(value),
                             typeof(global::VallaVan.Design.TriggerBoxActionList),
-                            ((object)(this.Instance)),
+                            this.Instance,
                             "get_EnablePostBack",
                             typeof(bool),
                             new Type[0]);
@@ -189,7 +189,7 @@ namespace VallaVan.Design.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                             Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TriggerBoxActionList, bool>(value),
                             typeof(global::VallaVan.Design.TriggerBoxActionList),
-                            ((object)(this.Instance)),
+                            this.Instance,
                             "set_EnablePostBack",
                             typeof(void),
                             new Type[] {
@@ -211,7 +211,7 @@ namespace VallaVan.Design.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                             Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TriggerBoxActionList>(value),
                             typeof(global::VallaVan.Design.TriggerBoxActionList),
-                            ((object)(this.Instance)),
+                            this.Instance,
                             "PrepareActionItems",
                             typeof(void),
                             new Type[0]);
@@ -229,7 +229,7 @@ namespace VallaVan.Design.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                             Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TriggerBoxActionList, bool>(value),
                             typeof(global::VallaVan.Design.TriggerBoxActionList),
-                            ((object)(this.Instance)),
+                            this.Instance,
                             "get_ShowTrigger",
                             typeof(bool),
                             new Type[0]);
@@ -249,7 +249,7 @@ namespace VallaVan.Design.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                             Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TriggerBoxActionList, bool>(value),
                             typeof(global::VallaVan.Design.TriggerBoxActionList),
-                            ((object)(this.Instance)),
+                            this.Instance,
                             "set_ShowTrigger",
                             typeof(void),
                             new Type[] {
@@ -270,7 +270,7 @@ namespace VallaVan.Design.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                             Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TriggerBoxActionList, global::VallaVan.TriggerIcon>(value),
                             typeof(global::VallaVan.Design.TriggerBoxActionList),
-                            ((object)(this.Instance)),
+                            this.Instance,
                             "get_TriggerIcon",
                             typeof(global::VallaVan.TriggerIcon),
                             new Type[0]);
@@ -288,7 +288,7 @@ namespace VallaVan.Design.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                             Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TriggerBoxActionList, global::VallaVan.TriggerIcon>(value),
                             typeof(global::VallaVan.Design.TriggerBoxActionList),
-                            ((object)(this.Instance)),
+                            this.Instance,
                             "set_TriggerIcon",
                             typeof(void),
                             new Type[] {
@@ -307,7 +307,7 @@ namespace VallaVan.Design.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                             Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TriggerBoxActionList, string>(value),
                             typeof(global::VallaVan.Design.TriggerBoxActionList),
-                            ((object)(this.Instance)),
+                            this.Instance,
                             "get_TriggerIconUrl",
                             typeof(string),
                             new Type[0]);
@@ -327,7 +327,7 @@ namespace VallaVan.Design.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                             Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TriggerBoxActionList, string>(value),
                             typeof(global::VallaVan.Design.TriggerBoxActionList),
-                            ((object)(this.Instance)),
+                            this.Instance,
                             "set_TriggerIconUrl",
                             typeof(void),
                             new Type[] {

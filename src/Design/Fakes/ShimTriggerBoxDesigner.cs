@@ -43,7 +43,7 @@ namespace VallaVan.Design.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                             Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TriggerBoxDesigner, global::System.ComponentModel.Design.DesignerActionListCollection>(value),
                             typeof(global::VallaVan.Design.TriggerBoxDesigner),
-                            ((object)(this.Instance)),
+                            this.Instance,
                             "get_ActionLists",
                             typeof(global::System.ComponentModel.Design.DesignerActionListCollection),
                             new System.Type[0]);
@@ -172,7 +172,7 @@ namespace VallaVan.Design.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                             Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TriggerBoxDesigner, string>(value),
                             typeof(global::VallaVan.Design.TriggerBoxDesigner),
-                            ((object)(this.Instance)),
+                            this.Instance,
                             "GetDesignTimeHtml",
                             typeof(string),
                             new System.Type[0]);

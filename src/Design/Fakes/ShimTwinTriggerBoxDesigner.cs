@@ -42,14 +42,14 @@ namespace VallaVan.Design.Fakes {
 				// Uncurrify turns the parameterless delegate into one that also takes the
 				// designer, so it can be stored against the single object in base.Instance. A
 				// property getter is matched by its accessor name, get_ActionLists.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TwinTriggerBoxDesigner, global::System.ComponentModel.Design.DesignerActionListCollection>(value), typeof(global::VallaVan.Design.TwinTriggerBoxDesigner), base.Instance, "get_ActionLists", typeof(global::System.ComponentModel.Design.DesignerActionListCollection));
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TwinTriggerBoxDesigner, global::System.ComponentModel.Design.DesignerActionListCollection>(value), typeof(global::VallaVan.Design.TwinTriggerBoxDesigner), base.Instance, "get_ActionLists", typeof(global::System.ComponentModel.Design.DesignerActionListCollection));
 			}
 		}
 
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> GetDesignTimeHtml {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetDesignTimeHtml", 20)]
 			set {
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TwinTriggerBoxDesigner, string>(value), typeof(global::VallaVan.Design.TwinTriggerBoxDesigner), base.Instance, "GetDesignTimeHtml", typeof(string));
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.TwinTriggerBoxDesigner, string>(value), typeof(global::VallaVan.Design.TwinTriggerBoxDesigner), base.Instance, "GetDesignTimeHtml", typeof(string));
 			}
 		}
 

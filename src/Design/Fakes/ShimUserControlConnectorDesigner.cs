@@ -37,7 +37,7 @@ namespace VallaVan.Design.Fakes {
 			set {
 				// Uncurrify adds the designer as the first argument so the getter delegate can be
 				// stored against base.Instance.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.UserControlConnectorDesigner, global::VallaVan.UserControlConnector>(value), typeof(global::VallaVan.Design.UserControlConnectorDesigner), base.Instance, "get_CurrentControl", typeof(global::VallaVan.UserControlConnector));
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.UserControlConnectorDesigner, global::VallaVan.UserControlConnector>(value), typeof(global::VallaVan.Design.UserControlConnectorDesigner), base.Instance, "get_CurrentControl", typeof(global::VallaVan.UserControlConnector));
 			}
 		}
 
@@ -49,7 +49,7 @@ namespace VallaVan.Design.Fakes {
 				// GeneratePanelDesignTimeHtml is not public, so it needs SetShimNonPublicInstance;
 				// the public variant used elsewhere would not find it. The type list is the return
 				// type followed by the parameter type, and both are string here.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.UserControlConnectorDesigner, string, string>(value), typeof(global::VallaVan.Design.UserControlConnectorDesigner), base.Instance, "GeneratePanelDesignTimeHtml", typeof(string), typeof(string));
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.UserControlConnectorDesigner, string, string>(value), typeof(global::VallaVan.Design.UserControlConnectorDesigner), base.Instance, "GeneratePanelDesignTimeHtml", typeof(string), typeof(string));
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace VallaVan.Design.Fakes {
 			set {
 				// Types are listed as the return type first, then the parameter types in order.
 				// This picks the GetDesignTimeHtml overload that takes a DesignerRegionCollection.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.UserControlConnectorDesigner, global::System.Web.UI.Design.DesignerRegionCollection, string>(value), typeof(global::VallaVan.Design.UserControlConnectorDesigner), base.Instance, "GetDesignTimeHtml", typeof(string), typeof(global::System.Web.UI.Design.DesignerRegionCollection));
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.UserControlConnectorDesigner, global::System.Web.UI.Design.DesignerRegionCollection, string>(value), typeof(global::VallaVan.Design.UserControlConnectorDesigner), base.Instance, "GetDesignTimeHtml", typeof(string), typeof(global::System.Web.UI.Design.DesignerRegionCollection));
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace VallaVan.Design.Fakes {
 			set {
 				// Matches the overload returning string and taking one EditableDesignerRegion; the
 				// order is return type, then parameter.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.UserControlConnectorDesigner, global::System.Web.UI.Design.EditableDesignerRegion, string>(value), typeof(global::VallaVan.Design.UserControlConnectorDesigner), base.Instance, "GetEditableDesignerRegionContent", typeof(string), typeof(global::System.Web.UI.Design.EditableDesignerRegion));
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.UserControlConnectorDesigner, global::System.Web.UI.Design.EditableDesignerRegion, string>(value), typeof(global::VallaVan.Design.UserControlConnectorDesigner), base.Instance, "GetEditableDesignerRegionContent", typeof(string), typeof(global::System.Web.UI.Design.EditableDesignerRegion));
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace VallaVan.Design.Fakes {
 			set {
 				// A void return is still listed first, as typeof(void), ahead of both parameter
 				// types. Reordering the types would match another signature or none.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.UserControlConnectorDesigner, global::System.Web.UI.Design.EditableDesignerRegion, string>(value), typeof(global::VallaVan.Design.UserControlConnectorDesigner), base.Instance, "SetEditableDesignerRegionContent", typeof(void), typeof(global::System.Web.UI.Design.EditableDesignerRegion), typeof(string));
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVan.Design.UserControlConnectorDesigner, global::System.Web.UI.Design.EditableDesignerRegion, string>(value), typeof(global::VallaVan.Design.UserControlConnectorDesigner), base.Instance, "SetEditableDesignerRegionContent", typeof(void), typeof(global::System.Web.UI.Design.EditableDesignerRegion), typeof(string));
 			}
 		}
 

@@ -423,7 +423,7 @@ namespace VallaVan.Design.Fakes
         // declaring type, AccordionPaneDesigner here, not the stub type.
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::VallaVan.Design.AccordionPaneDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerActionListCollection>), this, typeof(global::VallaVan.Design.AccordionPaneDesigner), "ActionLists", true, typeof(global::System.ComponentModel.Design.DesignerActionListCollection)));
+          instanceObserver.Enter(typeof(global::VallaVan.Design.AccordionPaneDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerActionListCollection>), this, typeof(global::VallaVan.Design.AccordionPaneDesigner), "ActionLists", true, typeof(global::System.ComponentModel.Design.DesignerActionListCollection)));
         // The field is read once into a local, so the null test and the call use the same delegate
         // even if a test reassigns the field in between.
         var del = this.ActionListsGet;
@@ -449,7 +449,7 @@ namespace VallaVan.Design.Fakes
       {
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "AllowResize", true, typeof(bool)));
+          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "AllowResize", true, typeof(bool)));
         var del = this.AllowResizeGet;
         if (del != null)
           return del();
@@ -469,7 +469,7 @@ namespace VallaVan.Design.Fakes
       {
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "AssociatedComponents", true, typeof(global::System.Collections.ICollection)));
+          instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "AssociatedComponents", true, typeof(global::System.Collections.ICollection)));
         var del = this.AssociatedComponentsGet;
         if (del != null)
           return del();
@@ -488,7 +488,7 @@ namespace VallaVan.Design.Fakes
       {
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.DesignerAutoFormatCollection>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "AutoFormats", true, typeof(global::System.Web.UI.Design.DesignerAutoFormatCollection)));
+          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.DesignerAutoFormatCollection>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "AutoFormats", true, typeof(global::System.Web.UI.Design.DesignerAutoFormatCollection)));
         var del = this.AutoFormatsGet;
         if (del != null)
           return del();
@@ -506,7 +506,7 @@ namespace VallaVan.Design.Fakes
       // delegate bound to this override.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Control>(this.CreateViewControl));
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Control>(this.CreateViewControl));
       var del = this.CreateViewControl01;
       if (del != null)
         return del();
@@ -526,7 +526,7 @@ namespace VallaVan.Design.Fakes
       {
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "DataBindingsEnabled", true, typeof(bool)));
+          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "DataBindingsEnabled", true, typeof(bool)));
         var del = this.DataBindingsEnabledGet;
         if (del != null)
           return del();
@@ -545,7 +545,7 @@ namespace VallaVan.Design.Fakes
       {
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "DesignTimeHtmlRequiresLoadComplete", true, typeof(bool)));
+          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "DesignTimeHtmlRequiresLoadComplete", true, typeof(bool)));
         var del = this.DesignTimeHtmlRequiresLoadCompleteGet;
         if (del != null)
           return del();
@@ -561,7 +561,7 @@ namespace VallaVan.Design.Fakes
       // The disposing flag reaches the observer, the delegate and the base designer unchanged.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose), disposing);
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose), disposing);
       var del = this.DisposeBoolean;
       if (del != null)
       {
@@ -585,7 +585,7 @@ namespace VallaVan.Design.Fakes
       // base designer doing anything.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.DoDefaultAction));
+        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.DoDefaultAction));
       var del = this.DoDefaultAction01;
       if (del != null)
       {
@@ -606,7 +606,7 @@ namespace VallaVan.Design.Fakes
       // empty argument list are what separate this call from the overload taking regions.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetDesignTimeHtml));
+        instanceObserver.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetDesignTimeHtml));
       var del = this.GetDesignTimeHtml01;
       if (del != null)
         return del();
@@ -624,7 +624,7 @@ namespace VallaVan.Design.Fakes
       // any regions the base would add appear only with CallBase on.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::VallaVan.Design.CollapsablePanelDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.DesignerRegionCollection, string>(this.GetDesignTimeHtml), regions);
+        instanceObserver.Enter(typeof(global::VallaVan.Design.CollapsablePanelDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.DesignerRegionCollection, string>(this.GetDesignTimeHtml), regions);
       var del = this.GetDesignTimeHtmlDesignerRegionCollection;
       if (del != null)
         return del(regions);
@@ -640,7 +640,7 @@ namespace VallaVan.Design.Fakes
       // becomes that region's content.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::VallaVan.Design.CollapsablePanelDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.EditableDesignerRegion, string>(this.GetEditableDesignerRegionContent), region);
+        instanceObserver.Enter(typeof(global::VallaVan.Design.CollapsablePanelDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.EditableDesignerRegion, string>(this.GetEditableDesignerRegionContent), region);
       var del = this.GetEditableDesignerRegionContentEditableDesignerRegion;
       if (del != null)
         return del(region);
@@ -656,7 +656,7 @@ namespace VallaVan.Design.Fakes
       // GetEmptyDesignTimeHtml01.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetEmptyDesignTimeHtml));
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetEmptyDesignTimeHtml));
       var del = this.GetEmptyDesignTimeHtml01;
       if (del != null)
         return del();
@@ -672,7 +672,7 @@ namespace VallaVan.Design.Fakes
       // into markup of its choosing.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Exception, string>(this.GetErrorDesignTimeHtml), ex);
+        instanceObserver.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Exception, string>(this.GetErrorDesignTimeHtml), ex);
       var del = this.GetErrorDesignTimeHtmlException;
       if (del != null)
         return del(ex);
@@ -689,7 +689,7 @@ namespace VallaVan.Design.Fakes
       // the stub still warns.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetPersistInnerHtml));
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetPersistInnerHtml));
       var del = this.GetPersistInnerHtml01;
       if (del != null)
         return del();
@@ -705,7 +705,7 @@ namespace VallaVan.Design.Fakes
       // stub does not alter it.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetPersistenceContent));
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetPersistenceContent));
       var del = this.GetPersistenceContent01;
       if (del != null)
         return del();
@@ -721,7 +721,7 @@ namespace VallaVan.Design.Fakes
       // for a type, including null, is what the designer code receives.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(this.GetService), serviceType);
+        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(this.GetService), serviceType);
       var del = this.GetServiceType;
       if (del != null)
         return del(serviceType);
@@ -739,7 +739,7 @@ namespace VallaVan.Design.Fakes
       {
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "HidePropertiesInTemplateMode", true, typeof(bool)));
+          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "HidePropertiesInTemplateMode", true, typeof(bool)));
         var del = this.HidePropertiesInTemplateModeGet;
         if (del != null)
           return del();
@@ -760,7 +760,7 @@ namespace VallaVan.Design.Fakes
         this.AttachBackingFieldToID();
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ID", true, typeof(string)));
+          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ID", true, typeof(string)));
         var del = this.IDGet;
         if (del != null)
           return del();
@@ -775,7 +775,7 @@ namespace VallaVan.Design.Fakes
         this.AttachBackingFieldToID();
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ID", false, typeof(string)), value);
+          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ID", false, typeof(string)), value);
         var del = this.IDSetString;
         if (del != null)
         {
@@ -800,7 +800,7 @@ namespace VallaVan.Design.Fakes
       {
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.InheritanceAttribute>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "InheritanceAttribute", true, typeof(global::System.ComponentModel.InheritanceAttribute)));
+          instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.InheritanceAttribute>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "InheritanceAttribute", true, typeof(global::System.ComponentModel.InheritanceAttribute)));
         var del = this.InheritanceAttributeGet;
         if (del != null)
           return del();
@@ -818,7 +818,7 @@ namespace VallaVan.Design.Fakes
       // observer first.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.IComponent>(this.Initialize), component);
+        instanceObserver.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.IComponent>(this.Initialize), component);
       var del = this.InitializeIComponent;
       if (del != null)
       {
@@ -840,7 +840,7 @@ namespace VallaVan.Design.Fakes
       // delegate or the base unchanged.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.InitializeExistingComponent), defaultValues);
+        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.InitializeExistingComponent), defaultValues);
       var del = this.InitializeExistingComponentIDictionary;
       if (del != null)
       {
@@ -860,7 +860,7 @@ namespace VallaVan.Design.Fakes
       // path without being copied by the stub.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.InitializeNewComponent), defaultValues);
+        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.InitializeNewComponent), defaultValues);
       var del = this.InitializeNewComponentIDictionary;
       if (del != null)
       {
@@ -880,7 +880,7 @@ namespace VallaVan.Design.Fakes
       // This keeps the Obsolete mark of the base member, so calls through the stub still warn.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.InitializeNonDefault));
+        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.InitializeNonDefault));
       var del = this.InitializeNonDefault01;
       if (del != null)
       {
@@ -900,7 +900,7 @@ namespace VallaVan.Design.Fakes
       // format was passed even when a delegate swallows the call.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Design.DesignerAutoFormat>(this.OnAutoFormatApplied), appliedAutoFormat);
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Design.DesignerAutoFormat>(this.OnAutoFormatApplied), appliedAutoFormat);
       var del = this.OnAutoFormatAppliedDesignerAutoFormat;
       if (del != null)
       {
@@ -921,7 +921,7 @@ namespace VallaVan.Design.Fakes
       // OnBehaviorAttached01.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnBehaviorAttached));
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnBehaviorAttached));
       var del = this.OnBehaviorAttached01;
       if (del != null)
       {
@@ -942,7 +942,7 @@ namespace VallaVan.Design.Fakes
       // delegate and CallBase on.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnBehaviorDetaching));
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnBehaviorDetaching));
       var del = this.OnBehaviorDetaching01;
       if (del != null)
       {
@@ -963,7 +963,7 @@ namespace VallaVan.Design.Fakes
       // the base as given.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(this.OnBindingsCollectionChanged), propName);
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(this.OnBindingsCollectionChanged), propName);
       var del = this.OnBindingsCollectionChangedString;
       if (del != null)
       {
@@ -983,7 +983,7 @@ namespace VallaVan.Design.Fakes
       // or the observer.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Design.DesignerRegionMouseEventArgs>(this.OnClick), e);
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Design.DesignerRegionMouseEventArgs>(this.OnClick), e);
       var del = this.OnClickDesignerRegionMouseEventArgs;
       if (del != null)
       {
@@ -1003,7 +1003,7 @@ namespace VallaVan.Design.Fakes
       // line up with the signature.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.ComponentModel.Design.ComponentChangedEventArgs>(this.OnComponentChanged), sender, ce);
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.ComponentModel.Design.ComponentChangedEventArgs>(this.OnComponentChanged), sender, ce);
       var del = this.OnComponentChangedObjectComponentChangedEventArgs;
       if (del != null)
       {
@@ -1025,7 +1025,7 @@ namespace VallaVan.Design.Fakes
       // base, or the behavior.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.ComponentModel.Design.ComponentChangingEventArgs>(this.OnComponentChanging), sender, ce);
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.ComponentModel.Design.ComponentChangingEventArgs>(this.OnComponentChanging), sender, ce);
       var del = this.OnComponentChangingObjectComponentChangingEventArgs;
       if (del != null)
       {
@@ -1045,7 +1045,7 @@ namespace VallaVan.Design.Fakes
       // This keeps the Obsolete mark of ControlDesigner.OnControlResize.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnControlResize));
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnControlResize));
       var del = this.OnControlResize01;
       if (del != null)
       {
@@ -1065,7 +1065,7 @@ namespace VallaVan.Design.Fakes
       // CallBase on.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.PaintEventArgs>(this.OnPaint), e);
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.PaintEventArgs>(this.OnPaint), e);
       var del = this.OnPaintPaintEventArgs;
       if (del != null)
       {
@@ -1085,7 +1085,7 @@ namespace VallaVan.Design.Fakes
       // This keeps the Obsolete mark of ComponentDesigner.OnSetComponentDefaults.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnSetComponentDefaults));
+        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnSetComponentDefaults));
       var del = this.OnSetComponentDefaults01;
       if (del != null)
       {
@@ -1104,7 +1104,7 @@ namespace VallaVan.Design.Fakes
       // With OnSetParent01 set, the base designer's own parent handling is skipped.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnSetParent));
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnSetParent));
       var del = this.OnSetParent01;
       if (del != null)
       {
@@ -1126,7 +1126,7 @@ namespace VallaVan.Design.Fakes
       {
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.IComponent>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "ParentComponent", true, typeof(global::System.ComponentModel.IComponent)));
+          instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.IComponent>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "ParentComponent", true, typeof(global::System.ComponentModel.IComponent)));
         var del = this.ParentComponentGet;
         if (del != null)
           return del();
@@ -1143,7 +1143,7 @@ namespace VallaVan.Design.Fakes
       // the caller passed in.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.PostFilterAttributes), attributes);
+        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.PostFilterAttributes), attributes);
       var del = this.PostFilterAttributesIDictionary;
       if (del != null)
       {
@@ -1163,7 +1163,7 @@ namespace VallaVan.Design.Fakes
       // caller.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.PostFilterEvents), events);
+        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.PostFilterEvents), events);
       var del = this.PostFilterEventsIDictionary;
       if (del != null)
       {
@@ -1183,7 +1183,7 @@ namespace VallaVan.Design.Fakes
       // post-filtering does not run.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.PostFilterProperties), properties);
+        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.PostFilterProperties), properties);
       var del = this.PostFilterPropertiesIDictionary;
       if (del != null)
       {
@@ -1203,7 +1203,7 @@ namespace VallaVan.Design.Fakes
       // holds only what the caller and the delegate put there.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.PreFilterAttributes), attributes);
+        instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.PreFilterAttributes), attributes);
       var del = this.PreFilterAttributesIDictionary;
       if (del != null)
       {
@@ -1223,7 +1223,7 @@ namespace VallaVan.Design.Fakes
       // without a delegate and with CallBase on.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.PreFilterEvents), events);
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.PreFilterEvents), events);
       var del = this.PreFilterEventsIDictionary;
       if (del != null)
       {
@@ -1243,7 +1243,7 @@ namespace VallaVan.Design.Fakes
       // The property list then holds only what the caller and the delegate leave in it.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.PreFilterProperties), properties);
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IDictionary>(this.PreFilterProperties), properties);
       var del = this.PreFilterPropertiesIDictionary;
       if (del != null)
       {
@@ -1262,7 +1262,7 @@ namespace VallaVan.Design.Fakes
       // Region and content reach the observer in parameter order, before any path is chosen.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::VallaVan.Design.CollapsablePanelDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Design.EditableDesignerRegion, string>(this.SetEditableDesignerRegionContent), region, content);
+        instanceObserver.Enter(typeof(global::VallaVan.Design.CollapsablePanelDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Design.EditableDesignerRegion, string>(this.SetEditableDesignerRegionContent), region, content);
       var del = this.SetEditableDesignerRegionContentEditableDesignerRegionString;
       if (del != null)
       {
@@ -1287,7 +1287,7 @@ namespace VallaVan.Design.Fakes
         this.AttachBackingFieldToShouldCodeSerialize();
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.HtmlControlDesigner), "ShouldCodeSerialize", true, typeof(bool)));
+          instanceObserver.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.HtmlControlDesigner), "ShouldCodeSerialize", true, typeof(bool)));
         var del = this.ShouldCodeSerializeGet;
         if (del != null)
           return del();
@@ -1301,7 +1301,7 @@ namespace VallaVan.Design.Fakes
         this.AttachBackingFieldToShouldCodeSerialize();
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Web.UI.Design.HtmlControlDesigner), "ShouldCodeSerialize", false, typeof(bool)), value);
+          instanceObserver.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Web.UI.Design.HtmlControlDesigner), "ShouldCodeSerialize", false, typeof(bool)), value);
         var del = this.ShouldCodeSerializeSetBoolean;
         if (del != null)
         {
@@ -1324,7 +1324,7 @@ namespace VallaVan.Design.Fakes
       {
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.TemplateGroupCollection>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "TemplateGroups", true, typeof(global::System.Web.UI.Design.TemplateGroupCollection)));
+          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.TemplateGroupCollection>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "TemplateGroups", true, typeof(global::System.Web.UI.Design.TemplateGroupCollection)));
         var del = this.TemplateGroupsGet;
         if (del != null)
           return del();
@@ -1341,7 +1341,7 @@ namespace VallaVan.Design.Fakes
       // refresh requests without causing a redraw.
       var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
       if (instanceObserver != null)
-        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.UpdateDesignTimeHtml));
+        instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.UpdateDesignTimeHtml));
       var del = this.UpdateDesignTimeHtml01;
       if (del != null)
       {
@@ -1362,7 +1362,7 @@ namespace VallaVan.Design.Fakes
       {
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "UsePreviewControl", true, typeof(bool)));
+          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "UsePreviewControl", true, typeof(bool)));
         var del = this.UsePreviewControlGet;
         if (del != null)
           return del();
@@ -1380,7 +1380,7 @@ namespace VallaVan.Design.Fakes
       {
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerVerbCollection>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "Verbs", true, typeof(global::System.ComponentModel.Design.DesignerVerbCollection)));
+          instanceObserver.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerVerbCollection>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "Verbs", true, typeof(global::System.ComponentModel.Design.DesignerVerbCollection)));
         var del = this.VerbsGet;
         if (del != null)
           return del();
@@ -1400,7 +1400,7 @@ namespace VallaVan.Design.Fakes
         this.AttachBackingFieldToViewControlCreated();
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ViewControlCreated", true, typeof(bool)));
+          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ViewControlCreated", true, typeof(bool)));
         var del = this.ViewControlCreatedGet;
         if (del != null)
           return del();
@@ -1414,7 +1414,7 @@ namespace VallaVan.Design.Fakes
         this.AttachBackingFieldToViewControlCreated();
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ViewControlCreated", false, typeof(bool)), value);
+          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ViewControlCreated", false, typeof(bool)), value);
         var del = this.ViewControlCreatedSetBoolean;
         if (del != null)
         {
@@ -1437,7 +1437,7 @@ namespace VallaVan.Design.Fakes
       {
         var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
         if (instanceObserver != null)
-          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "Visible", true, typeof(bool)));
+          instanceObserver.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "Visible", true, typeof(bool)));
         var del = this.VisibleGet;
         if (del != null)
           return del();

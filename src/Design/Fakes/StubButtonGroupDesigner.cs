@@ -207,7 +207,7 @@ namespace VallaVan.Design.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerActionListCollection> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerActionListCollection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerActionListCollection>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ActionLists", true, typeof(global::System.ComponentModel.Design.DesignerActionListCollection))));
                     // The entry is attributed to ControlDesigner, the type passed here, not to the
                     // stub.
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
                 }
                 // Copying the field to a local makes the null check and the call use the same
                 // delegate, even if a test reassigns the field in between.
@@ -245,7 +245,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "AllowResize", true, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = this.AllowResizeGet;
                 if ((callDelegate != null))
@@ -276,7 +276,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.ICollection> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.ICollection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "AssociatedComponents", true, typeof(global::System.Collections.ICollection))));
-                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.ICollection> callDelegate = this.AssociatedComponentsGet;
                 if ((callDelegate != null))
@@ -373,7 +373,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Design.DesignerAutoFormatCollection> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Design.DesignerAutoFormatCollection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.DesignerAutoFormatCollection>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "AutoFormats", true, typeof(global::System.Web.UI.Design.DesignerAutoFormatCollection))));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Design.DesignerAutoFormatCollection> callDelegate = this.AutoFormatsGet;
                 if ((callDelegate != null))
@@ -420,7 +420,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control>(this.CreateViewControl);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Control> callDelegate = this.CreateViewControl01;
             if ((callDelegate != null))
@@ -451,7 +451,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "DataBindingsEnabled", true, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = this.DataBindingsEnabledGet;
                 if ((callDelegate != null))
@@ -483,7 +483,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "DesignTimeHtmlRequiresLoadComplete", true, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = this.DesignTimeHtmlRequiresLoadCompleteGet;
                 if ((callDelegate != null))
@@ -511,7 +511,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
-                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), ((System.Delegate)(valueDelegate)), disposing);
+                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), valueDelegate, disposing);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callDelegate = this.DisposeBoolean;
             if ((callDelegate != null))
@@ -543,7 +543,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.DoDefaultAction);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), ((System.Delegate)(valueDelegate)));
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), valueDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = this.DoDefaultAction01;
             if ((callDelegate != null))
@@ -573,7 +573,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetDesignTimeHtml);
-                observer.Enter(typeof(global::VallaVan.Design.ButtonGroupDesigner), ((System.Delegate)(valueDelegate)));
+                observer.Enter(typeof(global::VallaVan.Design.ButtonGroupDesigner), valueDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callDelegate = this.GetDesignTimeHtml01;
             if ((callDelegate != null))
@@ -604,7 +604,7 @@ namespace VallaVan.Design.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Design.DesignerRegionCollection, string> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Design.DesignerRegionCollection, string>(this.GetDesignTimeHtml);
                 // The regions collection is recorded as the call's argument. The same instance is
                 // then handed to the delegate or the base.
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)), regions);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate, regions);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Design.DesignerRegionCollection, string> callDelegate = this.GetDesignTimeHtmlDesignerRegionCollection;
             if ((callDelegate != null))
@@ -632,7 +632,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Design.EditableDesignerRegion, string> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Design.EditableDesignerRegion, string>(this.GetEditableDesignerRegionContent);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)), region);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate, region);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Design.EditableDesignerRegion, string> callDelegate = this.GetEditableDesignerRegionContentEditableDesignerRegion;
             if ((callDelegate != null))
@@ -659,7 +659,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetEmptyDesignTimeHtml);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callDelegate = this.GetEmptyDesignTimeHtml01;
             if ((callDelegate != null))
@@ -687,7 +687,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Exception, string> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Exception, string>(this.GetErrorDesignTimeHtml);
-                observer.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), ((System.Delegate)(valueDelegate)), ex);
+                observer.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), valueDelegate, ex);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Exception, string> callDelegate = this.GetErrorDesignTimeHtmlException;
             if ((callDelegate != null))
@@ -716,7 +716,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetPersistInnerHtml);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callDelegate = this.GetPersistInnerHtml01;
             if ((callDelegate != null))
@@ -744,7 +744,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetPersistenceContent);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callDelegate = this.GetPersistenceContent01;
             if ((callDelegate != null))
@@ -772,7 +772,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object>(this.GetService);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), ((System.Delegate)(valueDelegate)), serviceType);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), valueDelegate, serviceType);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> callDelegate = this.GetServiceType;
             if ((callDelegate != null))
@@ -803,7 +803,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "HidePropertiesInTemplateMode", true, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = this.HidePropertiesInTemplateModeGet;
                 if ((callDelegate != null))
@@ -838,7 +838,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ID", true, typeof(string))));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callDelegate = this.IDGet;
                 if ((callDelegate != null))
@@ -867,7 +867,7 @@ namespace VallaVan.Design.Fakes
                     // Action<string> that writes through this property.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ID", false, typeof(string))));
                     // The value being assigned is recorded as the argument.
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)), value);
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callDelegate = this.IDSetString;
                 if ((callDelegate != null))
@@ -901,7 +901,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.InheritanceAttribute> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.InheritanceAttribute>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.InheritanceAttribute>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "InheritanceAttribute", true, typeof(global::System.ComponentModel.InheritanceAttribute))));
-                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.InheritanceAttribute> callDelegate = this.InheritanceAttributeGet;
                 if ((callDelegate != null))
@@ -931,7 +931,7 @@ namespace VallaVan.Design.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.IComponent> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.IComponent>(this.Initialize);
                 // The component is recorded as the call's argument.
-                observer.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), ((System.Delegate)(valueDelegate)), component);
+                observer.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), valueDelegate, component);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.IComponent> callDelegate = this.InitializeIComponent;
             if ((callDelegate != null))
@@ -960,7 +960,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.InitializeExistingComponent);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), ((System.Delegate)(valueDelegate)), defaultValues);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), valueDelegate, defaultValues);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callDelegate = this.InitializeExistingComponentIDictionary;
             if ((callDelegate != null))
@@ -989,7 +989,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.InitializeNewComponent);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), ((System.Delegate)(valueDelegate)), defaultValues);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), valueDelegate, defaultValues);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callDelegate = this.InitializeNewComponentIDictionary;
             if ((callDelegate != null))
@@ -1018,7 +1018,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.InitializeNonDefault);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), ((System.Delegate)(valueDelegate)));
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), valueDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = this.InitializeNonDefault01;
             if ((callDelegate != null))
@@ -1082,7 +1082,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.DesignerAutoFormat> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.DesignerAutoFormat>(this.OnAutoFormatApplied);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)), appliedAutoFormat);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate, appliedAutoFormat);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.DesignerAutoFormat> callDelegate = this.OnAutoFormatAppliedDesignerAutoFormat;
             if ((callDelegate != null))
@@ -1112,7 +1112,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnBehaviorAttached);
-                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), ((System.Delegate)(valueDelegate)));
+                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), valueDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = this.OnBehaviorAttached01;
             if ((callDelegate != null))
@@ -1142,7 +1142,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnBehaviorDetaching);
-                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), ((System.Delegate)(valueDelegate)));
+                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), valueDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = this.OnBehaviorDetaching01;
             if ((callDelegate != null))
@@ -1172,7 +1172,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(this.OnBindingsCollectionChanged);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)), propName);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate, propName);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callDelegate = this.OnBindingsCollectionChangedString;
             if ((callDelegate != null))
@@ -1201,7 +1201,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.DesignerRegionMouseEventArgs> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.DesignerRegionMouseEventArgs>(this.OnClick);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)), e);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.DesignerRegionMouseEventArgs> callDelegate = this.OnClickDesignerRegionMouseEventArgs;
             if ((callDelegate != null))
@@ -1229,7 +1229,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.ComponentModel.Design.ComponentChangedEventArgs> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.ComponentModel.Design.ComponentChangedEventArgs>(this.OnComponentChanged);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)), sender, ce);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate, sender, ce);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.ComponentModel.Design.ComponentChangedEventArgs> callDelegate = this.OnComponentChangedObjectComponentChangedEventArgs;
             if ((callDelegate != null))
@@ -1259,7 +1259,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.ComponentModel.Design.ComponentChangingEventArgs> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.ComponentModel.Design.ComponentChangingEventArgs>(this.OnComponentChanging);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)), sender, ce);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate, sender, ce);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.ComponentModel.Design.ComponentChangingEventArgs> callDelegate = this.OnComponentChangingObjectComponentChangingEventArgs;
             if ((callDelegate != null))
@@ -1288,7 +1288,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnControlResize);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = this.OnControlResize01;
             if ((callDelegate != null))
@@ -1317,7 +1317,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.PaintEventArgs> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.PaintEventArgs>(this.OnPaint);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)), e);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.PaintEventArgs> callDelegate = this.OnPaintPaintEventArgs;
             if ((callDelegate != null))
@@ -1347,7 +1347,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnSetComponentDefaults);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), ((System.Delegate)(valueDelegate)));
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), valueDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = this.OnSetComponentDefaults01;
             if ((callDelegate != null))
@@ -1375,7 +1375,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnSetParent);
-                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), ((System.Delegate)(valueDelegate)));
+                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), valueDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = this.OnSetParent01;
             if ((callDelegate != null))
@@ -1405,7 +1405,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.IComponent> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.IComponent>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.IComponent>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "ParentComponent", true, typeof(global::System.ComponentModel.IComponent))));
-                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.IComponent> callDelegate = this.ParentComponentGet;
                 if ((callDelegate != null))
@@ -1434,7 +1434,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.PostFilterAttributes);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), ((System.Delegate)(valueDelegate)), attributes);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), valueDelegate, attributes);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callDelegate = this.PostFilterAttributesIDictionary;
             if ((callDelegate != null))
@@ -1463,7 +1463,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.PostFilterEvents);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), ((System.Delegate)(valueDelegate)), events);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), valueDelegate, events);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callDelegate = this.PostFilterEventsIDictionary;
             if ((callDelegate != null))
@@ -1492,7 +1492,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.PostFilterProperties);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), ((System.Delegate)(valueDelegate)), properties);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), valueDelegate, properties);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callDelegate = this.PostFilterPropertiesIDictionary;
             if ((callDelegate != null))
@@ -1521,7 +1521,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.PreFilterAttributes);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), ((System.Delegate)(valueDelegate)), attributes);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), valueDelegate, attributes);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callDelegate = this.PreFilterAttributesIDictionary;
             if ((callDelegate != null))
@@ -1549,7 +1549,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.PreFilterEvents);
-                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), ((System.Delegate)(valueDelegate)), events);
+                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), valueDelegate, events);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callDelegate = this.PreFilterEventsIDictionary;
             if ((callDelegate != null))
@@ -1577,7 +1577,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.PreFilterProperties);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)), properties);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate, properties);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callDelegate = this.PreFilterPropertiesIDictionary;
             if ((callDelegate != null))
@@ -1606,7 +1606,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.EditableDesignerRegion, string> valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.EditableDesignerRegion, string>(this.SetEditableDesignerRegionContent);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)), region, content);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate, region, content);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.EditableDesignerRegion, string> callDelegate = this.SetEditableDesignerRegionContentEditableDesignerRegionString;
             if ((callDelegate != null))
@@ -1643,7 +1643,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.HtmlControlDesigner), "ShouldCodeSerialize", true, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = this.ShouldCodeSerializeGet;
                 if ((callDelegate != null))
@@ -1671,7 +1671,7 @@ namespace VallaVan.Design.Fakes
                     // The false argument selects the setter, so the observer receives an
                     // Action<bool> that writes through this property.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Web.UI.Design.HtmlControlDesigner), "ShouldCodeSerialize", false, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), ((System.Delegate)(valueDelegate)), value);
+                    observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), valueDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callDelegate = this.ShouldCodeSerializeSetBoolean;
                 if ((callDelegate != null))
@@ -1703,7 +1703,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Design.TemplateGroupCollection> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Design.TemplateGroupCollection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.TemplateGroupCollection>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "TemplateGroups", true, typeof(global::System.Web.UI.Design.TemplateGroupCollection))));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Web.UI.Design.TemplateGroupCollection> callDelegate = this.TemplateGroupsGet;
                 if ((callDelegate != null))
@@ -1731,7 +1731,7 @@ namespace VallaVan.Design.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action valueDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.UpdateDesignTimeHtml);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = this.UpdateDesignTimeHtml01;
             if ((callDelegate != null))
@@ -1761,7 +1761,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "UsePreviewControl", true, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = this.UsePreviewControlGet;
                 if ((callDelegate != null))
@@ -1791,7 +1791,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.Design.DesignerVerbCollection> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.Design.DesignerVerbCollection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerVerbCollection>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "Verbs", true, typeof(global::System.ComponentModel.Design.DesignerVerbCollection))));
-                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.Design.DesignerVerbCollection> callDelegate = this.VerbsGet;
                 if ((callDelegate != null))
@@ -1825,7 +1825,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ViewControlCreated", true, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = this.ViewControlCreatedGet;
                 if ((callDelegate != null))
@@ -1853,7 +1853,7 @@ namespace VallaVan.Design.Fakes
                     // The false argument selects the setter, so the observer receives an
                     // Action<bool> that writes through this property.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ViewControlCreated", false, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)), value);
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callDelegate = this.ViewControlCreatedSetBoolean;
                 if ((callDelegate != null))
@@ -1886,7 +1886,7 @@ namespace VallaVan.Design.Fakes
                 if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> valueDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "Visible", true, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), ((System.Delegate)(valueDelegate)));
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), valueDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = this.VisibleGet;
                 if ((callDelegate != null))

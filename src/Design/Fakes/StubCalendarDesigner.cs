@@ -160,7 +160,7 @@ namespace VallaVan.Design.Fakes {
                     // true argument selects the getter of "ActionLists", whose declaring type is
                     // given as CalendarDesigner.
                     FakesDelegates.Func<DesignerActionListCollection> callback = ((FakesDelegates.Func<DesignerActionListCollection>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<DesignerActionListCollection>), this, typeof(CalendarDesigner), "ActionLists", true, typeof(DesignerActionListCollection))));
-                    observer.Enter(typeof(CalendarDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(CalendarDesigner), callback);
                 }
                 // The delegate is copied to a local before the null test, so a field cleared by
                 // another thread between the test and the call cannot cause a
@@ -195,7 +195,7 @@ namespace VallaVan.Design.Fakes {
                     // AllowResize is reported under ControlDesigner, the type passed both to
                     // BindProperty and to Enter.
                     FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlDesigner), "AllowResize", true, typeof(bool))));
-                    observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(ControlDesigner), callback);
                 }
                 FakesDelegates.Func<bool> func = this.AllowResizeGet;
                 if ((func != null)) {
@@ -222,7 +222,7 @@ namespace VallaVan.Design.Fakes {
                     // AssociatedComponents is bound and reported under ComponentDesigner, not
                     // CalendarDesigner.
                     FakesDelegates.Func<ICollection> callback = ((FakesDelegates.Func<ICollection>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ICollection>), this, typeof(ComponentDesigner), "AssociatedComponents", true, typeof(ICollection))));
-                    observer.Enter(typeof(ComponentDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(ComponentDesigner), callback);
                 }
                 FakesDelegates.Func<ICollection> func = this.AssociatedComponentsGet;
                 if ((func != null)) {
@@ -248,7 +248,7 @@ namespace VallaVan.Design.Fakes {
                 if ((observer != null)) {
                     // AutoFormats is bound and reported under ControlDesigner.
                     FakesDelegates.Func<DesignerAutoFormatCollection> callback = ((FakesDelegates.Func<DesignerAutoFormatCollection>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<DesignerAutoFormatCollection>), this, typeof(ControlDesigner), "AutoFormats", true, typeof(DesignerAutoFormatCollection))));
-                    observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(ControlDesigner), callback);
                 }
                 FakesDelegates.Func<DesignerAutoFormatCollection> func = this.AutoFormatsGet;
                 if ((func != null)) {
@@ -273,7 +273,7 @@ namespace VallaVan.Design.Fakes {
                 // the method is virtual, the delegate dispatches to this override, so an observer
                 // that invokes it goes through the stub again and is reported a second time.
                 FakesDelegates.Func<System.Web.UI.Control> callback = new FakesDelegates.Func<System.Web.UI.Control>(this.CreateViewControl);
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                observer.Enter(typeof(ControlDesigner), callback);
             }
             // The delegate field carries the suffix 01 because CreateViewControl is also the
             // method's own name.
@@ -303,7 +303,7 @@ namespace VallaVan.Design.Fakes {
                     // DataBindingsEnabled is protected, so tests reach it only through
                     // DataBindingsEnabledGet, the observer or the behavior.
                     FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlDesigner), "DataBindingsEnabled", true, typeof(bool))));
-                    observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(ControlDesigner), callback);
                 }
                 FakesDelegates.Func<bool> func = this.DataBindingsEnabledGet;
                 if ((func != null)) {
@@ -329,7 +329,7 @@ namespace VallaVan.Design.Fakes {
                     // DesignTimeHtmlRequiresLoadComplete is bound and reported under
                     // ControlDesigner, like the other rendering flags.
                     FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlDesigner), "DesignTimeHtmlRequiresLoadComplete", true, typeof(bool))));
-                    observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(ControlDesigner), callback);
                 }
                 FakesDelegates.Func<bool> func = this.DesignTimeHtmlRequiresLoadCompleteGet;
                 if ((func != null)) {
@@ -353,7 +353,7 @@ namespace VallaVan.Design.Fakes {
                 FakesDelegates.Action<bool> callback = new FakesDelegates.Action<bool>(this.Dispose);
                 // The disposing flag is passed after the callback, so the observer sees the
                 // argument of this call.
-                observer.Enter(typeof(HtmlControlDesigner), ((Delegate)(callback)), disposing);
+                observer.Enter(typeof(HtmlControlDesigner), callback, disposing);
             }
             FakesDelegates.Action<bool> func = this.DisposeBoolean;
             if ((func != null)) {
@@ -381,7 +381,7 @@ namespace VallaVan.Design.Fakes {
                 // DoDefaultAction takes no arguments, so Enter receives only the declaring type
                 // and the callback.
                 FakesDelegates.Action callback = new FakesDelegates.Action(this.DoDefaultAction);
-                observer.Enter(typeof(ComponentDesigner), ((Delegate)(callback)));
+                observer.Enter(typeof(ComponentDesigner), callback);
             }
             FakesDelegates.Action func = this.DoDefaultAction01;
             if ((func != null)) {
@@ -414,7 +414,7 @@ namespace VallaVan.Design.Fakes {
                 FakesDelegates.Func<string> callback = new FakesDelegates.Func<string>(this.GetDesignTimeHtml);
                 // The parameterless GetDesignTimeHtml is reported under CalendarDesigner, while
                 // the overload taking regions is reported under ControlDesigner.
-                observer.Enter(typeof(CalendarDesigner), ((Delegate)(callback)));
+                observer.Enter(typeof(CalendarDesigner), callback);
             }
             FakesDelegates.Func<string> func = this.GetDesignTimeHtml01;
             if ((func != null)) {
@@ -438,7 +438,7 @@ namespace VallaVan.Design.Fakes {
                 // The Func signature selects the overload taking a DesignerRegionCollection, so
                 // the callback points to this method and not to the parameterless one.
                 FakesDelegates.Func<DesignerRegionCollection, string> callback = new FakesDelegates.Func<DesignerRegionCollection, string>(this.GetDesignTimeHtml);
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)), regions);
+                observer.Enter(typeof(ControlDesigner), callback, regions);
             }
             FakesDelegates.Func<DesignerRegionCollection, string> func = this.GetDesignTimeHtmlDesignerRegionCollection;
             if ((func != null)) {
@@ -464,7 +464,7 @@ namespace VallaVan.Design.Fakes {
             if ((observer != null)) {
                 // The region is passed on to the observer, so it can tell which region was read.
                 FakesDelegates.Func<EditableDesignerRegion, string> callback = new FakesDelegates.Func<EditableDesignerRegion, string>(this.GetEditableDesignerRegionContent);
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)), region);
+                observer.Enter(typeof(ControlDesigner), callback, region);
             }
             FakesDelegates.Func<EditableDesignerRegion, string> func = this.GetEditableDesignerRegionContentEditableDesignerRegion;
             if ((func != null)) {
@@ -489,7 +489,7 @@ namespace VallaVan.Design.Fakes {
                 FakesDelegates.Func<string> callback = new FakesDelegates.Func<string>(this.GetEmptyDesignTimeHtml);
                 // GetEmptyDesignTimeHtml is reported under ControlDesigner, although its base call
                 // goes to whatever class CalendarDesigner inherits it from.
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                observer.Enter(typeof(ControlDesigner), callback);
             }
             FakesDelegates.Func<string> func = this.GetEmptyDesignTimeHtml01;
             if ((func != null)) {
@@ -513,7 +513,7 @@ namespace VallaVan.Design.Fakes {
                 FakesDelegates.Func<Exception, string> callback = new FakesDelegates.Func<Exception, string>(this.GetErrorDesignTimeHtml);
                 // GetErrorDesignTimeHtml is reported under ControlBaseDesigner rather than
                 // ControlDesigner.
-                observer.Enter(typeof(ControlBaseDesigner), ((Delegate)(callback)), ex);
+                observer.Enter(typeof(ControlBaseDesigner), callback, ex);
             }
             FakesDelegates.Func<Exception, string> func = this.GetErrorDesignTimeHtmlException;
             if ((func != null)) {
@@ -544,7 +544,7 @@ namespace VallaVan.Design.Fakes {
             if ((observer != null)) {
                 FakesDelegates.Func<string> callback = new FakesDelegates.Func<string>(this.GetPersistInnerHtml);
                 // GetPersistInnerHtml is reported under ControlDesigner.
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                observer.Enter(typeof(ControlDesigner), callback);
             }
             FakesDelegates.Func<string> func = this.GetPersistInnerHtml01;
             if ((func != null)) {
@@ -567,7 +567,7 @@ namespace VallaVan.Design.Fakes {
                 // GetPersistenceContent is reported under ControlDesigner. It is a separate
                 // override from GetPersistInnerHtml, with its own delegate.
                 FakesDelegates.Func<string> callback = new FakesDelegates.Func<string>(this.GetPersistenceContent);
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                observer.Enter(typeof(ControlDesigner), callback);
             }
             FakesDelegates.Func<string> func = this.GetPersistenceContent01;
             if ((func != null)) {
@@ -591,7 +591,7 @@ namespace VallaVan.Design.Fakes {
                 // The requested service type is passed to the observer, so the log shows which
                 // service was asked for.
                 FakesDelegates.Func<Type, object> callback = new FakesDelegates.Func<Type, object>(this.GetService);
-                observer.Enter(typeof(ComponentDesigner), ((Delegate)(callback)), serviceType);
+                observer.Enter(typeof(ComponentDesigner), callback, serviceType);
             }
             FakesDelegates.Func<Type, object> func = this.GetServiceType;
             if ((func != null)) {
@@ -616,7 +616,7 @@ namespace VallaVan.Design.Fakes {
                 if ((observer != null)) {
                     // HidePropertiesInTemplateMode is bound and reported under ControlDesigner.
                     FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlDesigner), "HidePropertiesInTemplateMode", true, typeof(bool))));
-                    observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(ControlDesigner), callback);
                 }
                 FakesDelegates.Func<bool> func = this.HidePropertiesInTemplateModeGet;
                 if ((func != null)) {
@@ -647,7 +647,7 @@ namespace VallaVan.Design.Fakes {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<string> callback = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ControlDesigner), "ID", true, typeof(string))));
-                    observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(ControlDesigner), callback);
                 }
                 // IDGet may be the holder getter installed just above, or a delegate the test set
                 // itself.
@@ -669,7 +669,7 @@ namespace VallaVan.Design.Fakes {
                     // False selects the setter, so the callback is an Action taking the new ID
                     // rather than a Func returning it.
                     FakesDelegates.Action<string> callback = ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(ControlDesigner), "ID", false, typeof(string))));
-                    observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)), value);
+                    observer.Enter(typeof(ControlDesigner), callback, value);
                 }
                 // A setter has no return value, so the if/else chain makes sure exactly one of the
                 // three targets receives the value.
@@ -701,7 +701,7 @@ namespace VallaVan.Design.Fakes {
                 if ((observer != null)) {
                     // InheritanceAttribute is bound and reported under ComponentDesigner.
                     FakesDelegates.Func<InheritanceAttribute> callback = ((FakesDelegates.Func<InheritanceAttribute>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<InheritanceAttribute>), this, typeof(ComponentDesigner), "InheritanceAttribute", true, typeof(InheritanceAttribute))));
-                    observer.Enter(typeof(ComponentDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(ComponentDesigner), callback);
                 }
                 FakesDelegates.Func<InheritanceAttribute> func = this.InheritanceAttributeGet;
                 if ((func != null)) {
@@ -726,7 +726,7 @@ namespace VallaVan.Design.Fakes {
                 FakesDelegates.Action<IComponent> callback = new FakesDelegates.Action<IComponent>(this.Initialize);
                 // Initialize is reported under ControlBaseDesigner. The component is passed to the
                 // observer before any handler sees it.
-                observer.Enter(typeof(ControlBaseDesigner), ((Delegate)(callback)), component);
+                observer.Enter(typeof(ControlBaseDesigner), callback, component);
             }
             FakesDelegates.Action<IComponent> func = this.InitializeIComponent;
             if ((func != null)) {
@@ -753,7 +753,7 @@ namespace VallaVan.Design.Fakes {
                 FakesDelegates.Action<IDictionary> callback = new FakesDelegates.Action<IDictionary>(this.InitializeExistingComponent);
                 // The default-values dictionary goes to the observer as received, including when
                 // it is null.
-                observer.Enter(typeof(ComponentDesigner), ((Delegate)(callback)), defaultValues);
+                observer.Enter(typeof(ComponentDesigner), callback, defaultValues);
             }
             FakesDelegates.Action<IDictionary> func = this.InitializeExistingComponentIDictionary;
             if ((func != null)) {
@@ -779,7 +779,7 @@ namespace VallaVan.Design.Fakes {
                 FakesDelegates.Action<IDictionary> callback = new FakesDelegates.Action<IDictionary>(this.InitializeNewComponent);
                 // InitializeNewComponent reports the dictionary under ComponentDesigner, the same
                 // as InitializeExistingComponent.
-                observer.Enter(typeof(ComponentDesigner), ((Delegate)(callback)), defaultValues);
+                observer.Enter(typeof(ComponentDesigner), callback, defaultValues);
             }
             FakesDelegates.Action<IDictionary> func = this.InitializeNewComponentIDictionary;
             if ((func != null)) {
@@ -805,7 +805,7 @@ namespace VallaVan.Design.Fakes {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action callback = new FakesDelegates.Action(this.InitializeNonDefault);
-                observer.Enter(typeof(ComponentDesigner), ((Delegate)(callback)));
+                observer.Enter(typeof(ComponentDesigner), callback);
             }
             FakesDelegates.Action action = this.InitializeNonDefault01;
             if ((action != null)) {
@@ -835,7 +835,7 @@ namespace VallaVan.Design.Fakes {
             if ((observer != null)) {
                 FakesDelegates.Action<DesignerAutoFormat> callback = new FakesDelegates.Action<DesignerAutoFormat>(this.OnAutoFormatApplied);
                 // The applied format is passed to the observer under ControlDesigner.
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)), appliedAutoFormat);
+                observer.Enter(typeof(ControlDesigner), callback, appliedAutoFormat);
             }
             FakesDelegates.Action<DesignerAutoFormat> action = this.OnAutoFormatAppliedDesignerAutoFormat;
             if ((action != null)) {
@@ -861,7 +861,7 @@ namespace VallaVan.Design.Fakes {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action callback = new FakesDelegates.Action(this.OnBehaviorAttached);
-                observer.Enter(typeof(HtmlControlDesigner), ((Delegate)(callback)));
+                observer.Enter(typeof(HtmlControlDesigner), callback);
             }
             FakesDelegates.Action func = this.OnBehaviorAttached01;
             if ((func != null)) {
@@ -887,7 +887,7 @@ namespace VallaVan.Design.Fakes {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action callback = new FakesDelegates.Action(this.OnBehaviorDetaching);
-                observer.Enter(typeof(HtmlControlDesigner), ((Delegate)(callback)));
+                observer.Enter(typeof(HtmlControlDesigner), callback);
             }
             FakesDelegates.Action func = this.OnBehaviorDetaching01;
             if ((func != null)) {
@@ -913,7 +913,7 @@ namespace VallaVan.Design.Fakes {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<string> callback = new FakesDelegates.Action<string>(this.OnBindingsCollectionChanged);
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)), propName);
+                observer.Enter(typeof(ControlDesigner), callback, propName);
             }
             FakesDelegates.Action<string> func = this.OnBindingsCollectionChangedString;
             if ((func != null)) {
@@ -938,7 +938,7 @@ namespace VallaVan.Design.Fakes {
                 // The mouse event args are passed unchanged, so the observer and the delegate see
                 // the same region information.
                 FakesDelegates.Action<DesignerRegionMouseEventArgs> callback = new FakesDelegates.Action<DesignerRegionMouseEventArgs>(this.OnClick);
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)), e);
+                observer.Enter(typeof(ControlDesigner), callback, e);
             }
             FakesDelegates.Action<DesignerRegionMouseEventArgs> func = this.OnClickDesignerRegionMouseEventArgs;
             if ((func != null)) {
@@ -964,7 +964,7 @@ namespace VallaVan.Design.Fakes {
                 FakesDelegates.Action<object, ComponentChangedEventArgs> callback = new FakesDelegates.Action<object, ComponentChangedEventArgs>(this.OnComponentChanged);
                 // Both sender and event args are passed after the callback, in the order of the
                 // method's parameters.
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)), sender, ce);
+                observer.Enter(typeof(ControlDesigner), callback, sender, ce);
             }
             FakesDelegates.Action<object, ComponentChangedEventArgs> func = this.OnComponentChangedObjectComponentChangedEventArgs;
             if ((func != null)) {
@@ -990,7 +990,7 @@ namespace VallaVan.Design.Fakes {
                 FakesDelegates.Action<object, ComponentChangingEventArgs> callback = new FakesDelegates.Action<object, ComponentChangingEventArgs>(this.OnComponentChanging);
                 // OnComponentChanging is reported under ControlDesigner, the same as
                 // OnComponentChanged.
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)), sender, ce);
+                observer.Enter(typeof(ControlDesigner), callback, sender, ce);
             }
             FakesDelegates.Action<object, ComponentChangingEventArgs> func = this.OnComponentChangingObjectComponentChangingEventArgs;
             if ((func != null)) {
@@ -1016,7 +1016,7 @@ namespace VallaVan.Design.Fakes {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action callback = new FakesDelegates.Action(this.OnControlResize);
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                observer.Enter(typeof(ControlDesigner), callback);
             }
             FakesDelegates.Action func = this.OnControlResize01;
             if ((func != null)) {
@@ -1042,7 +1042,7 @@ namespace VallaVan.Design.Fakes {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<PaintEventArgs> callback = new FakesDelegates.Action<PaintEventArgs>(this.OnPaint);
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)), e);
+                observer.Enter(typeof(ControlDesigner), callback, e);
             }
             FakesDelegates.Action<PaintEventArgs> func = this.OnPaintPaintEventArgs;
             if ((func != null)) {
@@ -1070,7 +1070,7 @@ namespace VallaVan.Design.Fakes {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action callback = new FakesDelegates.Action(this.OnSetComponentDefaults);
-                observer.Enter(typeof(ComponentDesigner), ((Delegate)(callback)));
+                observer.Enter(typeof(ComponentDesigner), callback);
             }
             FakesDelegates.Action func = this.OnSetComponentDefaults01;
             if ((func != null)) {
@@ -1095,7 +1095,7 @@ namespace VallaVan.Design.Fakes {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action callback = new FakesDelegates.Action(this.OnSetParent);
-                observer.Enter(typeof(HtmlControlDesigner), ((Delegate)(callback)));
+                observer.Enter(typeof(HtmlControlDesigner), callback);
             }
             FakesDelegates.Action func = this.OnSetParent01;
             if ((func != null)) {
@@ -1120,7 +1120,7 @@ namespace VallaVan.Design.Fakes {
                 if ((observer != null)) {
                     // ParentComponent is bound and reported under ComponentDesigner.
                     FakesDelegates.Func<IComponent> callback = ((FakesDelegates.Func<IComponent>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<IComponent>), this, typeof(ComponentDesigner), "ParentComponent", true, typeof(IComponent))));
-                    observer.Enter(typeof(ComponentDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(ComponentDesigner), callback);
                 }
                 FakesDelegates.Func<IComponent> func = this.ParentComponentGet;
                 if ((func != null)) {
@@ -1146,7 +1146,7 @@ namespace VallaVan.Design.Fakes {
                 FakesDelegates.Action<IDictionary> callback = new FakesDelegates.Action<IDictionary>(this.PostFilterAttributes);
                 // The attributes dictionary is passed to the observer before the delegate or the
                 // base can change it.
-                observer.Enter(typeof(ComponentDesigner), ((Delegate)(callback)), attributes);
+                observer.Enter(typeof(ComponentDesigner), callback, attributes);
             }
             FakesDelegates.Action<IDictionary> func = this.PostFilterAttributesIDictionary;
             if ((func != null)) {
@@ -1172,7 +1172,7 @@ namespace VallaVan.Design.Fakes {
             if ((observer != null)) {
                 FakesDelegates.Action<IDictionary> callback = new FakesDelegates.Action<IDictionary>(this.PostFilterEvents);
                 // PostFilterEvents is reported under ComponentDesigner.
-                observer.Enter(typeof(ComponentDesigner), ((Delegate)(callback)), events);
+                observer.Enter(typeof(ComponentDesigner), callback, events);
             }
             FakesDelegates.Action<IDictionary> func = this.PostFilterEventsIDictionary;
             if ((func != null)) {
@@ -1197,7 +1197,7 @@ namespace VallaVan.Design.Fakes {
                 FakesDelegates.Action<IDictionary> callback = new FakesDelegates.Action<IDictionary>(this.PostFilterProperties);
                 // PostFilterProperties is reported under ComponentDesigner, while
                 // PreFilterProperties is reported under ControlDesigner.
-                observer.Enter(typeof(ComponentDesigner), ((Delegate)(callback)), properties);
+                observer.Enter(typeof(ComponentDesigner), callback, properties);
             }
             FakesDelegates.Action<IDictionary> func = this.PostFilterPropertiesIDictionary;
             if ((func != null)) {
@@ -1221,7 +1221,7 @@ namespace VallaVan.Design.Fakes {
             if ((observer != null)) {
                 FakesDelegates.Action<IDictionary> callback = new FakesDelegates.Action<IDictionary>(this.PreFilterAttributes);
                 // PreFilterAttributes is reported under ComponentDesigner.
-                observer.Enter(typeof(ComponentDesigner), ((Delegate)(callback)), attributes);
+                observer.Enter(typeof(ComponentDesigner), callback, attributes);
             }
             FakesDelegates.Action<IDictionary> func = this.PreFilterAttributesIDictionary;
             if ((func != null)) {
@@ -1246,7 +1246,7 @@ namespace VallaVan.Design.Fakes {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
                 FakesDelegates.Action<IDictionary> callback = new FakesDelegates.Action<IDictionary>(this.PreFilterEvents);
-                observer.Enter(typeof(HtmlControlDesigner), ((Delegate)(callback)), events);
+                observer.Enter(typeof(HtmlControlDesigner), callback, events);
             }
             FakesDelegates.Action<IDictionary> func = this.PreFilterEventsIDictionary;
             if ((func != null)) {
@@ -1271,7 +1271,7 @@ namespace VallaVan.Design.Fakes {
                 FakesDelegates.Action<IDictionary> callback = new FakesDelegates.Action<IDictionary>(this.PreFilterProperties);
                 // PreFilterProperties is reported under ControlDesigner. The property dictionary
                 // reaches the base only under CallBase.
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)), properties);
+                observer.Enter(typeof(ControlDesigner), callback, properties);
             }
             FakesDelegates.Action<IDictionary> func = this.PreFilterPropertiesIDictionary;
             if ((func != null)) {
@@ -1296,7 +1296,7 @@ namespace VallaVan.Design.Fakes {
             if ((observer != null)) {
                 FakesDelegates.Action<EditableDesignerRegion, string> callback = new FakesDelegates.Action<EditableDesignerRegion, string>(this.SetEditableDesignerRegionContent);
                 // The region and the content are both passed to the observer, in parameter order.
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)), region, content);
+                observer.Enter(typeof(ControlDesigner), callback, region, content);
             }
             FakesDelegates.Action<EditableDesignerRegion, string> func = this.SetEditableDesignerRegionContentEditableDesignerRegionString;
             if ((func != null)) {
@@ -1330,7 +1330,7 @@ namespace VallaVan.Design.Fakes {
                 if ((observer != null)) {
                     // ShouldCodeSerialize is bound and reported under HtmlControlDesigner.
                     FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(HtmlControlDesigner), "ShouldCodeSerialize", true, typeof(bool))));
-                    observer.Enter(typeof(HtmlControlDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(HtmlControlDesigner), callback);
                 }
                 FakesDelegates.Func<bool> func = this.ShouldCodeSerializeGet;
                 if ((func != null)) {
@@ -1348,7 +1348,7 @@ namespace VallaVan.Design.Fakes {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<bool> callback = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(HtmlControlDesigner), "ShouldCodeSerialize", false, typeof(bool))));
-                    observer.Enter(typeof(HtmlControlDesigner), ((Delegate)(callback)), value);
+                    observer.Enter(typeof(HtmlControlDesigner), callback, value);
                 }
                 FakesDelegates.Action<bool> action = this.ShouldCodeSerializeSetBoolean;
                 if ((action != null)) {
@@ -1378,7 +1378,7 @@ namespace VallaVan.Design.Fakes {
                 if ((observer != null)) {
                     // TemplateGroups is bound and reported under ControlDesigner.
                     FakesDelegates.Func<TemplateGroupCollection> callback = ((FakesDelegates.Func<TemplateGroupCollection>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<TemplateGroupCollection>), this, typeof(ControlDesigner), "TemplateGroups", true, typeof(TemplateGroupCollection))));
-                    observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(ControlDesigner), callback);
                 }
                 FakesDelegates.Func<TemplateGroupCollection> func = this.TemplateGroupsGet;
                 if ((func != null)) {
@@ -1401,7 +1401,7 @@ namespace VallaVan.Design.Fakes {
                 // UpdateDesignTimeHtml is reported under ControlDesigner. Only the base path
                 // refreshes the markup.
                 FakesDelegates.Action callback = new FakesDelegates.Action(this.UpdateDesignTimeHtml);
-                observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                observer.Enter(typeof(ControlDesigner), callback);
             }
             FakesDelegates.Action action = this.UpdateDesignTimeHtml01;
             if ((action != null)) {
@@ -1426,7 +1426,7 @@ namespace VallaVan.Design.Fakes {
                 if ((observer != null)) {
                     // UsePreviewControl is bound and reported under ControlDesigner.
                     FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlDesigner), "UsePreviewControl", true, typeof(bool))));
-                    observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(ControlDesigner), callback);
                 }
                 FakesDelegates.Func<bool> func = this.UsePreviewControlGet;
                 if ((func != null)) {
@@ -1450,7 +1450,7 @@ namespace VallaVan.Design.Fakes {
                 if ((observer != null)) {
                     // Verbs is bound and reported under ComponentDesigner.
                     FakesDelegates.Func<DesignerVerbCollection> callback = ((FakesDelegates.Func<DesignerVerbCollection>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<DesignerVerbCollection>), this, typeof(ComponentDesigner), "Verbs", true, typeof(DesignerVerbCollection))));
-                    observer.Enter(typeof(ComponentDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(ComponentDesigner), callback);
                 }
                 FakesDelegates.Func<DesignerVerbCollection> func = this.VerbsGet;
                 if ((func != null)) {
@@ -1479,7 +1479,7 @@ namespace VallaVan.Design.Fakes {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlDesigner), "ViewControlCreated", true, typeof(bool))));
-                    observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(ControlDesigner), callback);
                 }
                 FakesDelegates.Func<bool> func = this.ViewControlCreatedGet;
                 if ((func != null)) {
@@ -1497,7 +1497,7 @@ namespace VallaVan.Design.Fakes {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
                     FakesDelegates.Action<bool> callback = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlDesigner), "ViewControlCreated", false, typeof(bool))));
-                    observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)), value);
+                    observer.Enter(typeof(ControlDesigner), callback, value);
                 }
                 FakesDelegates.Action<bool> action = this.ViewControlCreatedSetBoolean;
                 if ((action != null)) {
@@ -1527,7 +1527,7 @@ namespace VallaVan.Design.Fakes {
                 if ((observer != null)) {
                     // Visible is bound and reported under ControlDesigner.
                     FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlDesigner), "Visible", true, typeof(bool))));
-                    observer.Enter(typeof(ControlDesigner), ((Delegate)(callback)));
+                    observer.Enter(typeof(ControlDesigner), callback);
                 }
                 FakesDelegates.Func<bool> func = this.VisibleGet;
                 if ((func != null)) {

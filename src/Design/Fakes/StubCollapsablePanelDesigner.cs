@@ -114,7 +114,7 @@ namespace VallaVan.Design.Fakes
                     // property declared on ControlDesigner, bound to this instance. It is built
                     // only when an observer exists, so unobserved reads allocate nothing here.
                     var value = (FakesDelegates.Func<DesignerActionListCollection>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<DesignerActionListCollection>), this, typeof (ControlDesigner), "ActionLists", true, typeof (DesignerActionListCollection));
-                    observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                    observer.Enter(typeof (ControlDesigner), value);
                 }
                 // The field is copied to a local before the null check. Another thread that clears
                 // or replaces the delegate between the check and the call then cannot cause a null
@@ -142,7 +142,7 @@ namespace VallaVan.Design.Fakes
                 if (observer != null)
                 {
                     var value = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<bool>), this, typeof (ControlDesigner), "AllowResize", true, typeof (bool));
-                    observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                    observer.Enter(typeof (ControlDesigner), value);
                 }
                 var allowResizeGet01 = this.AllowResizeGet;
                 if (allowResizeGet01 != null)
@@ -165,7 +165,7 @@ namespace VallaVan.Design.Fakes
                     // AssociatedComponents reports ComponentDesigner as its declaring type, both
                     // to BindProperty and to the observer.
                     var value = (FakesDelegates.Func<ICollection>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<ICollection>), this, typeof (ComponentDesigner), "AssociatedComponents", true, typeof (ICollection));
-                    observer.Enter(typeof (ComponentDesigner), (Delegate) value);
+                    observer.Enter(typeof (ComponentDesigner), value);
                 }
                 var associatedComponentsGet01 = this.AssociatedComponentsGet;
                 if (associatedComponentsGet01 != null)
@@ -188,7 +188,7 @@ namespace VallaVan.Design.Fakes
                     // This getter is built over AutoFormats as declared on ControlDesigner, and
                     // only when an observer is attached.
                     var value = (FakesDelegates.Func<DesignerAutoFormatCollection>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<DesignerAutoFormatCollection>), this, typeof (ControlDesigner), "AutoFormats", true, typeof (DesignerAutoFormatCollection));
-                    observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                    observer.Enter(typeof (ControlDesigner), value);
                 }
                 var autoFormatsGet01 = this.AutoFormatsGet;
                 if (autoFormatsGet01 != null)
@@ -223,7 +223,7 @@ namespace VallaVan.Design.Fakes
                 // virtually to this override. If the observer invokes it, the whole dispatch runs
                 // again, including this observer notification.
                 var value = new FakesDelegates.Func<System.Web.UI.Control>(this.CreateViewControl);
-                observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                observer.Enter(typeof (ControlDesigner), value);
             }
             var createViewControl01 = this.CreateViewControl01;
             if (createViewControl01 != null)
@@ -247,7 +247,7 @@ namespace VallaVan.Design.Fakes
                     // DataBindingsEnabled is protected, but BindProperty still binds it against
                     // ControlDesigner for the observer.
                     var value = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<bool>), this, typeof (ControlDesigner), "DataBindingsEnabled", true, typeof (bool));
-                    observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                    observer.Enter(typeof (ControlDesigner), value);
                 }
                 var dataBindingsEnabledGet01 = this.DataBindingsEnabledGet;
                 if (dataBindingsEnabledGet01 != null)
@@ -270,7 +270,7 @@ namespace VallaVan.Design.Fakes
                 {
                     // ControlDesigner is reported as the declaring type for this property.
                     var value = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<bool>), this, typeof (ControlDesigner), "DesignTimeHtmlRequiresLoadComplete", true, typeof (bool));
-                    observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                    observer.Enter(typeof (ControlDesigner), value);
                 }
                 var designTimeHtmlRequiresLoadCompleteGet01 = this.DesignTimeHtmlRequiresLoadCompleteGet;
                 if (designTimeHtmlRequiresLoadCompleteGet01 != null)
@@ -291,7 +291,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action<bool>(this.Dispose);
                 // The disposing flag is boxed and passed to the observer as the recorded argument,
                 // and HtmlControlDesigner is reported as the declaring type.
-                observer.Enter(typeof (HtmlControlDesigner), (Delegate) value, (object) disposing);
+                observer.Enter(typeof (HtmlControlDesigner), value, (object) disposing);
             }
             var disposeBoolean = this.DisposeBoolean;
             if (disposeBoolean != null)
@@ -321,7 +321,7 @@ namespace VallaVan.Design.Fakes
             if (observer != null)
             {
                 var value = new FakesDelegates.Action(this.DoDefaultAction);
-                observer.Enter(typeof (ComponentDesigner), (Delegate) value);
+                observer.Enter(typeof (ComponentDesigner), value);
             }
             var doDefaultAction01 = this.DoDefaultAction01;
             if (doDefaultAction01 != null)
@@ -353,7 +353,7 @@ namespace VallaVan.Design.Fakes
                 // The delegate type Func<string> picks the parameterless overload, so invoking it
                 // from the observer re-enters this method, not the regions overload.
                 var value = new FakesDelegates.Func<string>(this.GetDesignTimeHtml);
-                observer.Enter(typeof (ControlBaseDesigner), (Delegate) value);
+                observer.Enter(typeof (ControlBaseDesigner), value);
             }
             var getDesignTimeHtml01 = this.GetDesignTimeHtml01;
             if (getDesignTimeHtml01 != null)
@@ -377,7 +377,7 @@ namespace VallaVan.Design.Fakes
                 // This overload reports CollapsablePanelDesigner as the declaring type, while the
                 // parameterless one reports ControlBaseDesigner. The regions argument is boxed as
                 // the recorded argument.
-                observer.Enter(typeof (CollapsablePanelDesigner), (Delegate) value, (object) regions);
+                observer.Enter(typeof (CollapsablePanelDesigner), value, (object) regions);
             }
             var getDesignTimeHtmlDesignerRegionCollection = this.GetDesignTimeHtmlDesignerRegionCollection;
             if (getDesignTimeHtmlDesignerRegionCollection != null)
@@ -400,7 +400,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Func<EditableDesignerRegion, string>(this.GetEditableDesignerRegionContent);
                 // The region is boxed as the recorded argument, and CollapsablePanelDesigner is
                 // reported as the declaring type.
-                observer.Enter(typeof (CollapsablePanelDesigner), (Delegate) value, (object) region);
+                observer.Enter(typeof (CollapsablePanelDesigner), value, (object) region);
             }
             var getEditableDesignerRegionContentEditableDesignerRegion = this.GetEditableDesignerRegionContentEditableDesignerRegion;
             if (getEditableDesignerRegionContentEditableDesignerRegion != null)
@@ -421,7 +421,7 @@ namespace VallaVan.Design.Fakes
             {
                 var value = new FakesDelegates.Func<string>(this.GetEmptyDesignTimeHtml);
                 // ControlDesigner is reported as the declaring type for the empty-markup method.
-                observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                observer.Enter(typeof (ControlDesigner), value);
             }
             var getEmptyDesignTimeHtml01 = this.GetEmptyDesignTimeHtml01;
             if (getEmptyDesignTimeHtml01 != null)
@@ -442,7 +442,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Func<Exception, string>(this.GetErrorDesignTimeHtml);
                 // The exception is passed to the observer as the recorded argument, and
                 // ControlBaseDesigner is reported as the declaring type.
-                observer.Enter(typeof (ControlBaseDesigner), (Delegate) value, (object) ex);
+                observer.Enter(typeof (ControlBaseDesigner), value, (object) ex);
             }
             var getErrorDesignTimeHtmlException = this.GetErrorDesignTimeHtmlException;
             // A test delegate receives the same exception and decides the error markup. The base
@@ -465,7 +465,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Func<string>(this.GetPersistInnerHtml);
                 // ControlDesigner is reported as the declaring type. The behaviour later sees the
                 // name "GetPersistInnerHtml".
-                observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                observer.Enter(typeof (ControlDesigner), value);
             }
             var getPersistInnerHtml01 = this.GetPersistInnerHtml01;
             if (getPersistInnerHtml01 != null)
@@ -484,7 +484,7 @@ namespace VallaVan.Design.Fakes
             {
                 var value = new FakesDelegates.Func<string>(this.GetPersistenceContent);
                 // ControlDesigner is reported as the declaring type for the persistence content.
-                observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                observer.Enter(typeof (ControlDesigner), value);
             }
             var getPersistenceContent01 = this.GetPersistenceContent01;
             if (getPersistenceContent01 != null)
@@ -505,7 +505,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Func<Type, object>(this.GetService);
                 // The serviceType is recorded by the observer, and ComponentDesigner is reported
                 // as the declaring type.
-                observer.Enter(typeof (ComponentDesigner), (Delegate) value, (object) serviceType);
+                observer.Enter(typeof (ComponentDesigner), value, (object) serviceType);
             }
             var getServiceType01 = this.GetServiceType;
             // A test delegate here answers every service lookup routed through this override,
@@ -528,7 +528,7 @@ namespace VallaVan.Design.Fakes
             {
                 var value = new FakesDelegates.Func<string>(this.GetTitleDesignTimeHtml);
                 // CollapsablePanelDesigner is reported as the declaring type for the title markup.
-                observer.Enter(typeof (CollapsablePanelDesigner), (Delegate) value);
+                observer.Enter(typeof (CollapsablePanelDesigner), value);
             }
             var getTitleDesignTimeHtml01 = this.GetTitleDesignTimeHtml01;
             if (getTitleDesignTimeHtml01 != null)
@@ -550,7 +550,7 @@ namespace VallaVan.Design.Fakes
                     // This is a getter over HidePropertiesInTemplateMode on ControlDesigner, built
                     // only when an observer is present.
                     var value = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<bool>), this, typeof (ControlDesigner), "HidePropertiesInTemplateMode", true, typeof (bool));
-                    observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                    observer.Enter(typeof (ControlDesigner), value);
                 }
                 var hidePropertiesInTemplateModeGet01 = this.HidePropertiesInTemplateModeGet;
                 if (hidePropertiesInTemplateModeGet01 != null)
@@ -636,7 +636,7 @@ namespace VallaVan.Design.Fakes
                 if (observer != null)
                 {
                     var value = (FakesDelegates.Func<string>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<string>), this, typeof (ControlDesigner), "ID", true, typeof (string));
-                    observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                    observer.Enter(typeof (ControlDesigner), value);
                 }
                 var idGet01 = this.IDGet;
                 if (idGet01 != null)
@@ -658,7 +658,7 @@ namespace VallaVan.Design.Fakes
                     var value2 = (FakesDelegates.Action<string>) StubRuntime.BindProperty(typeof (FakesDelegates.Action<string>), this, typeof (ControlDesigner), "ID", false, typeof (string));
                     // The observer gets the new ID before it is stored anywhere. If the observer
                     // throws, neither the delegate, the base setter nor the behaviour runs.
-                    observer.Enter(typeof (ControlDesigner), (Delegate) value2, (object) value);
+                    observer.Enter(typeof (ControlDesigner), value2, (object) value);
                 }
                 var idSetString = this.IDSetString;
                 if (idSetString != null)
@@ -692,7 +692,7 @@ namespace VallaVan.Design.Fakes
                     // InheritanceAttribute is reported against ComponentDesigner, the type named
                     // in both calls here.
                     var value = (FakesDelegates.Func<System.ComponentModel.InheritanceAttribute>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.ComponentModel.InheritanceAttribute>), this, typeof (ComponentDesigner), "InheritanceAttribute", true, typeof (System.ComponentModel.InheritanceAttribute));
-                    observer.Enter(typeof (ComponentDesigner), (Delegate) value);
+                    observer.Enter(typeof (ComponentDesigner), value);
                 }
                 var inheritanceAttributeGet01 = this.InheritanceAttributeGet;
                 if (inheritanceAttributeGet01 != null)
@@ -713,7 +713,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action<IComponent>(this.Initialize);
                 // The component is recorded, and ControlBaseDesigner is reported as the declaring
                 // type.
-                observer.Enter(typeof (ControlBaseDesigner), (Delegate) value, (object) component);
+                observer.Enter(typeof (ControlBaseDesigner), value, (object) component);
             }
             var initializeIComponent = this.InitializeIComponent;
             if (initializeIComponent != null)
@@ -744,7 +744,7 @@ namespace VallaVan.Design.Fakes
             {
                 var value = new FakesDelegates.Action<IDictionary>(this.InitializeExistingComponent);
                 // The defaultValues dictionary is recorded as passed, whether or not it is null.
-                observer.Enter(typeof (ComponentDesigner), (Delegate) value, (object) defaultValues);
+                observer.Enter(typeof (ComponentDesigner), value, (object) defaultValues);
             }
             var initializeExistingComponentIDictionary = this.InitializeExistingComponentIDictionary;
             if (initializeExistingComponentIDictionary != null)
@@ -772,7 +772,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action<IDictionary>(this.InitializeNewComponent);
                 // The defaultValues dictionary is recorded, and ComponentDesigner is reported as
                 // the declaring type.
-                observer.Enter(typeof (ComponentDesigner), (Delegate) value, (object) defaultValues);
+                observer.Enter(typeof (ComponentDesigner), value, (object) defaultValues);
             }
             var initializeNewComponentIDictionary = this.InitializeNewComponentIDictionary;
             if (initializeNewComponentIDictionary != null)
@@ -802,7 +802,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action(this.InitializeNonDefault);
                 // ComponentDesigner is reported as the declaring type. No argument is recorded,
                 // because the method takes none.
-                observer.Enter(typeof (ComponentDesigner), (Delegate) value);
+                observer.Enter(typeof (ComponentDesigner), value);
             }
             var initializeNonDefault01 = this.InitializeNonDefault01;
             if (initializeNonDefault01 != null)
@@ -867,7 +867,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action<DesignerAutoFormat>(this.OnAutoFormatApplied);
                 // The applied format is recorded, and ControlDesigner is reported as the declaring
                 // type.
-                observer.Enter(typeof (ControlDesigner), (Delegate) value, (object) appliedAutoFormat);
+                observer.Enter(typeof (ControlDesigner), value, (object) appliedAutoFormat);
             }
             var onAutoFormatAppliedDesignerAutoFormat = this.OnAutoFormatAppliedDesignerAutoFormat;
             if (onAutoFormatAppliedDesignerAutoFormat != null)
@@ -895,7 +895,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action(this.OnBehaviorAttached);
                 // HtmlControlDesigner is reported as the declaring type, the same as for
                 // OnBehaviorDetaching.
-                observer.Enter(typeof (HtmlControlDesigner), (Delegate) value);
+                observer.Enter(typeof (HtmlControlDesigner), value);
             }
             var onBehaviorAttached01 = this.OnBehaviorAttached01;
             if (onBehaviorAttached01 != null)
@@ -923,7 +923,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action(this.OnBehaviorDetaching);
                 // HtmlControlDesigner is reported as the declaring type, matching
                 // OnBehaviorAttached.
-                observer.Enter(typeof (HtmlControlDesigner), (Delegate) value);
+                observer.Enter(typeof (HtmlControlDesigner), value);
             }
             var onBehaviorDetaching01 = this.OnBehaviorDetaching01;
             if (onBehaviorDetaching01 != null)
@@ -951,7 +951,7 @@ namespace VallaVan.Design.Fakes
             {
                 var value = new FakesDelegates.Action<string>(this.OnBindingsCollectionChanged);
                 // The property name is recorded as the single observed argument.
-                observer.Enter(typeof (ControlDesigner), (Delegate) value, (object) propName);
+                observer.Enter(typeof (ControlDesigner), value, (object) propName);
             }
             var onBindingsCollectionChangedString = this.OnBindingsCollectionChangedString;
             if (onBindingsCollectionChangedString != null)
@@ -979,7 +979,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action<DesignerRegionMouseEventArgs>(this.OnClick);
                 // The region mouse arguments are recorded, and ControlDesigner is reported as the
                 // declaring type.
-                observer.Enter(typeof (ControlDesigner), (Delegate) value, (object) e);
+                observer.Enter(typeof (ControlDesigner), value, (object) e);
             }
             var onClickDesignerRegionMouseEventArgs = this.OnClickDesignerRegionMouseEventArgs;
             if (onClickDesignerRegionMouseEventArgs != null)
@@ -1009,7 +1009,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action<object, ComponentChangedEventArgs>(this.OnComponentChanged);
                 // sender is already an object and is passed without a cast. Only ce needs boxing
                 // to object. Both are recorded in parameter order.
-                observer.Enter(typeof (ControlDesigner), (Delegate) value, sender, (object) ce);
+                observer.Enter(typeof (ControlDesigner), value, sender, (object) ce);
             }
             var onComponentChangedObjectComponentChangedEventArgs = this.OnComponentChangedObjectComponentChangedEventArgs;
             if (onComponentChangedObjectComponentChangedEventArgs != null)
@@ -1039,7 +1039,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action<object, ComponentChangingEventArgs>(this.OnComponentChanging);
                 // sender and ce are recorded in parameter order, and ControlDesigner is reported
                 // as the declaring type.
-                observer.Enter(typeof (ControlDesigner), (Delegate) value, sender, (object) ce);
+                observer.Enter(typeof (ControlDesigner), value, sender, (object) ce);
             }
             var onComponentChangingObjectComponentChangingEventArgs = this.OnComponentChangingObjectComponentChangingEventArgs;
             if (onComponentChangingObjectComponentChangingEventArgs != null)
@@ -1067,7 +1067,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action(this.OnControlResize);
                 // ControlDesigner is reported as the declaring type. The resize notification
                 // carries no arguments to record.
-                observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                observer.Enter(typeof (ControlDesigner), value);
             }
             var onControlResize01 = this.OnControlResize01;
             if (onControlResize01 != null)
@@ -1095,7 +1095,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action<PaintEventArgs>(this.OnPaint);
                 // The paint arguments are recorded, and ControlDesigner is reported as the
                 // declaring type.
-                observer.Enter(typeof (ControlDesigner), (Delegate) value, (object) e);
+                observer.Enter(typeof (ControlDesigner), value, (object) e);
             }
             var onPaintPaintEventArgs = this.OnPaintPaintEventArgs;
             if (onPaintPaintEventArgs != null)
@@ -1123,7 +1123,7 @@ namespace VallaVan.Design.Fakes
             {
                 var value = new FakesDelegates.Action(this.OnSetComponentDefaults);
                 // ComponentDesigner is reported as the declaring type for this notification.
-                observer.Enter(typeof (ComponentDesigner), (Delegate) value);
+                observer.Enter(typeof (ComponentDesigner), value);
             }
             var onSetComponentDefaults01 = this.OnSetComponentDefaults01;
             if (onSetComponentDefaults01 != null)
@@ -1149,7 +1149,7 @@ namespace VallaVan.Design.Fakes
             {
                 var value = new FakesDelegates.Action(this.OnSetParent);
                 // HtmlControlDesigner is reported as the declaring type.
-                observer.Enter(typeof (HtmlControlDesigner), (Delegate) value);
+                observer.Enter(typeof (HtmlControlDesigner), value);
             }
             var onSetParent01 = this.OnSetParent01;
             if (onSetParent01 != null)
@@ -1179,7 +1179,7 @@ namespace VallaVan.Design.Fakes
                     // This is a getter over the ParentComponent property declared on
                     // ComponentDesigner, created only when an observer is present.
                     var value = (FakesDelegates.Func<IComponent>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<IComponent>), this, typeof (ComponentDesigner), "ParentComponent", true, typeof (IComponent));
-                    observer.Enter(typeof (ComponentDesigner), (Delegate) value);
+                    observer.Enter(typeof (ComponentDesigner), value);
                 }
                 var parentComponentGet01 = this.ParentComponentGet;
                 if (parentComponentGet01 != null)
@@ -1202,7 +1202,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action<IDictionary>(this.PostFilterAttributes);
                 // The attributes dictionary is recorded, and ComponentDesigner is reported as the
                 // declaring type.
-                observer.Enter(typeof (ComponentDesigner), (Delegate) value, (object) attributes);
+                observer.Enter(typeof (ComponentDesigner), value, (object) attributes);
             }
             var postFilterAttributesIDictionary = this.PostFilterAttributesIDictionary;
             if (postFilterAttributesIDictionary != null)
@@ -1230,7 +1230,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action<IDictionary>(this.PostFilterEvents);
                 // The events dictionary is recorded, and ComponentDesigner is reported as the
                 // declaring type.
-                observer.Enter(typeof (ComponentDesigner), (Delegate) value, (object) events);
+                observer.Enter(typeof (ComponentDesigner), value, (object) events);
             }
             var postFilterEventsIDictionary = this.PostFilterEventsIDictionary;
             if (postFilterEventsIDictionary != null)
@@ -1258,7 +1258,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action<IDictionary>(this.PostFilterProperties);
                 // The properties dictionary is recorded, and ComponentDesigner is reported as the
                 // declaring type.
-                observer.Enter(typeof (ComponentDesigner), (Delegate) value, (object) properties);
+                observer.Enter(typeof (ComponentDesigner), value, (object) properties);
             }
             var postFilterPropertiesIDictionary = this.PostFilterPropertiesIDictionary;
             if (postFilterPropertiesIDictionary != null)
@@ -1286,7 +1286,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action<IDictionary>(this.PreFilterAttributes);
                 // The attributes dictionary is recorded, and ComponentDesigner is reported as the
                 // declaring type.
-                observer.Enter(typeof (ComponentDesigner), (Delegate) value, (object) attributes);
+                observer.Enter(typeof (ComponentDesigner), value, (object) attributes);
             }
             var preFilterAttributesIDictionary = this.PreFilterAttributesIDictionary;
             if (preFilterAttributesIDictionary != null)
@@ -1315,7 +1315,7 @@ namespace VallaVan.Design.Fakes
                 // PreFilterEvents reports HtmlControlDesigner, unlike PostFilterEvents, which
                 // reports ComponentDesigner. The observer sees the declaring type passed here, not
                 // this class.
-                observer.Enter(typeof (HtmlControlDesigner), (Delegate) value, (object) events);
+                observer.Enter(typeof (HtmlControlDesigner), value, (object) events);
             }
             var preFilterEventsIDictionary = this.PreFilterEventsIDictionary;
             if (preFilterEventsIDictionary != null)
@@ -1343,7 +1343,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action<IDictionary>(this.PreFilterProperties);
                 // PreFilterProperties reports ControlDesigner, unlike PostFilterProperties, which
                 // reports ComponentDesigner.
-                observer.Enter(typeof (ControlDesigner), (Delegate) value, (object) properties);
+                observer.Enter(typeof (ControlDesigner), value, (object) properties);
             }
             var preFilterPropertiesIDictionary = this.PreFilterPropertiesIDictionary;
             if (preFilterPropertiesIDictionary != null)
@@ -1373,7 +1373,7 @@ namespace VallaVan.Design.Fakes
                 var value = new FakesDelegates.Action<EditableDesignerRegion, string>(this.SetEditableDesignerRegionContent);
                 // Both region and content go to the observer in parameter order, reported against
                 // CollapsablePanelDesigner.
-                observer.Enter(typeof (CollapsablePanelDesigner), (Delegate) value, (object) region, (object) content);
+                observer.Enter(typeof (CollapsablePanelDesigner), value, (object) region, (object) content);
             }
             var setEditableDesignerRegionContentEditableDesignerRegionString = this.SetEditableDesignerRegionContentEditableDesignerRegionString;
             if (setEditableDesignerRegionContentEditableDesignerRegionString != null)
@@ -1409,7 +1409,7 @@ namespace VallaVan.Design.Fakes
                     var value = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<bool>), this, typeof (HtmlControlDesigner), "ShouldCodeSerialize", true, typeof (bool));
                     // The getter and setter both report HtmlControlDesigner as the declaring type
                     // for ShouldCodeSerialize.
-                    observer.Enter(typeof (HtmlControlDesigner), (Delegate) value);
+                    observer.Enter(typeof (HtmlControlDesigner), value);
                 }
                 var shouldCodeSerializeGet01 = this.ShouldCodeSerializeGet;
                 if (shouldCodeSerializeGet01 != null)
@@ -1429,7 +1429,7 @@ namespace VallaVan.Design.Fakes
                     // Passing false selects the setter. The new value is then boxed and recorded
                     // by the observer.
                     var value2 = (FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof (FakesDelegates.Action<bool>), this, typeof (HtmlControlDesigner), "ShouldCodeSerialize", false, typeof (bool));
-                    observer.Enter(typeof (HtmlControlDesigner), (Delegate) value2, (object) value);
+                    observer.Enter(typeof (HtmlControlDesigner), value2, (object) value);
                 }
                 var shouldCodeSerializeSetBoolean = this.ShouldCodeSerializeSetBoolean;
                 if (shouldCodeSerializeSetBoolean != null)
@@ -1462,7 +1462,7 @@ namespace VallaVan.Design.Fakes
                     // This is a getter over TemplateGroups as declared on ControlDesigner, built
                     // only when an observer is present.
                     var value = (FakesDelegates.Func<TemplateGroupCollection>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<TemplateGroupCollection>), this, typeof (ControlDesigner), "TemplateGroups", true, typeof (TemplateGroupCollection));
-                    observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                    observer.Enter(typeof (ControlDesigner), value);
                 }
                 var templateGroupsGet01 = this.TemplateGroupsGet;
                 if (templateGroupsGet01 != null)
@@ -1481,7 +1481,7 @@ namespace VallaVan.Design.Fakes
             {
                 var value = new FakesDelegates.Action(this.UpdateDesignTimeHtml);
                 // ControlDesigner is reported as the declaring type for the refresh request.
-                observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                observer.Enter(typeof (ControlDesigner), value);
             }
             var updateDesignTimeHtml01 = this.UpdateDesignTimeHtml01;
             if (updateDesignTimeHtml01 != null)
@@ -1513,7 +1513,7 @@ namespace VallaVan.Design.Fakes
                     // This is a getter over UsePreviewControl on ControlDesigner, built only when
                     // an observer is present.
                     var value = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<bool>), this, typeof (ControlDesigner), "UsePreviewControl", true, typeof (bool));
-                    observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                    observer.Enter(typeof (ControlDesigner), value);
                 }
                 var usePreviewControlGet01 = this.UsePreviewControlGet;
                 if (usePreviewControlGet01 != null)
@@ -1538,7 +1538,7 @@ namespace VallaVan.Design.Fakes
                     var value = (FakesDelegates.Func<DesignerVerbCollection>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<DesignerVerbCollection>), this, typeof (ComponentDesigner), "Verbs", true, typeof (DesignerVerbCollection));
                     // Verbs reports ComponentDesigner as its declaring type, while ActionLists
                     // reports ControlDesigner.
-                    observer.Enter(typeof (ComponentDesigner), (Delegate) value);
+                    observer.Enter(typeof (ComponentDesigner), value);
                 }
                 var verbsGet01 = this.VerbsGet;
                 if (verbsGet01 != null)
@@ -1562,7 +1562,7 @@ namespace VallaVan.Design.Fakes
                 if (observer != null)
                 {
                     var value = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<bool>), this, typeof (ControlDesigner), "ViewControlCreated", true, typeof (bool));
-                    observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                    observer.Enter(typeof (ControlDesigner), value);
                 }
                 var viewControlCreatedGet01 = this.ViewControlCreatedGet;
                 if (viewControlCreatedGet01 != null)
@@ -1582,7 +1582,7 @@ namespace VallaVan.Design.Fakes
                     // Passing false selects the setter. The observer records the new value before
                     // any source stores it.
                     var value2 = (FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof (FakesDelegates.Action<bool>), this, typeof (ControlDesigner), "ViewControlCreated", false, typeof (bool));
-                    observer.Enter(typeof (ControlDesigner), (Delegate) value2, (object) value);
+                    observer.Enter(typeof (ControlDesigner), value2, (object) value);
                 }
                 var viewControlCreatedSetBoolean = this.ViewControlCreatedSetBoolean;
                 if (viewControlCreatedSetBoolean != null)
@@ -1615,7 +1615,7 @@ namespace VallaVan.Design.Fakes
                     // This is a getter over Visible as declared on ControlDesigner, built only
                     // when an observer is present.
                     var value = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<bool>), this, typeof (ControlDesigner), "Visible", true, typeof (bool));
-                    observer.Enter(typeof (ControlDesigner), (Delegate) value);
+                    observer.Enter(typeof (ControlDesigner), value);
                 }
                 var visibleGet01 = this.VisibleGet;
                 if (visibleGet01 != null)

@@ -140,7 +140,7 @@ namespace VallaVan.Design.Fakes
                 // The observed delegate is bound to this virtual method, so invoking it re-enters
                 // this override, observer and all.
                 FakesDelegates.Func<DesignerActionItemCollection> observed = new FakesDelegates.Func<DesignerActionItemCollection>(this.GetSortedActionItems);
-                observer.Enter(typeof(ControlBaseActionList), (Delegate)observed);
+                observer.Enter(typeof(ControlBaseActionList), observed);
             }
             FakesDelegates.Func<DesignerActionItemCollection> func = GetSortedActionItems01;
             if (func != null)

@@ -114,7 +114,7 @@ namespace VallaVan.Design.Fakes
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerActionListCollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerActionListCollection>), this, typeof(global::VallaVan.Design.HtmlEditorDesigner), "ActionLists", true, typeof(global::System.ComponentModel.Design.DesignerActionListCollection));
                     // The call is reported before any dispatch happens. It is recorded even when
                     // the test delegate throws or the behavior refuses the call.
-                    observer.Enter(typeof(global::VallaVan.Design.HtmlEditorDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::VallaVan.Design.HtmlEditorDesigner), callback);
                 }
                 // The field is copied to a local so the delegate that passed the null check is the
                 // one invoked, even if the field is reassigned in between.
@@ -149,7 +149,7 @@ namespace VallaVan.Design.Fakes
                     // AllowResize is reported with ControlDesigner as the owning type, both to
                     // BindProperty and to Enter below; the two type arguments must stay in step.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "AllowResize", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.AllowResizeGet;
                 // With no AllowResizeGet and CallBase off, the returned bool comes entirely from
@@ -182,7 +182,7 @@ namespace VallaVan.Design.Fakes
                     // The owning type is ComponentDesigner, the most basic designer class in this
                     // hierarchy that this stub reports against.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "AssociatedComponents", true, typeof(global::System.Collections.ICollection));
-                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection> handler = this.AssociatedComponentsGet;
                 // The collection returned by the delegate or the behavior is passed straight to
@@ -285,7 +285,7 @@ namespace VallaVan.Design.Fakes
                     // AutoFormats is reported against ControlDesigner. The delegate type passed
                     // here must match the property type, or the cast on this line fails.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.DesignerAutoFormatCollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.DesignerAutoFormatCollection>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "AutoFormats", true, typeof(global::System.Web.UI.Design.DesignerAutoFormatCollection));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.DesignerAutoFormatCollection> handler = this.AutoFormatsGet;
                 // An AutoFormatsGet delegate replaces the base collection completely. Nothing from
@@ -317,7 +317,7 @@ namespace VallaVan.Design.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Control> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Control>(this.CreateViewControl);
                 // CreateViewControl is protected, so tests can replace it only through the public
                 // CreateViewControl01 field, not by calling it directly.
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
             }
             // This field is read once per call, so a test that swaps CreateViewControl01 between
             // calls sees each call use the delegate that was current at entry.
@@ -351,7 +351,7 @@ namespace VallaVan.Design.Fakes
                     // DataBindingsEnabled is protected, but the observer still receives a bound
                     // getter for it through BindProperty.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "DataBindingsEnabled", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.DataBindingsEnabledGet;
                 // A stub with CallBase set returns the real base value, so the property can be
@@ -386,7 +386,7 @@ namespace VallaVan.Design.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
                     // The owning type passed here and to Enter is ControlDesigner.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "DesignTimeHtmlRequiresLoadComplete", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.DesignTimeHtmlRequiresLoadCompleteGet;
                 // The fallback key is "get_DesignTimeHtmlRequiresLoadComplete", which follows the
@@ -418,7 +418,7 @@ namespace VallaVan.Design.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>(this.Dispose);
                 // The disposing flag goes to the observer as the call's argument. Dispose is
                 // reported against HtmlControlDesigner.
-                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), (global::System.Delegate)callback, disposing);
+                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), callback, disposing);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.DisposeBoolean;
             // When DisposeBoolean is set, base.Dispose is not called even with CallBase on.
@@ -447,7 +447,7 @@ namespace VallaVan.Design.Fakes
                 // DoDefaultAction takes no arguments, so Enter receives only the owning type and
                 // the callback.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.DoDefaultAction);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)callback);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.DoDefaultAction01;
             // Without a delegate and without CallBase, the call goes to VoidResult for
@@ -488,7 +488,7 @@ namespace VallaVan.Design.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>(this.GetDesignTimeHtml);
                 // This overload is reported against HtmlEditorDesigner, while the overload taking
                 // regions is reported against ControlDesigner.
-                observer.Enter(typeof(global::VallaVan.Design.HtmlEditorDesigner), (global::System.Delegate)callback);
+                observer.Enter(typeof(global::VallaVan.Design.HtmlEditorDesigner), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.GetDesignTimeHtml01;
             // The behavior key "GetDesignTimeHtml" is shared with the overload below, so a
@@ -519,7 +519,7 @@ namespace VallaVan.Design.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.DesignerRegionCollection, System.String> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.DesignerRegionCollection, System.String>(this.GetDesignTimeHtml);
                 // The regions collection is passed to the observer as the single argument. A null
                 // collection is reported as null.
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback, regions);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback, regions);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.DesignerRegionCollection, string> handler = this.GetDesignTimeHtmlDesignerRegionCollection;
             // The test delegate receives the same collection instance, so regions it adds are
@@ -548,7 +548,7 @@ namespace VallaVan.Design.Fakes
                 // The region argument is passed to the observer unchanged, before any handler sees
                 // it.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.EditableDesignerRegion, System.String> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.EditableDesignerRegion, System.String>(this.GetEditableDesignerRegionContent);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback, region);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback, region);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.EditableDesignerRegion, string> handler = this.GetEditableDesignerRegionContentEditableDesignerRegion;
             // With no delegate set, the region content is read from base only when CallBase is on.
@@ -577,7 +577,7 @@ namespace VallaVan.Design.Fakes
                 // GetEmptyDesignTimeHtml is protected and has no parameters. The callback is bound
                 // to this override.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>(this.GetEmptyDesignTimeHtml);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.GetEmptyDesignTimeHtml01;
             // The fallback key "GetEmptyDesignTimeHtml" carries no accessor prefix because this
@@ -606,7 +606,7 @@ namespace VallaVan.Design.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Exception, System.String> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Exception, System.String>(this.GetErrorDesignTimeHtml);
                 // The exception is reported to the observer as the argument. The owning type named
                 // here is ControlBaseDesigner.
-                observer.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), (global::System.Delegate)callback, ex);
+                observer.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), callback, ex);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Exception, string> handler = this.GetErrorDesignTimeHtmlException;
             // The exception object is handed to the test delegate as received, including when it
@@ -646,7 +646,7 @@ namespace VallaVan.Design.Fakes
                 // GetPersistInnerHtml is marked obsolete, but its calls are still observed and
                 // dispatched like any other member.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>(this.GetPersistInnerHtml);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.GetPersistInnerHtml01;
             // Without a delegate or CallBase, the persisted inner HTML is whatever the behavior
@@ -674,7 +674,7 @@ namespace VallaVan.Design.Fakes
             {
                 // GetPersistenceContent is reported against ControlDesigner.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>(this.GetPersistenceContent);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.GetPersistenceContent01;
             // A GetPersistenceContent01 delegate fully replaces the base content. The delegate
@@ -705,7 +705,7 @@ namespace VallaVan.Design.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, System.Object> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, System.Object>(this.GetService);
                 // GetService is reported against ComponentDesigner, the class that first declares
                 // it in this hierarchy.
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)callback, serviceType);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), callback, serviceType);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> handler = this.GetServiceType;
             // Without a delegate or CallBase, the service object comes from the behavior and the
@@ -737,7 +737,7 @@ namespace VallaVan.Design.Fakes
                     // HidePropertiesInTemplateMode is a protected getter. The observer still sees
                     // it as a property bound through BindProperty.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "HidePropertiesInTemplateMode", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.HidePropertiesInTemplateModeGet;
                 // The three-way dispatch applies here as everywhere else: delegate first, then
@@ -778,7 +778,7 @@ namespace VallaVan.Design.Fakes
                     // The ID getter is bound with true. The setter below uses false with the same
                     // name and type.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ID", true, typeof(string));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
                 }
                 // IDGet is read after the attach, so a holder getter installed a moment earlier is
                 // picked up here.
@@ -803,7 +803,7 @@ namespace VallaVan.Design.Fakes
                     // type of the value argument.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ID", false, typeof(string));
                     // The new value is passed to the observer before it is stored anywhere.
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback, value);
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.IDSetString;
                 // A setter delegate without a matching getter means written values are not read
@@ -835,7 +835,7 @@ namespace VallaVan.Design.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.InheritanceAttribute> callback;
                     // InheritanceAttribute is reported against ComponentDesigner.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.InheritanceAttribute>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.InheritanceAttribute>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "InheritanceAttribute", true, typeof(global::System.ComponentModel.InheritanceAttribute));
-                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.InheritanceAttribute> handler = this.InheritanceAttributeGet;
                 // A null result from the delegate or the behavior is passed through to the caller
@@ -867,7 +867,7 @@ namespace VallaVan.Design.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.IComponent> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.IComponent>(this.Initialize);
                 // Initialize is reported against ControlBaseDesigner, one of the designer classes
                 // above HtmlEditorDesigner.
-                observer.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), (global::System.Delegate)callback, component);
+                observer.Enter(typeof(global::VallaVan.Design.ControlBaseDesigner), callback, component);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.IComponent> handler = this.InitializeIComponent;
             // When a delegate handles Initialize, or the behavior does, base.Initialize never runs
@@ -896,7 +896,7 @@ namespace VallaVan.Design.Fakes
                 // The defaults dictionary is passed to the observer as the same reference the
                 // caller supplied.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.InitializeExistingComponent);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)callback, defaultValues);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), callback, defaultValues);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> handler = this.InitializeExistingComponentIDictionary;
             // Changes the test delegate makes to defaultValues are seen by the caller, because the
@@ -925,7 +925,7 @@ namespace VallaVan.Design.Fakes
                 // InitializeNewComponent is reported against ComponentDesigner, like
                 // InitializeExistingComponent above.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.InitializeNewComponent);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)callback, defaultValues);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), callback, defaultValues);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> handler = this.InitializeNewComponentIDictionary;
             // With CallBase off and no delegate, the defaults are not applied by the base
@@ -955,7 +955,7 @@ namespace VallaVan.Design.Fakes
                 // InitializeNonDefault is marked obsolete, but its calls are still recorded when
                 // an observer is present.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.InitializeNonDefault);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)callback);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.InitializeNonDefault01;
             // No arguments exist, so the delegate, the base call and VoidResult all receive
@@ -984,7 +984,7 @@ namespace VallaVan.Design.Fakes
                 // The applied format is passed through to the observer, so a test can check which
                 // format was chosen.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.DesignerAutoFormat> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.DesignerAutoFormat>(this.OnAutoFormatApplied);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback, appliedAutoFormat);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback, appliedAutoFormat);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Design.DesignerAutoFormat> handler = this.OnAutoFormatAppliedDesignerAutoFormat;
             // The base reaction to an applied format runs only when CallBase is set and no
@@ -1013,7 +1013,7 @@ namespace VallaVan.Design.Fakes
             {
                 // OnBehaviorAttached is reported against HtmlControlDesigner.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnBehaviorAttached);
-                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), (global::System.Delegate)callback);
+                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.OnBehaviorAttached01;
             // The method is protected and marked obsolete, so OnBehaviorAttached01 is how tests
@@ -1043,7 +1043,7 @@ namespace VallaVan.Design.Fakes
                 // OnBehaviorDetaching mirrors OnBehaviorAttached and is reported against the same
                 // owning type.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnBehaviorDetaching);
-                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), (global::System.Delegate)callback);
+                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.OnBehaviorDetaching01;
             // If only one of the two behavior hooks is replaced, the other still follows CallBase
@@ -1072,7 +1072,7 @@ namespace VallaVan.Design.Fakes
             {
                 // The changed property name is passed to the observer as the only argument.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(this.OnBindingsCollectionChanged);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback, propName);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback, propName);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.OnBindingsCollectionChangedString;
             // A null propName is forwarded unchanged to whichever branch handles the call.
@@ -1100,7 +1100,7 @@ namespace VallaVan.Design.Fakes
                 // OnClick receives the region mouse event. The args object is shared with the
                 // observer and the handler.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.DesignerRegionMouseEventArgs> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.DesignerRegionMouseEventArgs>(this.OnClick);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback, e);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Design.DesignerRegionMouseEventArgs> handler = this.OnClickDesignerRegionMouseEventArgs;
             // OnClick is protected, so tests reach it through OnClickDesignerRegionMouseEventArgs
@@ -1129,7 +1129,7 @@ namespace VallaVan.Design.Fakes
                 // Sender and event args are passed to the observer in the order the method
                 // receives them.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.ComponentModel.Design.ComponentChangedEventArgs> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.ComponentModel.Design.ComponentChangedEventArgs>(this.OnComponentChanged);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback, sender, ce);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback, sender, ce);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.ComponentModel.Design.ComponentChangedEventArgs> handler = this.OnComponentChangedObjectComponentChangedEventArgs;
             // Both arguments go to the test delegate in the same order, so the delegate signature
@@ -1157,7 +1157,7 @@ namespace VallaVan.Design.Fakes
             {
                 // OnComponentChanging takes the same argument order as OnComponentChanged.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.ComponentModel.Design.ComponentChangingEventArgs> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.ComponentModel.Design.ComponentChangingEventArgs>(this.OnComponentChanging);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback, sender, ce);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback, sender, ce);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.ComponentModel.Design.ComponentChangingEventArgs> handler = this.OnComponentChangingObjectComponentChangingEventArgs;
             // With no delegate and CallBase off, a component change reaches only the behavior, and
@@ -1187,7 +1187,7 @@ namespace VallaVan.Design.Fakes
                 // OnControlResize is marked obsolete and protected. Its observer entry names
                 // ControlDesigner.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnControlResize);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.OnControlResize01;
             // The delegate has no parameters, so a test sees no size information through it.
@@ -1214,7 +1214,7 @@ namespace VallaVan.Design.Fakes
             {
                 // The paint args type comes from Windows Forms, not from the web design namespace.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.PaintEventArgs> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.PaintEventArgs>(this.OnPaint);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback, e);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.PaintEventArgs> handler = this.OnPaintPaintEventArgs;
             // When the test delegate handles OnPaint, base painting is skipped even with CallBase
@@ -1244,7 +1244,7 @@ namespace VallaVan.Design.Fakes
                 // OnSetComponentDefaults is marked obsolete and reported against
                 // ComponentDesigner.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnSetComponentDefaults);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)callback);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.OnSetComponentDefaults01;
             // With CallBase off and no delegate, component defaults are not set by the base
@@ -1272,7 +1272,7 @@ namespace VallaVan.Design.Fakes
             {
                 // OnSetParent is reported against HtmlControlDesigner.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnSetParent);
-                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), (global::System.Delegate)callback);
+                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.OnSetParent01;
             // The test delegate fully replaces the base reaction to a parent change.
@@ -1303,7 +1303,7 @@ namespace VallaVan.Design.Fakes
                     // ParentComponent is a protected getter and is reported against
                     // ComponentDesigner.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.IComponent>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.IComponent>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "ParentComponent", true, typeof(global::System.ComponentModel.IComponent));
-                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.IComponent> handler = this.ParentComponentGet;
                 // A null parent returned by the delegate or the behavior is passed on unchanged.
@@ -1332,7 +1332,7 @@ namespace VallaVan.Design.Fakes
                 // The attributes dictionary is shared by reference with the observer, the delegate
                 // and the base method.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.PostFilterAttributes);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)callback, attributes);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), callback, attributes);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> handler = this.PostFilterAttributesIDictionary;
             // Entries the delegate adds or removes are what the caller sees after filtering,
@@ -1361,7 +1361,7 @@ namespace VallaVan.Design.Fakes
                 // PostFilterEvents is reported against ComponentDesigner, like the other
                 // PostFilter methods.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.PostFilterEvents);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)callback, events);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), callback, events);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> handler = this.PostFilterEventsIDictionary;
             // With no delegate and CallBase off, the events dictionary is left exactly as the
@@ -1390,7 +1390,7 @@ namespace VallaVan.Design.Fakes
                 // The properties dictionary is handed over by reference before any filtering
                 // happens.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.PostFilterProperties);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)callback, properties);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), callback, properties);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> handler = this.PostFilterPropertiesIDictionary;
             // Base post-filtering of properties runs only when CallBase is set and
@@ -1418,7 +1418,7 @@ namespace VallaVan.Design.Fakes
             {
                 // PreFilterAttributes is reported against ComponentDesigner.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.PreFilterAttributes);
-                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)callback, attributes);
+                observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), callback, attributes);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> handler = this.PreFilterAttributesIDictionary;
             // Pre-filtering runs on the same dictionary instance the caller will go on to use.
@@ -1447,7 +1447,7 @@ namespace VallaVan.Design.Fakes
                 // PreFilterEvents is reported against HtmlControlDesigner, unlike
                 // PreFilterAttributes and PreFilterProperties. Observers that group calls by
                 // owning type see it separately.
-                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), (global::System.Delegate)callback, events);
+                observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), callback, events);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> handler = this.PreFilterEventsIDictionary;
             // Replacing PreFilterEvents skips base handling of the events dictionary for that
@@ -1475,7 +1475,7 @@ namespace VallaVan.Design.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary>(this.PreFilterProperties);
                 // PreFilterProperties is reported against ControlDesigner.
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback, properties);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback, properties);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> handler = this.PreFilterPropertiesIDictionary;
             // The base pre-filter runs only with CallBase set. A test delegate that wants both
@@ -1505,7 +1505,7 @@ namespace VallaVan.Design.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.EditableDesignerRegion, System.String> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Web.UI.Design.EditableDesignerRegion, System.String>(this.SetEditableDesignerRegionContent);
                 // Both arguments are included in the observer entry, so a test can check what
                 // content was written to which region.
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback, region, content);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback, region, content);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.UI.Design.EditableDesignerRegion, string> handler = this.SetEditableDesignerRegionContentEditableDesignerRegionString;
             // A set delegate here does not feed GetEditableDesignerRegionContent. Tests that need
@@ -1546,7 +1546,7 @@ namespace VallaVan.Design.Fakes
                     // ShouldCodeSerialize is reported against HtmlControlDesigner for both
                     // accessors.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.HtmlControlDesigner), "ShouldCodeSerialize", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.ShouldCodeSerializeGet;
                 // After an attach, this getter returns the holder value, and
@@ -1570,7 +1570,7 @@ namespace VallaVan.Design.Fakes
                     // Passing false binds the setter. The bool value is forwarded to the observer
                     // below.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Web.UI.Design.HtmlControlDesigner), "ShouldCodeSerialize", false, typeof(bool));
-                    observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), (global::System.Delegate)callback, value);
+                    observer.Enter(typeof(global::System.Web.UI.Design.HtmlControlDesigner), callback, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.ShouldCodeSerializeSetBoolean;
                 // Without a setter delegate and with CallBase off, the value goes only to
@@ -1602,7 +1602,7 @@ namespace VallaVan.Design.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.TemplateGroupCollection> callback;
                     // TemplateGroups is reported against ControlDesigner.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.TemplateGroupCollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.TemplateGroupCollection>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "TemplateGroups", true, typeof(global::System.Web.UI.Design.TemplateGroupCollection));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.UI.Design.TemplateGroupCollection> handler = this.TemplateGroupsGet;
                 // A delegate that returns null passes null to the caller; no empty collection is
@@ -1632,7 +1632,7 @@ namespace VallaVan.Design.Fakes
                 // UpdateDesignTimeHtml takes no arguments, and its callback is bound to this
                 // override.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.UpdateDesignTimeHtml);
-                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.UpdateDesignTimeHtml01;
             // With CallBase off and no delegate, the design-time HTML is not refreshed by base
@@ -1663,7 +1663,7 @@ namespace VallaVan.Design.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
                     // UsePreviewControl is a protected getter, reported against ControlDesigner.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "UsePreviewControl", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.UsePreviewControlGet;
                 // This flag is read only through the dispatch below. Without a delegate or
@@ -1695,7 +1695,7 @@ namespace VallaVan.Design.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerVerbCollection> callback;
                     // Verbs is reported against ComponentDesigner.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerVerbCollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerVerbCollection>), this, typeof(global::System.ComponentModel.Design.ComponentDesigner), "Verbs", true, typeof(global::System.ComponentModel.Design.DesignerVerbCollection));
-                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.ComponentModel.Design.ComponentDesigner), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerVerbCollection> handler = this.VerbsGet;
                 // A VerbsGet delegate replaces the whole verb collection. Nothing from base.Verbs
@@ -1736,7 +1736,7 @@ namespace VallaVan.Design.Fakes
                     // The getter is bound with true and reported against ControlDesigner, the same
                     // owning type as the setter below.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ViewControlCreated", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.ViewControlCreatedGet;
                 // A value stored through ViewControlCreatedSetBoolean after an attach is returned
@@ -1760,7 +1760,7 @@ namespace VallaVan.Design.Fakes
                     // Passing false binds the setter. The bool value is reported to the observer
                     // on the next line.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "ViewControlCreated", false, typeof(bool));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback, value);
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.ViewControlCreatedSetBoolean;
                 // When only the getter has been replaced, writes fall through to base with
@@ -1792,7 +1792,7 @@ namespace VallaVan.Design.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
                     // Visible is a protected getter only. No setter exists to observe or replace.
                     callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.UI.Design.ControlDesigner), "Visible", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), (global::System.Delegate)callback);
+                    observer.Enter(typeof(global::System.Web.UI.Design.ControlDesigner), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.VisibleGet;
                 // With no delegate and CallBase off, visibility comes from the behavior for

@@ -87,7 +87,7 @@ namespace VallaVan.Design.Fakes
                     // The true flag binds the getter of DesignerActionList.AutoShow. The setter
                     // below passes false to bind the setter.
                     ___testStub_AutoShowGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), (object)this, typeof(global::System.ComponentModel.Design.DesignerActionList), "AutoShow", true, typeof(global::System.Boolean));
-                    _testStubObserver.Enter(typeof(global::System.ComponentModel.Design.DesignerActionList), (global::System.Delegate)___testStub_AutoShowGet);
+                    _testStubObserver.Enter(typeof(global::System.ComponentModel.Design.DesignerActionList), ___testStub_AutoShowGet);
                 }
                 // The order here decides which source wins. A delegate is used first, then the
                 // base property if CallBase is true, then the instance behavior. A set delegate
@@ -109,7 +109,7 @@ namespace VallaVan.Design.Fakes
                     ___testStub_AutoShowSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), (object)this, typeof(global::System.ComponentModel.Design.DesignerActionList), "AutoShow", false, typeof(global::System.Boolean));
                     // The incoming value is passed to the observer so the recorded call carries
                     // its argument.
-                    _testStubObserver.Enter(typeof(global::System.ComponentModel.Design.DesignerActionList), (global::System.Delegate)___testStub_AutoShowSetBoolean, (object)value);
+                    _testStubObserver.Enter(typeof(global::System.ComponentModel.Design.DesignerActionList), ___testStub_AutoShowSetBoolean, (object)value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Boolean> action = this.AutoShowSetBoolean;if ((object)action != null){ action((global::System.Boolean)(value)); return; }
                 // When the base setter runs, the instance behavior is not consulted.
@@ -144,7 +144,7 @@ namespace VallaVan.Design.Fakes
                 // The delegate is built over the method viewed as DesignerActionList. The next
                 // line records it under ControlBaseActionList.
                 ___testStub_GetSortedActionItems = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerActionItemCollection>(((global::System.ComponentModel.Design.DesignerActionList)this).GetSortedActionItems);
-                _testStubObserver.Enter(typeof(global::VallaVan.Design.ControlBaseActionList), (global::System.Delegate)___testStub_GetSortedActionItems);
+                _testStubObserver.Enter(typeof(global::VallaVan.Design.ControlBaseActionList), ___testStub_GetSortedActionItems);
             }
             // A set GetSortedActionItems01 takes precedence over CallBase, as with AutoShow.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.Design.DesignerActionItemCollection> func = this.GetSortedActionItems01;if ((object)func != null) return func();

@@ -58,7 +58,7 @@ namespace HtmlAgilityPackInternal.Fakes
             {
                 // The empty parameter array and the void return select the parameterless
                 // constructor, so other constructors keep their own code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::HtmlAgilityPackInternal.HtmlEntity), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::HtmlAgilityPackInternal.HtmlEntity), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>获取或设置一个值，该值指定外壳方法的实现种类，该方法将用来替换调用各方原来的方法。</summary>
@@ -70,7 +70,7 @@ namespace HtmlAgilityPackInternal.Fakes
             {
                 // The single string parameter ties this to one DeEntitize overload, and a changed
                 // signature would no longer match it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)(value), typeof(global::HtmlAgilityPackInternal.HtmlEntity), "DeEntitize", typeof(string), new global::System.Type[] { typeof(string) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::HtmlAgilityPackInternal.HtmlEntity), "DeEntitize", typeof(string), new global::System.Type[] { typeof(string) });
             }
         }
         /// <summary>获取或设置一个值，该值指定外壳方法的实现种类，该方法将用来替换调用各方原来的方法。</summary>
@@ -82,7 +82,7 @@ namespace HtmlAgilityPackInternal.Fakes
             {
                 // Four shims target "Entitize", so the parameter array alone chooses the overload;
                 // here it is the one taking an HtmlNode.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)(value), typeof(global::HtmlAgilityPackInternal.HtmlEntity), "Entitize", typeof(global::HtmlAgilityPackInternal.HtmlNode), new global::System.Type[] { typeof(global::HtmlAgilityPackInternal.HtmlNode) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::HtmlAgilityPackInternal.HtmlEntity), "Entitize", typeof(global::HtmlAgilityPackInternal.HtmlNode), new global::System.Type[] { typeof(global::HtmlAgilityPackInternal.HtmlNode) });
             }
         }
         /// <summary>获取或设置一个值，该值指定外壳方法的实现种类，该方法将用来替换调用各方原来的方法。</summary>
@@ -94,7 +94,7 @@ namespace HtmlAgilityPackInternal.Fakes
             {
                 // This array must stay exactly one string, or it would overlap
                 // EntitizeStringBoolean or EntitizeStringBooleanBoolean.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)(value), typeof(global::HtmlAgilityPackInternal.HtmlEntity), "Entitize", typeof(string), new global::System.Type[] { typeof(string) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::HtmlAgilityPackInternal.HtmlEntity), "Entitize", typeof(string), new global::System.Type[] { typeof(string) });
             }
         }
         /// <summary>获取或设置一个值，该值指定外壳方法的实现种类，该方法将用来替换调用各方原来的方法。</summary>
@@ -106,7 +106,7 @@ namespace HtmlAgilityPackInternal.Fakes
             {
                 // The parameter order (string, bool) must match the delegate's order, because
                 // arguments are passed by position.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)(value), typeof(global::HtmlAgilityPackInternal.HtmlEntity), "Entitize", typeof(string), new global::System.Type[] { typeof(string), typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::HtmlAgilityPackInternal.HtmlEntity), "Entitize", typeof(string), new global::System.Type[] { typeof(string), typeof(bool) });
             }
         }
         /// <summary>获取或设置一个值，该值指定外壳方法的实现种类，该方法将用来替换调用各方原来的方法。</summary>
@@ -118,7 +118,7 @@ namespace HtmlAgilityPackInternal.Fakes
             {
                 // This is the three-argument overload, and neither shorter Entitize shim covers
                 // calls to it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)(value), typeof(global::HtmlAgilityPackInternal.HtmlEntity), "Entitize", typeof(string), new global::System.Type[] { typeof(string), typeof(bool), typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::HtmlAgilityPackInternal.HtmlEntity), "Entitize", typeof(string), new global::System.Type[] { typeof(string), typeof(bool), typeof(bool) });
             }
         }
         /// <summary>获取或设置一个值，该值指定外壳方法的实现种类，该方法将用来替换调用各方原来的方法。</summary>
@@ -130,7 +130,7 @@ namespace HtmlAgilityPackInternal.Fakes
             {
                 // "get_EntityName" is the accessor behind the static EntityName property, so the
                 // delegate takes no arguments and replaces every read.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)(value), typeof(global::HtmlAgilityPackInternal.HtmlEntity), "get_EntityName", typeof(global::System.Collections.Hashtable), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::HtmlAgilityPackInternal.HtmlEntity), "get_EntityName", typeof(global::System.Collections.Hashtable), new global::System.Type[0]);
             }
         }
         /// <summary>获取或设置一个值，该值指定外壳方法的实现种类，该方法将用来替换调用各方原来的方法。</summary>
@@ -142,7 +142,7 @@ namespace HtmlAgilityPackInternal.Fakes
             {
                 // Like EntityNameGet, this swaps only the getter, and the returned Hashtable
                 // stands in for the real table on every read.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)(value), typeof(global::HtmlAgilityPackInternal.HtmlEntity), "get_EntityValue", typeof(global::System.Collections.Hashtable), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::HtmlAgilityPackInternal.HtmlEntity), "get_EntityValue", typeof(global::System.Collections.Hashtable), new global::System.Type[0]);
             }
         }
         /// <summary>获取或设置一个值，该值指定外壳方法的实现种类，该方法将用来替换调用各方原来的方法。</summary>
@@ -154,7 +154,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(value), typeof(global::HtmlAgilityPackInternal.HtmlEntity), ".cctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::HtmlAgilityPackInternal.HtmlEntity), ".cctor", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>获取或设置一个值，该值指定外壳方法的实现种类，该方法将用来替换调用各方原来的方法。</summary>
@@ -166,7 +166,7 @@ namespace HtmlAgilityPackInternal.Fakes
             {
                 // This name is shared with EntitizeHtmlNodeCollection, and the
                 // HtmlAttributeCollection parameter alone keeps the two apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(value), typeof(global::HtmlAgilityPackInternal.HtmlEntity), "jLSmMqoJfytTCHeMwlylMiOrBvBi", typeof(void), new global::System.Type[] { typeof(global::HtmlAgilityPackInternal.HtmlAttributeCollection) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::HtmlAgilityPackInternal.HtmlEntity), "jLSmMqoJfytTCHeMwlylMiOrBvBi", typeof(void), new global::System.Type[] { typeof(global::HtmlAgilityPackInternal.HtmlAttributeCollection) });
             }
         }
         /// <summary>获取或设置一个值，该值指定外壳方法的实现种类，该方法将用来替换调用各方原来的方法。</summary>
@@ -178,7 +178,7 @@ namespace HtmlAgilityPackInternal.Fakes
             {
                 // The same non-public name is bound again here, and only the HtmlNodeCollection
                 // parameter makes this a separate shim.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(value), typeof(global::HtmlAgilityPackInternal.HtmlEntity), "jLSmMqoJfytTCHeMwlylMiOrBvBi", typeof(void), new global::System.Type[] { typeof(global::HtmlAgilityPackInternal.HtmlNodeCollection) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::HtmlAgilityPackInternal.HtmlEntity), "jLSmMqoJfytTCHeMwlylMiOrBvBi", typeof(void), new global::System.Type[] { typeof(global::HtmlAgilityPackInternal.HtmlNodeCollection) });
             }
         }
     }

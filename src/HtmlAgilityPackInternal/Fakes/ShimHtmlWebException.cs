@@ -76,7 +76,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute(".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(HtmlWebException), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((value), typeof(HtmlWebException), null, ".ctor", typeof(void), new System.Type[] {
                         typeof(string)});
             }
         }

@@ -74,7 +74,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 {
                     // Properties are shimmed through their compiled get_ accessor, so a getter
                     // detour never affects any setter.
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "get_CodeFragments", typeof(MixedCodeDocumentFragmentList), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "get_CodeFragments", typeof(MixedCodeDocumentFragmentList), new System.Type[0]);
                 }
             }
             
@@ -83,7 +83,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("get_Code", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "get_Code", typeof(string), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "get_Code", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -92,7 +92,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("CreateCodeFragment", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "CreateCodeFragment", typeof(MixedCodeDocumentCodeFragment), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "CreateCodeFragment", typeof(MixedCodeDocumentCodeFragment), new System.Type[0]);
                 }
             }
             
@@ -101,7 +101,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("CreateTextFragment", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "CreateTextFragment", typeof(MixedCodeDocumentTextFragment), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "CreateTextFragment", typeof(MixedCodeDocumentTextFragment), new System.Type[0]);
                 }
             }
             
@@ -110,7 +110,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("get_Fragments", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "get_Fragments", typeof(MixedCodeDocumentFragmentList), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "get_Fragments", typeof(MixedCodeDocumentFragmentList), new System.Type[0]);
                 }
             }
             
@@ -125,7 +125,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("LLuKLakgRDkvuwdQGATphxoaEckMA", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "LLuKLakgRDkvuwdQGATphxoaEckMA", typeof(MixedCodeDocumentFragment), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(MixedCodeDocument), null, "LLuKLakgRDkvuwdQGATphxoaEckMA", typeof(MixedCodeDocumentFragment), new System.Type[] {
                             typeof(MixedCodeDocumentFragmentType)});
                 }
             }
@@ -139,7 +139,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("LoadHtml", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "LoadHtml", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "LoadHtml", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -155,7 +155,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("Load", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "Load", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "Load", typeof(void), new System.Type[] {
                             typeof(System.IO.Stream)});
                 }
             }
@@ -165,7 +165,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("Load", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "Load", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "Load", typeof(void), new System.Type[] {
                             typeof(System.IO.Stream),
                             typeof(bool)});
                 }
@@ -176,7 +176,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("Load", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "Load", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "Load", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -186,7 +186,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("Load", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "Load", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "Load", typeof(void), new System.Type[] {
                             typeof(string),
                             typeof(bool)});
                 }
@@ -197,7 +197,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("Load", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "Load", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "Load", typeof(void), new System.Type[] {
                             typeof(System.IO.TextReader)});
                 }
             }
@@ -212,7 +212,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("Save", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "Save", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "Save", typeof(void), new System.Type[] {
                             typeof(System.IO.Stream)});
                 }
             }
@@ -222,7 +222,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("Save", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "Save", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "Save", typeof(void), new System.Type[] {
                             typeof(System.IO.StreamWriter)});
                 }
             }
@@ -232,7 +232,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("Save", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "Save", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "Save", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -242,7 +242,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("Save", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "Save", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "Save", typeof(void), new System.Type[] {
                             typeof(System.IO.TextWriter)});
                 }
             }
@@ -252,7 +252,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("get_TextFragments", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "get_TextFragments", typeof(MixedCodeDocumentFragmentList), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, "get_TextFragments", typeof(MixedCodeDocumentFragmentList), new System.Type[0]);
                 }
             }
             
@@ -266,7 +266,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("VBXgiKfvmVgMxDKmKRXiZwrNegHIc", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "VBXgiKfvmVgMxDKmKRXiZwrNegHIc", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(MixedCodeDocument), null, "VBXgiKfvmVgMxDKmKRXiZwrNegHIc", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -275,7 +275,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("duqeYNhTpSoVanaQVNXPsbkBdxPyA", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "duqeYNhTpSoVanaQVNXPsbkBdxPyA", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(MixedCodeDocument), null, "duqeYNhTpSoVanaQVNXPsbkBdxPyA", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -284,7 +284,7 @@ namespace HtmlAgilityPackInternal.Fakes
                 [ShimMethodAttribute("xWZZLExjnZqFWraOaSFxUVpwGNzf", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, "xWZZLExjnZqFWraOaSFxUVpwGNzf", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(MixedCodeDocument), null, "xWZZLExjnZqFWraOaSFxUVpwGNzf", typeof(void), new System.Type[0]);
                 }
             }
         }
@@ -301,7 +301,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("get_CodeFragments", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, MixedCodeDocumentFragmentList>(value))), typeof(MixedCodeDocument), this.Instance, "get_CodeFragments", typeof(MixedCodeDocumentFragmentList), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, MixedCodeDocumentFragmentList>(value)), typeof(MixedCodeDocument), this.Instance, "get_CodeFragments", typeof(MixedCodeDocumentFragmentList), new System.Type[0]);
             }
         }
         
@@ -310,7 +310,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("get_Code", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, string>(value))), typeof(MixedCodeDocument), this.Instance, "get_Code", typeof(string), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, string>(value)), typeof(MixedCodeDocument), this.Instance, "get_Code", typeof(string), new System.Type[0]);
             }
         }
         
@@ -324,7 +324,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute(".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(MixedCodeDocument), null, ".ctor", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((value), typeof(MixedCodeDocument), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -333,7 +333,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("CreateCodeFragment", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, MixedCodeDocumentCodeFragment>(value))), typeof(MixedCodeDocument), this.Instance, "CreateCodeFragment", typeof(MixedCodeDocumentCodeFragment), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, MixedCodeDocumentCodeFragment>(value)), typeof(MixedCodeDocument), this.Instance, "CreateCodeFragment", typeof(MixedCodeDocumentCodeFragment), new System.Type[0]);
             }
         }
         
@@ -342,7 +342,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("CreateTextFragment", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, MixedCodeDocumentTextFragment>(value))), typeof(MixedCodeDocument), this.Instance, "CreateTextFragment", typeof(MixedCodeDocumentTextFragment), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, MixedCodeDocumentTextFragment>(value)), typeof(MixedCodeDocument), this.Instance, "CreateTextFragment", typeof(MixedCodeDocumentTextFragment), new System.Type[0]);
             }
         }
         
@@ -351,7 +351,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("get_Fragments", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, MixedCodeDocumentFragmentList>(value))), typeof(MixedCodeDocument), this.Instance, "get_Fragments", typeof(MixedCodeDocumentFragmentList), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, MixedCodeDocumentFragmentList>(value)), typeof(MixedCodeDocument), this.Instance, "get_Fragments", typeof(MixedCodeDocumentFragmentList), new System.Type[0]);
             }
         }
         
@@ -364,7 +364,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("LLuKLakgRDkvuwdQGATphxoaEckMA", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, MixedCodeDocumentFragmentType, MixedCodeDocumentFragment>(value))), typeof(MixedCodeDocument), this.Instance, "LLuKLakgRDkvuwdQGATphxoaEckMA", typeof(MixedCodeDocumentFragment), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, MixedCodeDocumentFragmentType, MixedCodeDocumentFragment>(value)), typeof(MixedCodeDocument), this.Instance, "LLuKLakgRDkvuwdQGATphxoaEckMA", typeof(MixedCodeDocumentFragment), new System.Type[] {
                         typeof(MixedCodeDocumentFragmentType)});
             }
         }
@@ -374,7 +374,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("LoadHtml", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, string>(value))), typeof(MixedCodeDocument), this.Instance, "LoadHtml", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, string>(value)), typeof(MixedCodeDocument), this.Instance, "LoadHtml", typeof(void), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -388,7 +388,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("Load", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, System.IO.Stream>(value))), typeof(MixedCodeDocument), this.Instance, "Load", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, System.IO.Stream>(value)), typeof(MixedCodeDocument), this.Instance, "Load", typeof(void), new System.Type[] {
                         typeof(System.IO.Stream)});
             }
         }
@@ -398,7 +398,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("Load", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, System.IO.Stream, bool>(value))), typeof(MixedCodeDocument), this.Instance, "Load", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, System.IO.Stream, bool>(value)), typeof(MixedCodeDocument), this.Instance, "Load", typeof(void), new System.Type[] {
                         typeof(System.IO.Stream),
                         typeof(bool)});
             }
@@ -413,7 +413,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("Load", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, string>(value))), typeof(MixedCodeDocument), this.Instance, "Load", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, string>(value)), typeof(MixedCodeDocument), this.Instance, "Load", typeof(void), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -423,7 +423,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("Load", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, string, bool>(value))), typeof(MixedCodeDocument), this.Instance, "Load", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, string, bool>(value)), typeof(MixedCodeDocument), this.Instance, "Load", typeof(void), new System.Type[] {
                         typeof(string),
                         typeof(bool)});
             }
@@ -434,7 +434,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("Load", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, System.IO.TextReader>(value))), typeof(MixedCodeDocument), this.Instance, "Load", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, System.IO.TextReader>(value)), typeof(MixedCodeDocument), this.Instance, "Load", typeof(void), new System.Type[] {
                         typeof(System.IO.TextReader)});
             }
         }
@@ -444,7 +444,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("Save", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, System.IO.Stream>(value))), typeof(MixedCodeDocument), this.Instance, "Save", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, System.IO.Stream>(value)), typeof(MixedCodeDocument), this.Instance, "Save", typeof(void), new System.Type[] {
                         typeof(System.IO.Stream)});
             }
         }
@@ -458,7 +458,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("Save", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, System.IO.StreamWriter>(value))), typeof(MixedCodeDocument), this.Instance, "Save", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, System.IO.StreamWriter>(value)), typeof(MixedCodeDocument), this.Instance, "Save", typeof(void), new System.Type[] {
                         typeof(System.IO.StreamWriter)});
             }
         }
@@ -468,7 +468,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("Save", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, string>(value))), typeof(MixedCodeDocument), this.Instance, "Save", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, string>(value)), typeof(MixedCodeDocument), this.Instance, "Save", typeof(void), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -478,7 +478,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("Save", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, System.IO.TextWriter>(value))), typeof(MixedCodeDocument), this.Instance, "Save", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, System.IO.TextWriter>(value)), typeof(MixedCodeDocument), this.Instance, "Save", typeof(void), new System.Type[] {
                         typeof(System.IO.TextWriter)});
             }
         }
@@ -488,7 +488,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("get_TextFragments", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, MixedCodeDocumentFragmentList>(value))), typeof(MixedCodeDocument), this.Instance, "get_TextFragments", typeof(MixedCodeDocumentFragmentList), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument, MixedCodeDocumentFragmentList>(value)), typeof(MixedCodeDocument), this.Instance, "get_TextFragments", typeof(MixedCodeDocumentFragmentList), new System.Type[0]);
             }
         }
         
@@ -501,7 +501,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("VBXgiKfvmVgMxDKmKRXiZwrNegHIc", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument>(value))), typeof(MixedCodeDocument), this.Instance, "VBXgiKfvmVgMxDKmKRXiZwrNegHIc", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument>(value)), typeof(MixedCodeDocument), this.Instance, "VBXgiKfvmVgMxDKmKRXiZwrNegHIc", typeof(void), new System.Type[0]);
             }
         }
         
@@ -510,7 +510,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("duqeYNhTpSoVanaQVNXPsbkBdxPyA", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument>(value))), typeof(MixedCodeDocument), this.Instance, "duqeYNhTpSoVanaQVNXPsbkBdxPyA", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument>(value)), typeof(MixedCodeDocument), this.Instance, "duqeYNhTpSoVanaQVNXPsbkBdxPyA", typeof(void), new System.Type[0]);
             }
         }
         
@@ -519,7 +519,7 @@ namespace HtmlAgilityPackInternal.Fakes
             [ShimMethodAttribute("xWZZLExjnZqFWraOaSFxUVpwGNzf", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument>(value))), typeof(MixedCodeDocument), this.Instance, "xWZZLExjnZqFWraOaSFxUVpwGNzf", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MixedCodeDocument>(value)), typeof(MixedCodeDocument), this.Instance, "xWZZLExjnZqFWraOaSFxUVpwGNzf", typeof(void), new System.Type[0]);
             }
         }
 

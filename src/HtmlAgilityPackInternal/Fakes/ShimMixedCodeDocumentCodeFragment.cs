@@ -74,17 +74,17 @@ namespace HtmlAgilityPackInternal.Fakes
 		/// <summary>
 		/// 获取填充类型 System.String HtmlAgilityPack.MixedCodeDocumentCodeFragment.Code 的填充码
 		/// </summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> CodeGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::System.String>(value), typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), this.Instance, "get_Code", typeof(global::System.String), new global::System.Type[] { }); } }
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> CodeGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::System.String>(value), typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), this.Instance, "get_Code", typeof(global::System.String), new global::System.Type[] { }); } }
 		
 		/// <summary>
 		/// 获取填充方法 void HtmlAgilityPack.MixedCodeDocumentCodeFragment.set_Code(System.String value) 的填充码
 		/// </summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> CodeSetString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::System.String>(value), typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), this.Instance, "set_Code", typeof(void), new global::System.Type[] { typeof(global::System.String) }); } }
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> CodeSetString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::System.String>(value), typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), this.Instance, "set_Code", typeof(void), new global::System.Type[] { typeof(global::System.String) }); } }
 		
 		/// <summary>
 		/// 获取填充方法 void HtmlAgilityPack.MixedCodeDocumentCodeFragment..ctor(HtmlAgilityPack.MixedCodeDocument doc) 的填充码
 		/// </summary>
-		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::HtmlAgilityPackInternal.MixedCodeDocument> ConstructorMixedCodeDocument { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::HtmlAgilityPackInternal.MixedCodeDocument) }); } }
+		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::HtmlAgilityPackInternal.MixedCodeDocument> ConstructorMixedCodeDocument { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::HtmlAgilityPackInternal.MixedCodeDocument) }); } }
 		
 		/// <summary>
 		/// ShimMixedCodeDocumentCodeFragment.AllInstances 的 static 填充码
@@ -93,12 +93,12 @@ namespace HtmlAgilityPackInternal.Fakes
 			/// <summary>
 			/// 获取填充类型 System.String HtmlAgilityPack.MixedCodeDocumentCodeFragment.Code 的填充码
 			/// </summary>
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::System.String> CodeGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), null, "get_Code", typeof(global::System.String), new global::System.Type[] { }); } }
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::System.String> CodeGet { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), null, "get_Code", typeof(global::System.String), new global::System.Type[] { }); } }
 			
 			/// <summary>
 			/// 获取填充方法 void HtmlAgilityPack.MixedCodeDocumentCodeFragment.set_Code(System.String value) 的填充码
 			/// </summary>
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::System.String> CodeSetString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), null, "set_Code", typeof(void), new global::System.Type[] { typeof(global::System.String) }); } }
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment, global::System.String> CodeSetString { [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Code", 20)] set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::HtmlAgilityPackInternal.MixedCodeDocumentCodeFragment), null, "set_Code", typeof(void), new global::System.Type[] { typeof(global::System.String) }); } }
 		}
 	}
 }
